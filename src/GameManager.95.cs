@@ -1,0 +1,409 @@
+using System;
+using System.Numerics;
+using UnityEngine;
+using UnityEngine.Advertisements;
+using I2.Loc;
+using Prime31;
+using UnityEngine.Analytics;
+public partial class GameManager : MonoBehaviour {
+	#region AdvertisementCallbacks
+
+	//farm
+	//1 ad
+	void HandleShowResultFarm(ShowResult result) {
+		switch (result) {
+		case ShowResult.Finished:
+			farm.SetActive(false);
+			// collectFarmmynumber3 is a field that is only refreshed here, so when bongBarValue1
+			// is 0 or less it keeps whatever value was left in it from earlier and is still added
+			// below.
+			if (PlayerPrefs.GetInt("bongBarValue1") > 0) {
+				BigInteger collectFarmmyAmount1;
+				// Bonus is a whole-number percent from bongPercentageValue1, applied to the stored
+				// earnings; for example 1234 earned at 15 gives 18510 / 100 = 185, with integer
+				// division dropping the fraction.
+				collectFarmmyAmount1 = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")),BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue1").ToString ()));
+				collectFarmmynumber3 = BigInteger.Divide (collectFarmmyAmount1,BigInteger.Parse ("100"));
+			}
+			BigInteger gamescore1;
+			// earnedvalue is added twice on purpose, so the ad doubles the farm's earnings on top
+			// of the bonus: score 1000, earned 1234, bonus 185 gives 1000 + 1234 + 185 + 1234 =
+			// 3653.
+			gamescore1 = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) + BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")) + collectFarmmynumber3 + BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue"));
+			PlayerPrefs.SetString ("gamescore", gamescore1.ToString ());
+
+			// Scores of up to six digits go through CalculationBelow and longer ones through
+			// Calculations, so the label switches format at one million.
+			if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
+			gameScoreLabel.text = "$ " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
+			} else {
+			gameScoreLabel.text = "$ " + Calculations (PlayerPrefs.GetString ("gamescore"));
+			}
+			// levelindicate grows by the same doubled amount as gamescore, so level progress and
+			// the score stay in step.
+			tempindicateearth = BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")) + BigInteger.Parse (PlayerPrefs.GetString ("levelindicate")) + collectFarmmynumber3 + BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue"));
+			PlayerPrefs.SetString ("levelindicate", tempindicateearth.ToString ());
+			// The two level calculations run only after levelindicate has been saved, because they
+			// can only see the new total through PlayerPrefs.
+			CommonlevelCalucation ();
+			levelCalucation ();
+			watchAdpopup.SetActive (true);
+			// This recomputes the amount just credited so the popup shows the same figure that was
+			// added to the score.
+			BigInteger h = BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")) + collectFarmmynumber3 + BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue"));
+			// Only these language codes set the text; for any other code the label keeps its
+			// previous contents.
+			if (LocalizationManager.CurrentLanguageCode == "en") {
+				watchAdpopupLabel.text = "you earned $ " + Calculations (h.ToString ());
+			}
+			if (LocalizationManager.CurrentLanguageCode == "es") {
+				watchAdpopupLabel.text = "usted ganó $ " + Calculations (h.ToString ());
+			}
+			if (LocalizationManager.CurrentLanguageCode == "de") {
+				watchAdpopupLabel.text = "Sie verdient $ " + Calculations (h.ToString ());
+			}
+			if (LocalizationManager.CurrentLanguageCode == "fr") {
+				watchAdpopupLabel.text = "tu as gagné $ " + Calculations (h.ToString ());
+			}
+			if (LocalizationManager.CurrentLanguageCode == "zh") {
+				watchAdpopupLabel.text = "你赚取了 $ " + Calculations (h.ToString ());
+			}
+			if (LocalizationManager.CurrentLanguageCode == "ru") {
+				watchAdpopupLabel.text = "Вы заработали $ " + Calculations (h.ToString ());
+			}
+			if (LocalizationManager.CurrentLanguageCode == "pl") {
+				watchAdpopupLabel.text = "zarobiłeś $ " + Calculations (h.ToString ());
+			}
+			if (LocalizationManager.CurrentLanguageCode == "pt") {
+				watchAdpopupLabel.text = "você ganhou $ " + Calculations (h.ToString ());
+			}
+			if (LocalizationManager.CurrentLanguageCode == "nl") {
+				watchAdpopupLabel.text = "je hebt verdiend $ " + Calculations (h.ToString ());
+			}
+			if (LocalizationManager.CurrentLanguageCode == "it") {
+				watchAdpopupLabel.text = "hai guadagnato $ " + Calculations (h.ToString ());
+			}
+			if (LocalizationManager.CurrentLanguageCode == "ko") {
+				watchAdpopupLabel.text = "당신은 적립 $ " + Calculations (h.ToString ());
+			}
+			if (LocalizationManager.CurrentLanguageCode == "tr") {
+				watchAdpopupLabel.text = "kazandın $ " + Calculations (h.ToString ());
+			}
+			if (LocalizationManager.CurrentLanguageCode == "ar") {
+				watchAdpopupLabel.text = "لقد حصلت على $ " + Calculations (h.ToString ());
+			}
+			// The farm is cleared only after every sum above has read earnedvalue; moving these
+			// resets earlier would make the payout zero.
+			CountDownTimer.instance.counterValue = 0;
+			PlayerPrefs.SetInt("farmtime", 0);
+			PlayerPrefs.SetString ("earnedvalue", "0");
+			// The collection time is saved as DateTime.ToBinary text, so code that reads sysString
+			// back has to parse a long and call DateTime.FromBinary.
+			PlayerPrefs.SetString ("sysString", DateTime.Now.ToBinary ().ToString ());
+			// The percent suffix matches the bonus tier: level 1 to 4 gives 5, 10, 15 or 20
+			// percent. Any other value shows no suffix. Because earnedvalue was just set to "0",
+			// the label starts from $ 0.
+			if (PlayerPrefs.GetInt ("bongBarValue1") == 4) {
+				farmTotalCapacity.text = "$ " + Calculations (PlayerPrefs.GetString ("earnedvalue")) + " / " + Calculations (PlayerPrefs.GetString ("totalcapacity")) + " + 20 % ";
+			}
+			else if (PlayerPrefs.GetInt ("bongBarValue1") == 3) {
+				farmTotalCapacity.text = "$ " + Calculations (PlayerPrefs.GetString ("earnedvalue")) + " / " + Calculations (PlayerPrefs.GetString ("totalcapacity")) + " + 15 % ";
+			}
+			else if (PlayerPrefs.GetInt ("bongBarValue1") == 2) {
+				farmTotalCapacity.text = "$ " + Calculations (PlayerPrefs.GetString ("earnedvalue")) + " / " + Calculations (PlayerPrefs.GetString ("totalcapacity")) + " + 10 % ";
+			}
+			else if (PlayerPrefs.GetInt ("bongBarValue1") == 1) {
+				farmTotalCapacity.text = "$ " + Calculations (PlayerPrefs.GetString ("earnedvalue")) + " / " + Calculations (PlayerPrefs.GetString ("totalcapacity")) + " + 5 % ";
+			} else {
+				farmTotalCapacity.text = "$ " + Calculations (PlayerPrefs.GetString ("earnedvalue")) + " / " + Calculations (PlayerPrefs.GetString ("totalcapacity"));
+			}
+			adBufferTimer = 0;
+			break;
+		case ShowResult.Skipped:
+			Debug.LogWarning ("Video was skipped.");
+			// A skipped video clears the buffer timer but pays nothing. A failed video leaves the
+			// timer as it is.
+			adBufferTimer = 0;
+			break;
+		case ShowResult.Failed:
+			Debug.LogError ("Video failed to show.");
+			break;
+		}
+	}	
+	//fbi
+	//2 ad
+
+
+	public void magicBallVideoFBIearthReducedClick() {
+		// Every reward flag is cleared before the ad is shown, so the AdMob reward callback can
+		// act on only the one flag set below.
+		magicballvideobool = false;
+		magicBallVideoFarmbool = false;
+		Customizevideobool = false;
+		Customizevideomoonbool = false;
+		magicBallVideoFarmmoonbool = false;
+
+		magicBallVideofbiearthReducedbool = false;
+		magicBallVideofbiearthDoublebool = false;
+		magicBallVideofbimoonReducedbool = false;
+		magicBallVideofbimoonDoublebool = false;
+		// AdMob is tried first, and its reward arrives through a flag rather than a result
+		// callback. Unity Ads on the "fbiearth" placement is used only when AdMob has no ad ready.
+		if (AdMob.isRewardBasedAdReady()) {
+			AdMob.showRewardBasedAd ();
+			magicBallVideofbiearthReducedbool = true;
+		} else if (Advertisement.IsReady ("fbiearth")) {
+			var options = new ShowOptions { resultCallback = HandleShowResultfbiearthReduced };
+			Advertisement.Show ("fbiearth", options);
+		} else {
+			noAdPopUpCommon.SetActive (true);
+		}
+	}
+	void HandleShowResultfbiearthReduced(ShowResult result) {
+		switch (result) {
+		case ShowResult.Finished:
+			// Penalty cards 1, 4 and 5 take 35, 10 and 20 percent of credits, money per second and
+			// subscribers. Credits of 1000 on card 1 give 35000 / 100 = 350, with integer division
+			// rounding down.
+			if (fbiCardvalue == 1) {
+				// Slot 5 mirrors whichever card was revealed, alongside that card's own slot.
+				fbicards [0].spriteName = "1";
+				fbicards [5].spriteName = "1";
+				fbiRedBtn.SetActive (true);
+				fbiGreenBtn.SetActive (true);
+				BigInteger totalMoney;
+				totalMoney = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")), BigInteger.Parse ("35"));
+				BigInteger totalMoney1;
+				totalMoney1 = BigInteger.Divide (totalMoney, BigInteger.Parse ("100"));
+
+
+				BigInteger territoryMoney;
+				territoryMoney = BigInteger.Multiply (BigInteger.Parse (territorytotal), BigInteger.Parse ("35"));
+				BigInteger territoryMoney1;
+				territoryMoney1 = BigInteger.Divide (territoryMoney, BigInteger.Parse ("100"));
+
+
+
+				BigInteger totalSubscriberCount;
+				totalSubscriberCount = BigInteger.Multiply (BigInteger.Parse (totalterritory), BigInteger.Parse ("35"));
+				BigInteger totalSubscriberCount1;
+				totalSubscriberCount1 = BigInteger.Divide (totalSubscriberCount, BigInteger.Parse ("100"));
+
+
+
+				redLabel.text = "[FFFF00]PAY PENALTY[-] \n\nCREDITS -" + Calculations (totalMoney1.ToString()) + "\n\nMONEY /SEC -" + Calculations (territoryMoney1.ToString()) + "\n\nTOTAL SUBSCRIBERS   -" + Calculations (totalSubscriberCount1.ToString()) + " SUBSCRIBERS ";
+				// The wildcard price in the label goes with the card: 5 for card 1, 2 for card 4
+				// and 3 for card 5.
+				greenLabel.text = "Pay 5 Wildcard";
+				wildcardLabel.text = "X " + PlayerPrefs.GetInt ("wildcards");
+				// The trackfbi keys only mark that a card has been seen; no value is deducted
+				// here.
+				PlayerPrefs.SetInt ("trackfbi1", 1);
+			}
+			if (fbiCardvalue == 4) {
+				fbicards [3].spriteName = "4";
+				fbicards [5].spriteName = "4";
+				fbiRedBtn.SetActive (true);
+				fbiGreenBtn.SetActive (true);
+				BigInteger totalMoney;
+				totalMoney = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")), BigInteger.Parse ("10"));
+				BigInteger totalMoney1;
+				totalMoney1 = BigInteger.Divide (totalMoney, BigInteger.Parse ("100"));
+
+
+				BigInteger territoryMoney;
+				territoryMoney = BigInteger.Multiply (BigInteger.Parse (territorytotal), BigInteger.Parse ("10"));
+				BigInteger territoryMoney1;
+				territoryMoney1 = BigInteger.Divide (territoryMoney, BigInteger.Parse ("100"));
+
+
+
+				BigInteger totalSubscriberCount;
+				totalSubscriberCount = BigInteger.Multiply (BigInteger.Parse (totalterritory), BigInteger.Parse ("10"));
+				BigInteger totalSubscriberCount1;
+				totalSubscriberCount1 = BigInteger.Divide (totalSubscriberCount, BigInteger.Parse ("100"));
+
+				redLabel.text = "[FFFF00]PAY PENALTY[-] \n\nCREDITS -" + Calculations (totalMoney1.ToString()) + "\n\nMONEY /SEC -" + Calculations (territoryMoney1.ToString()) + "\n\nTOTAL SUBSCRIBERS   -" + Calculations (totalSubscriberCount1.ToString()) + " SUBSCRIBERS ";
+				greenLabel.text = "Pay 2 Wildcard";
+				wildcardLabel.text = "X " + PlayerPrefs.GetInt ("wildcards");
+				PlayerPrefs.SetInt ("trackfbi4", 1);
+			}
+			if (fbiCardvalue == 5) {
+				fbicards [4].spriteName = "5";
+				fbicards [5].spriteName = "5";
+				fbiRedBtn.SetActive (true);
+				fbiGreenBtn.SetActive (true);
+				BigInteger totalMoney;
+				totalMoney = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")), BigInteger.Parse ("20"));
+				BigInteger totalMoney1;
+				totalMoney1 = BigInteger.Divide (totalMoney, BigInteger.Parse ("100"));
+
+
+				BigInteger territoryMoney;
+				territoryMoney = BigInteger.Multiply (BigInteger.Parse (territorytotal), BigInteger.Parse ("20"));
+				BigInteger territoryMoney1;
+				territoryMoney1 = BigInteger.Divide (territoryMoney, BigInteger.Parse ("100"));
+
+
+
+				BigInteger totalSubscriberCount;
+				totalSubscriberCount = BigInteger.Multiply (BigInteger.Parse (totalterritory), BigInteger.Parse ("20"));
+				BigInteger totalSubscriberCount1;
+				totalSubscriberCount1 = BigInteger.Divide (totalSubscriberCount, BigInteger.Parse ("100"));
+
+				redLabel.text = "[FFFF00]PAY PENALTY[-] \n\nCREDITS -" + Calculations (totalMoney1.ToString()) + "\n\nMONEY /SEC -" + Calculations (territoryMoney1.ToString()) + "\n\nTOTAL SUBSCRIBERS   -" + Calculations (totalSubscriberCount1.ToString()) + " SUBSCRIBERS ";
+				greenLabel.text = "Pay 3 Wildcard";
+				wildcardLabel.text = "X " + PlayerPrefs.GetInt ("wildcards");
+				PlayerPrefs.SetInt ("trackfbi5", 1);
+			}
+			// The reward popup and its flag are shown for any fbiCardvalue, even one that matches
+			// no branch and so leaves the labels unchanged.
+			WatchAdRewardfbiReduced.SetActive (true);
+			fbiearthReducedbool = true;
+			adBufferTimer = 0;
+			break;
+		case ShowResult.Skipped:
+			Debug.LogWarning ("Video was skipped.");
+			adBufferTimer = 0;
+			break;
+		case ShowResult.Failed:
+			Debug.LogError ("Video failed to show.");
+			break;
+		}
+	}
+
+	public void magicBallVideoFBIearthDoubleClick() {
+		magicballvideobool = false;
+		magicBallVideoFarmbool = false;
+		Customizevideobool = false;
+		Customizevideomoonbool = false;
+		magicBallVideoFarmmoonbool = false;
+		magicBallVideofbiearthReducedbool = false;
+		magicBallVideofbiearthDoublebool = false;
+		magicBallVideofbimoonReducedbool = false;
+		magicBallVideofbimoonDoublebool = false;
+		if (AdMob.isRewardBasedAdReady()) {
+			AdMob.showRewardBasedAd ();
+			magicBallVideofbiearthDoublebool = true;
+		} else if (Advertisement.IsReady ("fbiearth")) {
+			var options = new ShowOptions { resultCallback = HandleShowResultfbiearthDouble };
+			Advertisement.Show ("fbiearth", options);
+		} else {
+			noAdPopUpCommon.SetActive (true);
+		}
+	}
+	void HandleShowResultfbiearthDouble(ShowResult result) {
+		switch (result) {
+		case ShowResult.Finished:
+			// Only card 2 is a bonus, worth 50 percent of each value; for example 1000 credits
+			// gives 500.
+			if (fbiCardvalue == 2) {
+				fbicards [1].spriteName = "2";
+				fbicards [5].spriteName = "2";
+
+
+				// The red button is hidden because this card offers only the claim.
+				fbiRedBtn.SetActive (false);
+				fbiGreenBtn.SetActive (true);
+				BigInteger totalMoney;
+				totalMoney = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")), BigInteger.Parse ("50"));
+				BigInteger totalMoney1;
+				totalMoney1 = BigInteger.Divide (totalMoney, BigInteger.Parse ("100"));
+
+
+				BigInteger territoryMoney;
+				territoryMoney = BigInteger.Multiply (BigInteger.Parse (territorytotal), BigInteger.Parse ("50"));
+				BigInteger territoryMoney1;
+				territoryMoney1 = BigInteger.Divide (territoryMoney, BigInteger.Parse ("100"));
+
+
+
+				BigInteger totalSubscriberCount;
+				totalSubscriberCount = BigInteger.Multiply (BigInteger.Parse (totalterritory), BigInteger.Parse ("50"));
+				BigInteger totalSubscriberCount1;
+				totalSubscriberCount1 = BigInteger.Divide (totalSubscriberCount, BigInteger.Parse ("100"));
+
+
+				redLabel.text = "Pay Penalty  " + Calculations (totalMoney1.ToString());
+				greenLabel.text = "[FFFF00]CLAIM 50% BONUS[-] \n\nCREDITS +" + Calculations (totalMoney1.ToString()) + "\n\nMONEY /SEC +" + Calculations (territoryMoney1.ToString()) + "\n\nTOTAL SUBSCRIBERS +" + Calculations (totalSubscriberCount1.ToString()) + " SUBSCRIBERS ";
+				// The same bonus text is written to both the green button and the claim popup so
+				// the two always match.
+				fbiclaimRewardlabel.text = "[FFFF00]CLAIM 50% BONUS[-] \n\nCREDITS +" + Calculations (totalMoney1.ToString()) + "\n\nMONEY /SEC +" + Calculations (territoryMoney1.ToString()) + "\n\nTOTAL SUBSCRIBERS +" + Calculations (totalSubscriberCount1.ToString()) + " SUBSCRIBERS ";
+				wildcardLabel.text = "X " + PlayerPrefs.GetInt ("wildcards");
+				PlayerPrefs.SetInt ("trackfbi2", 1);
+			}
+			WatchAdRewardfbiDouble.SetActive (true);
+			fbiearthDoublebool = true;
+			adBufferTimer = 0;
+			break;
+		case ShowResult.Skipped:
+			Debug.LogWarning ("Video was skipped.");
+			adBufferTimer = 0;
+			break;
+		case ShowResult.Failed:
+			Debug.LogError ("Video failed to show.");
+			break;
+		}
+	}
+
+	//1 AD
+	public void WatrchAdRewardfbiReducedClose() {
+		// Each close method also hides both the double and reduced reward panels, whichever ad
+		// opened them.
+		WatchAdRewardfbiReduced.SetActive (false);
+		RewardfbiDouble.SetActive (false);
+		RewardfbiReduced.SetActive (false);
+	}
+	//2 AD
+	public void WatrchAdRewardfbiDoubleClose() {
+		WatchAdRewardfbiDouble.SetActive (false);
+		RewardfbiDouble.SetActive (false);
+		RewardfbiReduced.SetActive (false);
+
+	}
+	//1 AD
+	public void WatrchAdRewardfbiReducedmoonClose() {
+		WatchAdRewardfbiReducedmoon.SetActive (false);
+		RewardfbiDoublemoon.SetActive (false);
+		RewardfbiReducedmoon.SetActive (false);
+	}
+	//2 AD
+	public void WatrchAdRewardfbiDoublemoonClose() {
+		WatchAdRewardfbiDoublemoon.SetActive (false);
+		RewardfbiDoublemoon.SetActive (false);
+		RewardfbiReducedmoon.SetActive (false);
+	}
+	//moon Customize
+	//1 ad
+	public void CustomizemoonVideoClick() {
+		magicballvideobool = false;
+		magicBallVideoFarmbool = false;
+		Customizevideobool = false;
+		Customizevideomoonbool = false;
+		magicBallVideoFarmmoonbool = false;
+		magicBallVideofbiearthReducedbool = false;
+		magicBallVideofbiearthDoublebool = false;
+		magicBallVideofbimoonReducedbool = false;
+		magicBallVideofbimoonDoublebool = false;
+
+		if (AdMob.isRewardBasedAdReady()) {
+			AdMob.showRewardBasedAd ();
+			// The AdMob path sets only the flag, so the unlock is handled wherever that flag is
+			// read. The Unity Ads path uses the "unlockbuildingsmoon" placement.
+			Customizevideomoonbool = true;
+		}
+
+
+		else if (Advertisement.IsReady ("unlockbuildingsmoon"))
+		{
+			var options = new ShowOptions { resultCallback = HandlemoonCustomizeShowResult };
+			Advertisement.Show ("unlockbuildingsmoon", options);
+		}
+		else {
+			noAdPopUpCommon.SetActive (true);
+		}
+		// This analytics event is sent on every click, including when no ad was available.
+		Analytics.CustomEvent ("customization.ad.moon");
+	}
+	#endregion
+}

@@ -1,0 +1,881 @@
+using System.Collections;
+using System.Collections.Generic;
+using I2.Loc;
+using UnityEngine;
+using UnityEngine.Advertisements;
+using UnityEngine.UI;
+
+public partial class GameManager : MonoBehaviour
+{
+    /// <summary>
+    /// Reopens the customization menu on the tab that was last shown, using the four tab flags.
+    /// Only one of these flags is true at a time, because every tab method sets all four of them.
+    /// If none is true, for example on the first open in a session, no tab method runs and the menu
+    /// is not activated here. Only the notification dot is hidden.
+    /// </summary>
+    public void CustomizeMenuClick()
+    {
+        if (this.CustomizeScrollPBBool)
+        {
+            this.CustomizeClick();
+        }
+        else if (this.CustomizeScrollBGBool)
+        {
+            this.CustomizeScrollBGClick();
+        }
+        else if (this.PropsScrollBool)
+        {
+            this.PropsScrollClick();
+        }
+        else if (this.charScrollBool)
+        {
+            this.charScrollClick();
+        }
+        this.custNotifyObject.SetActive(false);
+    }
+
+    public void CustomizeClick()
+    {
+        // The profile badges tab opens only when none of the listed popups, panels or tutorials is
+        // active, so it never stacks on top of another overlay. The customization object itself is
+        // in the list, so pressing this while the menu is already open does nothing. Any new popup
+        // that must block this menu has to be added to this condition.
+        if (!this.Reputation.activeSelf && !this.Territory.activeSelf && !this.Operations.activeSelf && !this.customization.activeSelf && !this.farm.activeSelf && !this.store.activeSelf && !this.ClaimGift.activeSelf && !this.fbi.activeSelf && !this.commonPopUp.activeSelf && !this.MagicBallPopUp.activeSelf && !this.inlinewebView.activeSelf && !this.autoclickerPopUp.activeSelf && !this.farmUnlockpopup.activeSelf && !this.fbiGreen.activeSelf && !this.fbiRed.activeSelf && !this.fbiclaimReward.activeSelf && !this.tutorial.activeSelf && !this.tutorial1.activeSelf && !this.tutorial2.activeSelf && !this.tutorial3.activeSelf && !this.tutorial5.activeSelf && !this.QuitApplication.activeSelf && !this.character.activeSelf && !this.moonUnlock.activeSelf && !this.alienShipBubble.activeSelf && !this.bongPrestiage.activeSelf && !this.presstigePopUP.activeSelf && !this.storePopUp.activeSelf && !this.resetgamepopUp.activeSelf && !this.resetgameCheatdeathpopUp.activeSelf && !this.restartGameYesNoPopUp.activeSelf && !this.specialDealPopup.activeSelf && !this.customizePopup.activeSelf && !this.languagePopUp.activeSelf && !this.mileBonusPopup.activeSelf && !this.autoclickerPopUpAuto.activeSelf && !this.watchAdpopup.activeSelf && !this.luckySpinPopup.activeSelf && !this.luckySpinBonusPopup.activeSelf && !this.moreGamesPopup.activeSelf && !this.noAdPopUp.activeSelf && !this.noAdPopUpCommon.activeSelf && !this.leaderboard.activeSelf)
+        {
+            this.customization.SetActive(true);
+            // The labels and badge states are rebuilt before the tab is shown, so a level reached
+            // since the last visit appears as unlocked.
+            this.CustomizeCommonAll();
+            this.customizeProfileBadgesScroll.SetActive(true);
+            this.customizeBackgroundsScroll.SetActive(false);
+            this.customizePropsScroll.SetActive(false);
+            this.customizeCharScroll.SetActive(false);
+            this.customizeProfileBadgesTab.SetActive(true);
+            this.customizeBackgroundsTab.SetActive(false);
+            this.customizePropsTab.SetActive(false);
+            this.customizeCharTab.SetActive(false);
+            this.CustomizeScrollPBBool = true;
+            this.CustomizeScrollBGBool = false;
+            this.PropsScrollBool = false;
+            this.charScrollBool = false;
+        }
+    }
+
+    /// <summary>
+    /// Refreshes the profile badge tab. Each of the eight badges is tied to one level key (1, 4, 8,
+    /// 12, 16, 20, 24, 28) and one profileBabges key. The CustomizePrice, profilebadges and
+    /// customizeunlocklabel arrays must therefore each hold at least eight entries, in that order.
+    /// </summary>
+    private void CustomizeCommonAll()
+    {
+        // These are separate if blocks, so at most one of them matches. For any language code not
+        // listed, Equipped, Equip and Get keep whatever values they held before, which may still
+        // be null on a first call.
+        if (LocalizationManager.CurrentLanguageCode == "en")
+        {
+            this.Equipped = "Equipped";
+            this.Equip = "Equip";
+            this.Get = "Get";
+        }
+        if (LocalizationManager.CurrentLanguageCode == "es")
+        {
+            this.Equipped = "Equipado";
+            this.Equip = "Equipar";
+            this.Get = "Obtener";
+        }
+        if (LocalizationManager.CurrentLanguageCode == "de")
+        {
+            this.Equipped = "Ausgestattet";
+            this.Equip = "Ausrüsten";
+            this.Get = "Bekommen";
+        }
+        if (LocalizationManager.CurrentLanguageCode == "fr")
+        {
+            this.Equipped = "Équipé";
+            this.Equip = "Équiper";
+            this.Get = "Obtenez";
+        }
+        if (LocalizationManager.CurrentLanguageCode == "zh")
+        {
+            // In Chinese, Equipped and Equip are the same string, so on this tab only the button
+            // state tells an equipped badge apart from one that can be equipped.
+            this.Equipped = "装备";
+            this.Equip = "装备";
+            this.Get = "得到";
+        }
+        if (LocalizationManager.CurrentLanguageCode == "ru")
+        {
+            this.Equipped = "Оборудованный";
+            this.Equip = "Оборудовать";
+            this.Get = "Получить";
+        }
+        if (LocalizationManager.CurrentLanguageCode == "pl")
+        {
+            this.Equipped = "Wyposażony";
+            this.Equip = "Wyposażyć";
+            this.Get = "Otrzymać";
+        }
+        if (LocalizationManager.CurrentLanguageCode == "pt")
+        {
+            this.Equipped = "Equipado";
+            this.Equip = "Equipar";
+            this.Get = "Obter";
+        }
+        // A badge has three states. If its level is not reached, the label reads Get. If the level
+        // is reached but the badge is not chosen, it reads Equip. If the level is reached and the
+        // badge is chosen, it reads Equipped and the badge is made visible.
+        if (PlayerPrefs.GetInt("currentlevel1") == 1)
+        {
+            if (PlayerPrefs.GetInt("profileBabges1") == 1)
+            {
+                this.CustomizePrice[0].text = this.Equipped;
+                this.profilebadges[0].SetActive(true);
+                // The badge name is written back every time the tab is refreshed. If more than one
+                // profileBabges key is 1, the last matching badge in this sequence decides the
+                // stored name.
+                PlayerPrefs.SetString("profilebadgename", "Newbie");
+            }
+            else
+            {
+                this.CustomizePrice[0].text = this.Equip;
+                this.profilebadges[0].SetActive(false);
+            }
+            // The unlock label is hidden only on reached levels and is never shown again here.
+            // When a level is not reached, its label is left in whatever state the scene gives it.
+            this.customizeunlocklabel[0].gameObject.SetActive(false);
+        }
+        else
+        {
+            this.CustomizePrice[0].text = this.Get;
+            this.profilebadges[0].SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("currentlevel4") == 1)
+        {
+            if (PlayerPrefs.GetInt("profileBabges2") == 1)
+            {
+                this.CustomizePrice[1].text = this.Equipped;
+                this.profilebadges[1].SetActive(true);
+                PlayerPrefs.SetString("profilebadgename", "Wannabe");
+            }
+            else
+            {
+                this.CustomizePrice[1].text = this.Equip;
+                this.profilebadges[1].SetActive(false);
+            }
+            this.customizeunlocklabel[1].gameObject.SetActive(false);
+        }
+        else
+        {
+            this.CustomizePrice[1].text = this.Get;
+            this.profilebadges[1].SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("currentlevel8") == 1)
+        {
+            if (PlayerPrefs.GetInt("profileBabges3") == 1)
+            {
+                this.CustomizePrice[2].text = this.Equipped;
+                this.profilebadges[2].SetActive(true);
+                PlayerPrefs.SetString("profilebadgename", "Youtube Award");
+            }
+            else
+            {
+                this.CustomizePrice[2].text = this.Equip;
+                this.profilebadges[2].SetActive(false);
+            }
+            this.customizeunlocklabel[2].gameObject.SetActive(false);
+        }
+        else
+        {
+            this.CustomizePrice[2].text = this.Get;
+            this.profilebadges[2].SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("currentlevel12") == 1)
+        {
+            if (PlayerPrefs.GetInt("profileBabges4") == 1)
+            {
+                this.CustomizePrice[3].text = this.Equipped;
+                this.profilebadges[3].SetActive(true);
+                PlayerPrefs.SetString("profilebadgename", "Semi-Famous");
+            }
+            else
+            {
+                this.CustomizePrice[3].text = this.Equip;
+                this.profilebadges[3].SetActive(false);
+            }
+            this.customizeunlocklabel[3].gameObject.SetActive(false);
+        }
+        else
+        {
+            this.CustomizePrice[3].text = this.Get;
+            this.profilebadges[3].SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("currentlevel16") == 1)
+        {
+            if (PlayerPrefs.GetInt("profileBabges5") == 1)
+            {
+                this.CustomizePrice[4].text = this.Equipped;
+                this.profilebadges[4].SetActive(true);
+                PlayerPrefs.SetString("profilebadgename", "Best Youtuber of the year Award");
+            }
+            else
+            {
+                this.CustomizePrice[4].text = this.Equip;
+                this.profilebadges[4].SetActive(false);
+            }
+            this.customizeunlocklabel[4].gameObject.SetActive(false);
+        }
+        else
+        {
+            this.CustomizePrice[4].text = this.Get;
+            this.profilebadges[4].SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("currentlevel20") == 1)
+        {
+            if (PlayerPrefs.GetInt("profileBabges6") == 1)
+            {
+                this.CustomizePrice[5].text = this.Equipped;
+                this.profilebadges[5].SetActive(true);
+                PlayerPrefs.SetString("profilebadgename", "Rockstar Youtube Celebrity");
+            }
+            else
+            {
+                this.CustomizePrice[5].text = this.Equip;
+                this.profilebadges[5].SetActive(false);
+            }
+            this.customizeunlocklabel[5].gameObject.SetActive(false);
+        }
+        else
+        {
+            this.CustomizePrice[5].text = this.Get;
+            this.profilebadges[5].SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("currentlevel24") == 1)
+        {
+            if (PlayerPrefs.GetInt("profileBabges7") == 1)
+            {
+                this.CustomizePrice[6].text = this.Equipped;
+                this.profilebadges[6].SetActive(true);
+                PlayerPrefs.SetString("profilebadgename", "Hollywood Rocker");
+            }
+            else
+            {
+                this.CustomizePrice[6].text = this.Equip;
+                this.profilebadges[6].SetActive(false);
+            }
+            this.customizeunlocklabel[6].gameObject.SetActive(false);
+        }
+        else
+        {
+            this.CustomizePrice[6].text = this.Get;
+            this.profilebadges[6].SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("currentlevel28") == 1)
+        {
+            if (PlayerPrefs.GetInt("profileBabges8") == 1)
+            {
+                this.CustomizePrice[7].text = this.Equipped;
+                this.profilebadges[7].SetActive(true);
+                PlayerPrefs.SetString("profilebadgename", "Billionaire");
+            }
+            else
+            {
+                this.CustomizePrice[7].text = this.Equip;
+                this.profilebadges[7].SetActive(false);
+            }
+            this.customizeunlocklabel[7].gameObject.SetActive(false);
+        }
+        else
+        {
+            this.CustomizePrice[7].text = this.Get;
+            this.profilebadges[7].SetActive(false);
+        }
+    }
+
+    /// <summary>
+    /// Refreshes the background tab in the same way as the badge tab, for four backgrounds tied to
+    /// levels 1, 5, 11 and 21. The CustomizePriceBGs, BGS and customizeunlocklabelBGs arrays must
+    /// each hold at least four entries.
+    /// </summary>
+    private void CustomizeCommonAllBgs()
+    {
+        if (LocalizationManager.CurrentLanguageCode == "en")
+        {
+            this.Equipped = "Equipped";
+            this.Equip = "Equip";
+            this.Get = "Get";
+        }
+        if (LocalizationManager.CurrentLanguageCode == "es")
+        {
+            this.Equipped = "Equipado";
+            this.Equip = "Equipar";
+            this.Get = "Obtener";
+        }
+        if (LocalizationManager.CurrentLanguageCode == "de")
+        {
+            this.Equipped = "Ausgestattet";
+            this.Equip = "Ausrüsten";
+            this.Get = "Bekommen";
+        }
+        if (LocalizationManager.CurrentLanguageCode == "fr")
+        {
+            this.Equipped = "Équipé";
+            this.Equip = "Équiper";
+            this.Get = "Obtenez";
+        }
+        if (LocalizationManager.CurrentLanguageCode == "zh")
+        {
+            this.Equipped = "装备";
+            this.Equip = "装备";
+            this.Get = "得到";
+        }
+        if (LocalizationManager.CurrentLanguageCode == "ru")
+        {
+            this.Equipped = "Оборудованный";
+            this.Equip = "Оборудовать";
+            this.Get = "Получить";
+        }
+        if (LocalizationManager.CurrentLanguageCode == "pl")
+        {
+            this.Equipped = "Wyposażony";
+            this.Equip = "Wyposażyć";
+            this.Get = "Otrzymać";
+        }
+        if (LocalizationManager.CurrentLanguageCode == "pt")
+        {
+            this.Equipped = "Equipado";
+            this.Equip = "Equipar";
+            this.Get = "Obter";
+        }
+        if (PlayerPrefs.GetInt("currentlevel1") == 1)
+        {
+            if (PlayerPrefs.GetInt("profileBabgesBGs1") == 1)
+            {
+                this.CustomizePriceBGs[0].text = this.Equipped;
+                this.BGS[0].SetActive(true);
+                // Each background moves earthCharacters to its own local offset, so the characters
+                // line up with that scene. If more than one background flag is 1, the last match
+                // sets both the position and the active background.
+                this.earthCharacters.transform.localPosition = new Vector3(82f, -119f, 0f);
+            }
+            else
+            {
+                this.CustomizePriceBGs[0].text = this.Equip;
+                this.BGS[0].SetActive(false);
+            }
+            this.customizeunlocklabelBGs[0].gameObject.SetActive(false);
+        }
+        else
+        {
+            this.CustomizePriceBGs[0].text = this.Get;
+            this.BGS[0].SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("currentlevel5") == 1)
+        {
+            if (PlayerPrefs.GetInt("profileBabgesBGs2") == 1)
+            {
+                this.CustomizePriceBGs[1].text = this.Equipped;
+                this.BGS[1].SetActive(true);
+                this.earthCharacters.transform.localPosition = new Vector3(92f, -126f, 0f);
+            }
+            else
+            {
+                this.CustomizePriceBGs[1].text = this.Equip;
+                this.BGS[1].SetActive(false);
+            }
+            this.customizeunlocklabelBGs[1].gameObject.SetActive(false);
+        }
+        else
+        {
+            this.CustomizePriceBGs[1].text = this.Get;
+            this.BGS[1].SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("currentlevel11") == 1)
+        {
+            if (PlayerPrefs.GetInt("profileBabgesBGs3") == 1)
+            {
+                this.CustomizePriceBGs[2].text = this.Equipped;
+                this.BGS[2].SetActive(true);
+                this.earthCharacters.transform.localPosition = new Vector3(116f, -117f, 0f);
+            }
+            else
+            {
+                this.CustomizePriceBGs[2].text = this.Equip;
+                this.BGS[2].SetActive(false);
+            }
+            this.customizeunlocklabelBGs[2].gameObject.SetActive(false);
+        }
+        else
+        {
+            this.CustomizePriceBGs[2].text = this.Get;
+            this.BGS[2].SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("currentlevel21") == 1)
+        {
+            if (PlayerPrefs.GetInt("profileBabgesBGs4") == 1)
+            {
+                this.CustomizePriceBGs[3].text = this.Equipped;
+                this.BGS[3].SetActive(true);
+                this.earthCharacters.transform.localPosition = new Vector3(119f, -103f, 0f);
+            }
+            else
+            {
+                this.CustomizePriceBGs[3].text = this.Equip;
+                this.BGS[3].SetActive(false);
+            }
+            this.customizeunlocklabelBGs[3].gameObject.SetActive(false);
+        }
+        else
+        {
+            this.CustomizePriceBGs[3].text = this.Get;
+            this.BGS[3].SetActive(false);
+        }
+    }
+
+    /// <summary>
+    /// Shows the same tab as CustomizeClick, but without the check for open overlays. It is meant
+    /// for switching tabs while the menu is already open.
+    /// </summary>
+    public void CustomizeScrollPBClick()
+    {
+        this.customization.SetActive(true);
+        this.CustomizeCommonAll();
+        this.customizeProfileBadgesScroll.SetActive(true);
+        this.customizeBackgroundsScroll.SetActive(false);
+        this.customizePropsScroll.SetActive(false);
+        this.customizeCharScroll.SetActive(false);
+        this.customizeProfileBadgesTab.SetActive(true);
+        this.customizeBackgroundsTab.SetActive(false);
+        this.customizePropsTab.SetActive(false);
+        this.customizeCharTab.SetActive(false);
+        this.CustomizeScrollPBBool = true;
+        this.CustomizeScrollBGBool = false;
+        this.PropsScrollBool = false;
+        this.charScrollBool = false;
+    }
+
+    public void CustomizeScrollBGClick()
+    {
+        this.customization.SetActive(true);
+        this.CustomizeCommonAllBgs();
+        this.customizeProfileBadgesScroll.SetActive(false);
+        this.customizeBackgroundsScroll.SetActive(true);
+        this.customizePropsScroll.SetActive(false);
+        this.customizeCharScroll.SetActive(false);
+        this.customizeProfileBadgesTab.SetActive(false);
+        this.customizeBackgroundsTab.SetActive(true);
+        this.customizePropsTab.SetActive(false);
+        this.customizeCharTab.SetActive(false);
+        this.CustomizeScrollPBBool = false;
+        this.CustomizeScrollBGBool = true;
+        this.PropsScrollBool = false;
+        this.charScrollBool = false;
+    }
+
+    /// <summary>
+    /// Unlike the other tabs, this one does not refresh any Equip or Get labels. It only updates
+    /// the persistent unlock flags and the ad marker.
+    /// </summary>
+    public void PropsScrollClick()
+    {
+        this.customizeProfileBadgesScroll.SetActive(false);
+        this.customizeBackgroundsScroll.SetActive(false);
+        this.customizePropsScroll.SetActive(true);
+        this.customizeCharScroll.SetActive(false);
+        this.customizeProfileBadgesTab.SetActive(false);
+        this.customizeBackgroundsTab.SetActive(false);
+        this.customizePropsTab.SetActive(true);
+        this.customizeCharTab.SetActive(false);
+        this.CustomizeScrollPBBool = false;
+        this.CustomizeScrollBGBool = false;
+        this.PropsScrollBool = true;
+        this.charScrollBool = false;
+        this.customization.SetActive(true);
+        // Each reached level writes a persistent tempCustBtn flag for one prop slot. The flags are
+        // only ever set to 1 here, never cleared, so a slot stays unlocked for later visits.
+        // Levels 1, 5, 11 and 21 have no prop slot, which is why flag N does not match level N.
+        if (PlayerPrefs.GetInt("currentlevel2") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn0", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel3") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn1", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel4") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn2", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel6") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn3", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel7") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn4", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel8") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn5", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel9") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn6", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel10") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn7", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel12") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn8", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel13") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn9", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel14") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn10", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel15") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn11", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel16") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn12", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel17") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn13", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel18") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn14", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel19") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn15", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel20") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn16", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel22") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn17", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel23") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn18", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel24") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn19", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel25") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn20", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel26") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn21", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel27") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn22", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel28") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn23", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel29") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn24", 1);
+        }
+        if (PlayerPrefs.GetInt("currentlevel30") == 1)
+        {
+            PlayerPrefs.SetInt("tempCustBtn25", 1);
+        }
+        // Every ad marker is hidden first, so when the offer flag is off or every prop is already
+        // unlocked, no ad marker is left showing from an earlier visit.
+        for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
+        {
+            this.customizeShowAdObjects[i].SetActive(false);
+        }
+        // The else-if chain shows the ad marker on only the first prop, in index order, whose
+        // tempCustBtn flag is still 0 while customizeShowAdBtn is 1. For example, if levels 2 and
+        // 3 are reached, tempCustBtn0 and tempCustBtn1 are 1, so marker 2 is shown. At most one
+        // marker is ever active after this method.
+        if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn0") == 0)
+        {
+            for (int j = 0; j < this.customizeShowAdObjects.Length; j++)
+            {
+                this.customizeShowAdObjects[j].SetActive(false);
+            }
+            this.customizeShowAdObjects[0].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn1") == 0)
+        {
+            for (int k = 0; k < this.customizeShowAdObjects.Length; k++)
+            {
+                this.customizeShowAdObjects[k].SetActive(false);
+            }
+            this.customizeShowAdObjects[1].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn2") == 0)
+        {
+            for (int l = 0; l < this.customizeShowAdObjects.Length; l++)
+            {
+                this.customizeShowAdObjects[l].SetActive(false);
+            }
+            this.customizeShowAdObjects[2].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn3") == 0)
+        {
+            for (int m = 0; m < this.customizeShowAdObjects.Length; m++)
+            {
+                this.customizeShowAdObjects[m].SetActive(false);
+            }
+            this.customizeShowAdObjects[3].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn4") == 0)
+        {
+            for (int n = 0; n < this.customizeShowAdObjects.Length; n++)
+            {
+                this.customizeShowAdObjects[n].SetActive(false);
+            }
+            this.customizeShowAdObjects[4].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn5") == 0)
+        {
+            for (int num = 0; num < this.customizeShowAdObjects.Length; num++)
+            {
+                this.customizeShowAdObjects[num].SetActive(false);
+            }
+            this.customizeShowAdObjects[5].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn6") == 0)
+        {
+            for (int num2 = 0; num2 < this.customizeShowAdObjects.Length; num2++)
+            {
+                this.customizeShowAdObjects[num2].SetActive(false);
+            }
+            this.customizeShowAdObjects[6].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn7") == 0)
+        {
+            for (int num3 = 0; num3 < this.customizeShowAdObjects.Length; num3++)
+            {
+                this.customizeShowAdObjects[num3].SetActive(false);
+            }
+            this.customizeShowAdObjects[7].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn8") == 0)
+        {
+            for (int num4 = 0; num4 < this.customizeShowAdObjects.Length; num4++)
+            {
+                this.customizeShowAdObjects[num4].SetActive(false);
+            }
+            this.customizeShowAdObjects[8].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn9") == 0)
+        {
+            for (int num5 = 0; num5 < this.customizeShowAdObjects.Length; num5++)
+            {
+                this.customizeShowAdObjects[num5].SetActive(false);
+            }
+            this.customizeShowAdObjects[9].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn10") == 0)
+        {
+            for (int num6 = 0; num6 < this.customizeShowAdObjects.Length; num6++)
+            {
+                this.customizeShowAdObjects[num6].SetActive(false);
+            }
+            this.customizeShowAdObjects[10].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn11") == 0)
+        {
+            for (int num7 = 0; num7 < this.customizeShowAdObjects.Length; num7++)
+            {
+                this.customizeShowAdObjects[num7].SetActive(false);
+            }
+            this.customizeShowAdObjects[11].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn12") == 0)
+        {
+            for (int num8 = 0; num8 < this.customizeShowAdObjects.Length; num8++)
+            {
+                this.customizeShowAdObjects[num8].SetActive(false);
+            }
+            this.customizeShowAdObjects[12].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn13") == 0)
+        {
+            for (int num9 = 0; num9 < this.customizeShowAdObjects.Length; num9++)
+            {
+                this.customizeShowAdObjects[num9].SetActive(false);
+            }
+            this.customizeShowAdObjects[13].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn14") == 0)
+        {
+            for (int num10 = 0; num10 < this.customizeShowAdObjects.Length; num10++)
+            {
+                this.customizeShowAdObjects[num10].SetActive(false);
+            }
+            this.customizeShowAdObjects[14].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn15") == 0)
+        {
+            for (int num11 = 0; num11 < this.customizeShowAdObjects.Length; num11++)
+            {
+                this.customizeShowAdObjects[num11].SetActive(false);
+            }
+            this.customizeShowAdObjects[15].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn16") == 0)
+        {
+            for (int num12 = 0; num12 < this.customizeShowAdObjects.Length; num12++)
+            {
+                this.customizeShowAdObjects[num12].SetActive(false);
+            }
+            this.customizeShowAdObjects[16].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn17") == 0)
+        {
+            for (int num13 = 0; num13 < this.customizeShowAdObjects.Length; num13++)
+            {
+                this.customizeShowAdObjects[num13].SetActive(false);
+            }
+            this.customizeShowAdObjects[17].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn18") == 0)
+        {
+            for (int num14 = 0; num14 < this.customizeShowAdObjects.Length; num14++)
+            {
+                this.customizeShowAdObjects[num14].SetActive(false);
+            }
+            this.customizeShowAdObjects[18].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn19") == 0)
+        {
+            for (int num15 = 0; num15 < this.customizeShowAdObjects.Length; num15++)
+            {
+                this.customizeShowAdObjects[num15].SetActive(false);
+            }
+            this.customizeShowAdObjects[19].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn20") == 0)
+        {
+            for (int num16 = 0; num16 < this.customizeShowAdObjects.Length; num16++)
+            {
+                this.customizeShowAdObjects[num16].SetActive(false);
+            }
+            this.customizeShowAdObjects[20].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn21") == 0)
+        {
+            for (int num17 = 0; num17 < this.customizeShowAdObjects.Length; num17++)
+            {
+                this.customizeShowAdObjects[num17].SetActive(false);
+            }
+            this.customizeShowAdObjects[21].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn22") == 0)
+        {
+            for (int num18 = 0; num18 < this.customizeShowAdObjects.Length; num18++)
+            {
+                this.customizeShowAdObjects[num18].SetActive(false);
+            }
+            this.customizeShowAdObjects[22].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn23") == 0)
+        {
+            for (int num19 = 0; num19 < this.customizeShowAdObjects.Length; num19++)
+            {
+                this.customizeShowAdObjects[num19].SetActive(false);
+            }
+            this.customizeShowAdObjects[23].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn24") == 0)
+        {
+            for (int num20 = 0; num20 < this.customizeShowAdObjects.Length; num20++)
+            {
+                this.customizeShowAdObjects[num20].SetActive(false);
+            }
+            this.customizeShowAdObjects[24].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn25") == 0)
+        {
+            for (int num21 = 0; num21 < this.customizeShowAdObjects.Length; num21++)
+            {
+                this.customizeShowAdObjects[num21].SetActive(false);
+            }
+            this.customizeShowAdObjects[25].SetActive(true);
+        }
+    }
+
+    /// <summary>
+    /// commonCharecter runs before the character scroll is shown, so the list is filled in before
+    /// any centering happens.
+    /// </summary>
+    public void charScrollClick()
+    {
+        this.customization.SetActive(true);
+        this.commonCharecter();
+        this.customizeProfileBadgesScroll.SetActive(false);
+        this.customizeBackgroundsScroll.SetActive(false);
+        this.customizePropsScroll.SetActive(false);
+        this.customizeCharScroll.SetActive(true);
+        this.customizeProfileBadgesTab.SetActive(false);
+        this.customizeBackgroundsTab.SetActive(false);
+        this.customizePropsTab.SetActive(false);
+        this.customizeCharTab.SetActive(true);
+        this.CustomizeScrollPBBool = false;
+        this.CustomizeScrollBGBool = false;
+        this.PropsScrollBool = false;
+        this.charScrollBool = true;
+        // The centering component is switched on only while onetimecustNotifyObject is 1. The
+        // coroutine sets the key to 2 after one second, so this branch runs on one visit at most,
+        // unless some other code sets the key back to 1.
+        if (PlayerPrefs.GetInt("onetimecustNotifyObject") == 1)
+        {
+            // UICenterOnChild is an NGUI component. While it is enabled, it snaps the scroll view
+            // to the nearest child. Here it is turned on only for the single timed centering that
+            // follows.
+            this.custCenterIOS.transform.GetComponent<UICenterOnChild>().enabled = true;
+            this.charPopupOverlay.SetActive(true);
+        }
+        // The coroutine is started on every visit, even when the branch above did not enable
+        // centering. On those visits it disables a component that is already off, and it rewrites
+        // the key to 2.
+        StartCoroutine(this.UICenterOnChildfunctionCust());
+    }
+
+    /// <summary>
+    /// Waits one second so UICenterOnChild can pull the character list onto a child, then turns it
+    /// off so the player can scroll freely. If the menu object is deactivated within that second,
+    /// Unity stops the coroutine, and both the disable and the key write are skipped until the next
+    /// visit.
+    /// </summary>
+    private IEnumerator UICenterOnChildfunctionCust()
+    {
+        yield return new WaitForSeconds(1f);
+        this.custCenterIOS.transform.GetComponent<UICenterOnChild>().enabled = false;
+        // Setting the key to 2 here, rather than back to 0, keeps it away from the value 1 that
+        // the check in charScrollClick looks for.
+        PlayerPrefs.SetInt("onetimecustNotifyObject", 2);
+        yield break;
+    }
+
+    /// <summary>
+    /// Only the root menu object is hidden. The tab flags and scroll states stay as they are, so
+    /// CustomizeMenuClick can reopen the same tab.
+    /// </summary>
+    public void CustomizeClose()
+    {
+        this.customization.SetActive(false);
+    }
+}
