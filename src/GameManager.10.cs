@@ -1,8 +1,5 @@
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
-using UnityEngine.Events;
 
 public partial class GameManager : MonoBehaviour
 {

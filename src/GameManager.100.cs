@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 using UnityEngine.Advertisements;
 using AudienceNetwork;

@@ -1,8 +1,6 @@
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 
-using P31RestKit;
 using Prime31;
 
 using System;

@@ -4,7 +4,6 @@ using System.Numerics;
 using I2.Loc;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 using Prime31;
 using AudienceNetwork;
 using UnityEngine.Analytics;

@@ -1,10 +1,7 @@
-using P31RestKit;
 using System.Collections;
 using System.Numerics;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {

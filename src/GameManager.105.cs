@@ -1,10 +1,7 @@
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using System;
 using System.Numerics;
-using UnityEngine.Networking;
 
 public partial class GameManager : MonoBehaviour
 {

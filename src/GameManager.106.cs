@@ -1,7 +1,4 @@
 using System.Numerics;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
-using EasyUI.Toast;
 using UnityEngine;
 
 public partial class GameManager : MonoBehaviour

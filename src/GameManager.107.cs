@@ -1,8 +1,4 @@
-using P31;
-using UniRx;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 using System.Numerics;
 using System.Text;
 

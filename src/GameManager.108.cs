@@ -1,6 +1,5 @@
 using System.Numerics;
 using UnityEngine;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {

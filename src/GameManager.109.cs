@@ -1,7 +1,4 @@
 using UnityEngine;
-using SimpleJSON;
-using UnityEngine.UI;
-using DarkTonic.MasterAudio;
 
 public partial class GameManager : MonoBehaviour {
 

@@ -1,25 +1,14 @@
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 using System.Numerics;
 public partial class GameManager : MonoBehaviour {
-    public GameObject storePopUp;
-    public GameObject missionPopup;   
     /// <summary>
     /// Scratch value shared by every purchase handler. Each step overwrites it before use, so it
     /// carries nothing between calls.
     /// </summary>
-    BigInteger mynumber;
-    int gamescore = 0;
-    int touchonlycount=0;
-    public UILabel gameScoreLabel, missionPopupLabel;
-    public int[] missionsClickTimer;
-    public bool[] missionClickBool;
-    public UILabel[] OperationsLevel, OperationsPrice, OperationsBenifit;
     /// <summary>
     /// Purchase handlers index slots 0 to 28, so this array needs at least 29 elements.
     /// </summary>
-    public UISprite[] OperationsTransperntBox;
     /// <summary>
     /// Runs repeatedly until it cancels itself. It finishes only once touchonlycount reaches 320.
     /// Until then it keeps counting and never stops on its own, however large the counter gets.
@@ -58,7 +47,6 @@ public partial class GameManager : MonoBehaviour {
     /// <summary>
     /// Text shown in the mission popup for the tapping task.
     /// </summary>
-    string mission34task3;
     /// <summary>
     /// Buys one level of operation 0. Every handler below follows this order: check cash, pay,
     /// raise level, log analytics, add the current benefit to a total, then raise the benefit and

@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Numerics;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
-using UnityEngine.Networking;
 
 
 public partial class GameManager : MonoBehaviour {

@@ -1,8 +1,5 @@
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using GameAnalyticsSDK;
 using System.Numerics;
 using UnityEngine.Analytics;
 

@@ -1,10 +1,6 @@
 using UnityEngine;
-using UnityEngine.UI;
 using I2.Loc;
 using System.Numerics;
-using Heyzap;
-using PaperPlaneTools;
-using UnityEngine.SceneManagement;
 
 public partial class GameManager : MonoBehaviour {
 

@@ -1,6 +1,5 @@
 using System.Numerics;
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour

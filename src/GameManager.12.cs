@@ -1,74 +1,15 @@
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.SceneManagement;
-using Facebook.Unity;
-using FunGamesSDK;
-using UnityEngine.UI;
 
 
 public partial class GameManager : MonoBehaviour {
 
-    public GameObject tutorial;
-
-    public GameObject character;
-
-    public GameObject[] IOSmales;
-    public GameObject[] IOSFatman;
-    public GameObject[] IOSBlender;
-    public GameObject[] IOSClown;
-    public GameObject[] IOSEricFartman;
-    public GameObject[] IOSHomeoSapien;
-    public GameObject[] IOSFario;
-    public GameObject[] IOSHobocop;
-    public GameObject[] IOSSanic;
-    public GameObject[] IOSShoeGorath;
-    public GameObject[] IOSDarkInvader;
-    public GameObject[] IOSdonaltrump;
-
-    public GameObject[] IOSfemales;
-    public GameObject[] IOSWannabie;
-    public GameObject[] IOSPsychoMedusa;
-    public GameObject[] IOSHarlomQueen;
-    public GameObject[] IOSLadyMama;
-    public GameObject[] IOSStella;
-    public GameObject[] IOSLargeSapien;
-    public GameObject[] IOSPrincessBubbleGym;
-    public GameObject[] IOSPrincessPeech;
-    public GameObject[] IOSWonderfulW;
-    public GameObject[] IOShilary;
-    public GameObject[] IOSsailormoon;
-
-    public GameObject[] IOSDan;
-    public GameObject[] IOSPewdiepie;
-    public GameObject[] IOSJarkPol;
-    public GameObject[] IOSLoonganPol;
-    public GameObject[] IOSGorku;
-    public GameObject[] IOSMarktiplier;
-    public GameObject[] IOSJarkSepticEye;
-    public GameObject[] IOSAlleen;
-    public GameObject[] IOSSooperWoman;
-    public GameObject[] IOSMareeza;
-    public GameObject[] IOSSooperButtonBuns;
-    public GameObject[] IOSZoello;
-    public GameObject[] IOSBlackWindow;
-    public GameObject[] IOSCaptainMerval;
-    public GameObject[] IOSStartFire;
-    public GameObject[] IOSLebron;
-    public GameObject[] IOSBlackPanther;
-    public GameObject[] IOSGrinch;
-    public GameObject[] IOSSanta;
-    public GameObject[] IOSThanos;
-    public GameObject[] IOSBritebomber;
-    public GameObject[] IOSSparkleSpecialist;
-    public GameObject[] IOScodenameelf;
-    public GameObject[] IOScirquitbreaker;
-    public GameObject[] IOSRaptor;
-    public GameObject[] IOSmerrymarudar;
-    public GameObject[] IOSfunkops;
 
 
-    public UISprite[] IOSCustomizeTransperntBoxChar;
-    public UISprite[] IOSCharacterTransperntBoxChar;
+
+
+
+
 
     /// <summary>
     /// Handler for the merrymarudar pick. When "unlockAllCharacter" is 1 it makes merrymarudar the

@@ -1,5 +1,4 @@
 using UnityEngine.Analytics;
-using UnityEngine.SocialPlatforms;
 using UnityEngine;
 using System.Numerics;
 using System;

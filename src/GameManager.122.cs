@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Numerics = System.Numerics;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour

@@ -4,32 +4,19 @@ using System.Numerics;
 using UnityEngine.Advertisements;
 public partial class GameManager : MonoBehaviour
 {
-	public GameObject storePopUp;
-	public GameObject missionPopup;
 	/// <summary>
 	/// Holds the cash left after the latest purchase.
 	/// </summary>
-	BigInteger mynumber;
-	int gamescore;
-	public UILabel gameScoreLabel;
-	public UILabel missionPopupLabel;
 
-	public UILabel[] reputationLevel;
 
-	public UILabel[] reputationPrice;
 
-	public UILabel[] reputationBenifit;
 
-	public UISprite[] reputationTransperntBox;
 	
-	public UISprite[] reputationLock;
 
 
 	/// <summary>
 	/// Copy of the saved "tatalreput" value, refreshed at each level.
 	/// </summary>
-	string tatalreput;
-	string mission17task3;
 
 	/// <summary>
 	/// Buys the next level of reputation slot 12. The purchase count is stored under

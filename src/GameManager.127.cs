@@ -1,12 +1,8 @@
 using UnityEngine;
 using System.Numerics;
 
-using UnityEngine.UI;
-using UnityEngine.EventSystems;
 using UnityEngine.Analytics;
 using System;
-using ThreeDISevenZeroR.UnityGifAnimation;
-using UnityEngine.SceneManagement;
 
 
 

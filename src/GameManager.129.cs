@@ -5,7 +5,6 @@ using Prime31;
 using UnityEngine;
 using System.Numerics;
 
-using UnityEngine.SocialPlatforms;
 using UnityEngine.Advertisements;
 
 public partial class GameManager : MonoBehaviour

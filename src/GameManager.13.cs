@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 using I2.Loc;
 
 public partial class GameManager : MonoBehaviour

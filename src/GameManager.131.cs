@@ -1,7 +1,6 @@
 using System.Numerics;
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.Events;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -2,8 +2,6 @@ using System;
 using System.Numerics;
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour {
     /// <summary>

@@ -1,9 +1,7 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 using System.Numerics;
-using UnityEngine.SceneManagement;
 using System.Text;
 
 

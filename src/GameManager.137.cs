@@ -3,7 +3,6 @@ using System.Numerics;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 public partial class GameManager : MonoBehaviour
 {
     #region DrugTrafficker

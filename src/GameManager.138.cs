@@ -3,7 +3,6 @@ using System.Numerics;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.SceneManagement;
 using Random = UnityEngine.Random;
 
 public partial class GameManager : MonoBehaviour

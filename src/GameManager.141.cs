@@ -1,7 +1,6 @@
 using System;
 using System.Numerics;
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour

@@ -1,13 +1,8 @@
 using System;
 using System.Linq;
-using Facebook.Unity;
-using P31.CryptoKit;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.SceneManagement;
-using Gravitons.UI.Modal;
-using UnityEngine.Networking;
 
 public partial class GameManager : MonoBehaviour
 {

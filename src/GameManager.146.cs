@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Numerics;
 using System;
 using System.Linq;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 public partial class GameManager : MonoBehaviour {
 

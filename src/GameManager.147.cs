@@ -4,17 +4,7 @@ using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour
 {
-    public GameObject moonStorePopUp;
-    BigInteger mynumber;
-    int moonscore;
-    public UILabel moonScoreLabel;
-    public UILabel moonterrotoryLabel;
 
-    public UILabel[] moonreputationLevelOrg;
-    public UILabel[] moonreputationBenifitOrg;
-    public UILabel[] moonreputationPriceOrg;
-    public UISprite[] moonreputationTransperntBoxOrg;
-    public UISprite[] moonreputationLockOrg;
 
     public void moonRunnerClick()
     {

@@ -1,13 +1,9 @@
-using P31RestKit;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.PostProcessing;
 using System.Numerics;
 using System;
 using System.Text;
 using Random = UnityEngine.Random;
-using UnityEngine.SocialPlatforms;
-using UnityEngine.SocialPlatforms.GameCenter;
 using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour {

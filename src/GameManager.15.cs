@@ -1,6 +1,5 @@
 using System.Numerics;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.Advertisements;
 using System.Text;
 using UnityEngine.Analytics;

@@ -1,11 +1,7 @@
 using System;
 using UnityEngine;
-using UnityEngine.SocialPlatforms;
-using UnityEngine.UI;
 using System.Numerics;
 using UnityEngine.Analytics;
-using UnityEngine.SceneManagement;
-using UnityEngine.Networking;
 using UnityEngine.Advertisements;
 
 public partial class GameManager : MonoBehaviour

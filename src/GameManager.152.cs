@@ -1,6 +1,5 @@
 using System.Numerics;
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 using System.Security.Cryptography;
 using System.Text;

@@ -3,8 +3,6 @@ using System;
 using System.Text;
 using System.Net.NetworkInformation;
 using System.Linq;
-using UnityEngine.UI;
-using Vector3 = UnityEngine.Vector3;
 using System.Numerics;
 using UnityEngine.Analytics;
 

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using System.Numerics;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 using Random = UnityEngine.Random;
 using System.Linq;
@@ -12,26 +11,16 @@ public partial class GameManager : MonoBehaviour
 
     //=======Moon
 
-    public  GameObject moonStorePopUp;
 
    /// <summary>
    /// This holds the score after a purchase. It is assigned and saved on each successful click.
    /// </summary>
-   BigInteger mynumber;
 
     /// <summary>
     /// This is an int field. The moon score used by this handler is the BigInteger string kept
     /// under the "moonscore" key.
     /// </summary>
-    int moonscore;
-    public UILabel moonScoreLabel;
-    public UILabel moonterrotoryLabel;
 
-    public UILabel[] moonreputationLevelOrg;
-    public UILabel[] moonreputationBenifitOrg;
-    public UILabel[] moonreputationPriceOrg;
-    public UISprite[] moonreputationTransperntBoxOrg;
-    public UISprite[] moonreputationLockOrg;
   
     /// <summary>
     /// Buys the next level of moon upgrade 16 with the saved moon score. moonHustlerClick counts

@@ -1,11 +1,6 @@
 using UnityEngine;
 using Prime31;
-using UnityEngine.SocialPlatforms;
-using GooglePlayGames;
-using GooglePlayGames.BasicApi;
-using UnityEngine.UI;
 using System.Numerics;
-using UnityEngine.SceneManagement;
 using System.Collections.Concurrent;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;

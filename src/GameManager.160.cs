@@ -1,11 +1,6 @@
 using UnityEngine;
-using TMPro;
-using DG.Tweening;
 using System;
 using System.Numerics;
-using UnityEngine.SceneManagement;
-using MJ;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour

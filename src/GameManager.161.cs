@@ -2,20 +2,10 @@ using UnityEngine;
 
 public partial class GameManager : MonoBehaviour
 {
-	public GameObject moonStorePopUp;
 
-	private System.Numerics.BigInteger mynumber;
 
-	public UILabel moonScoreLabel;
-	public UILabel moonterrotoryLabel;
-	public UILabel[] moonreputationLevelOrg;
-	public UILabel[] moonreputationBenifitOrg;
-	public UILabel[] moonreputationPriceOrg;
 
-	public UISprite[] moonreputationTransperntBoxOrg;
-	public UISprite[] moonreputationLockOrg;
 
-	int moonscore;
 
 	/// <summary>
 	/// Buys the next level of upgrade tier 18 when tier 18 is unlocked. The "moonVeteranClick"

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.Advertisements;
 using System;
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
 using UnityEngine.Analytics;
 using System.Numerics;
 public partial class GameManager : MonoBehaviour {

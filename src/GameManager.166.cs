@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System.Linq;
 using UnityEngine.Analytics;
 using UnityEngine.Advertisements;
@@ -7,18 +6,8 @@ using System.Numerics;
 
 public partial class GameManager : MonoBehaviour
 {
-    public GameObject moonStorePopUp;
-    BigInteger mynumber;
-    int moonscore;
 
-    public UILabel moonScoreLabel;
-    public UILabel moonterrotoryLabel;
 
-    public UILabel[] moonreputationLevelOrg;
-    public UILabel[] moonreputationBenifitOrg;
-    public UILabel[] moonreputationPriceOrg;
-    public UISprite[] moonreputationTransperntBoxOrg;
-    public UISprite[] moonreputationLockOrg;
     /// <summary>
     /// Buys the next level of reputation tier 23. It does nothing unless the tier is unlocked
     /// ("moonreputationLockOrg23" is 1). "moonDrugTraffickerClick" holds the purchase step: 0, 1

@@ -7,21 +7,10 @@ public partial class GameManager : MonoBehaviour {
 
     //Reputation
   
-    public GameObject moonStorePopUp;
-    private System.Numerics.BigInteger mynumber;
-    private int moonscore = 0;
-
-    public UILabel moonScoreLabel;
-    public UILabel moonterrotoryLabel;
 
 
-    public UILabel[] reputationBenifit;
 
-    public UILabel[] moonreputationLevelOrg;
-    public UILabel[] moonreputationBenifitOrg;
-    public UILabel[] moonreputationPriceOrg;
-    public UISprite[] moonreputationTransperntBoxOrg;
-    public UISprite[] moonreputationLockOrg;
+
 
 
 

@@ -1,14 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
 using System;
 using System.Text;
 using System.Numerics;
-using UnityEngine.SceneManagement;
-using UnityEngine.Networking;
 using UnityEngine.Advertisements;
-using UnityEngine.EventSystems;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,7 +1,5 @@
 using UnityEngine;
 
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
 using UnityEngine.Advertisements;
 
 

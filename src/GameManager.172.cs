@@ -1,4 +1,4 @@
-using System.Collections.Generic; using Idler.Objects;
+using System.Collections.Generic;
 using UnityEngine.Advertisements;
 using UnityEngine;
 using System.Numerics;

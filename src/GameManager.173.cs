@@ -1,8 +1,6 @@
 using System;
 using Prime31;
 using UnityEngine;
-using UnityEngine.SocialPlatforms;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -2,13 +2,10 @@ using UnityEngine;
 
 
 
-using UnityEngine.SceneManagement;
 
-using UnityEngine.UI;
 using System.Text;
 using System.Security.Cryptography;
 
-using UnityEngine.Networking;
 using UnityEngine.Analytics;
 using System.Numerics;
 using UnityEngine.Advertisements;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.Monetization;
 using System.Numerics;
 using UnityEngine.Analytics;
 using UnityEngine.Advertisements;

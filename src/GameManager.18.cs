@@ -1,9 +1,6 @@
 using UnityEngine;
 using System.Text; // for StringBuilder
 using UnityEngine.Advertisements;
-using UnityEngine.Networking;
-using UnityEngine.Events;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {

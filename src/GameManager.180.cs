@@ -1,8 +1,5 @@
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
-using UnityEngine.SocialPlatforms;
-using UnityEngine.Networking;
 using System.Text;
 using UnityEngine.Advertisements;
 

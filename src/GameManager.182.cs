@@ -3,7 +3,6 @@ using System.Numerics;
 
 using UnityEngine.Analytics;
 
-using UnityEngine.SceneManagement;
 
 
 public partial class GameManager : MonoBehaviour {

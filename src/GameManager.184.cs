@@ -1,25 +1,13 @@
 using System.Collections;
 using System.Text;
-using Facebook.MiniJSON;
-using OneSignalPush.MiniJSON;
-using P31RestKit;
-using TMPro;
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.Networking;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 using Debug = UnityEngine.Debug;
-using Hashtable = ExitGames.Client.Photon.Hashtable;
 using Object = System.Object;
 using Random = System.Random;
 using UnityEngine.Advertisements;
 using System;
-using UnityEngine.Purchasing;
 using System.Numerics;
-using UnityEngine.EventSystems;
-using UnityEngine.SocialPlatforms;
-using GooglePlayGames;
 
 
 

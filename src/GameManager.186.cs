@@ -2,8 +2,6 @@ using System.Numerics;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.Networking;
-using UnityEngine.SocialPlatforms;
 public partial class GameManager : MonoBehaviour
 {
     /// <Moon ZONE>

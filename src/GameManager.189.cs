@@ -5,44 +5,25 @@ using System.Numerics;
 public partial class GameManager : MonoBehaviour
 {
 
-	public static GameManager instance;
 
-	public GameObject moonStorePopUp;
 
-	public GameObject moonnewGamePopup;
 
-	public GameObject moonnewGamePopupPagesBtn;
 
-	BigInteger mynumber;
 
-	int moonscore;
 
-	public UILabel moonScoreLabel;
 
-	public UILabel moonterritoryLabel;
 
-	public UILabel moonnewGameUpdateNextLabel;
 
-	public GameObject[] moonnewGamePopupPages;
 
-	public UILabel[] moonterritoriesLevel, moonterritoriesPrice, moonterritoriesBenifit;
 
-	public UISprite[] moonterritoriesTransperntBox;
 
 	//to create new game variables
 
-	public UIInput[] moonnewGamePopupTitleLabelUIn;
 
-	public UILabel[] moonnewGamePopupLabel, moonnewGamePopupTitleLabel, moonnewGamePopupTerritoriesLabel;
 
-	public UISprite[] moonnewGamePopupPageZeroTransperent, moonnewGamePopupTerritories1Sprite;
 
-	bool moononeTimeCreateNewGame;
 
-	public bool[] moonvideosVLDBool;
 
-	public bool[] moonnewGamePopupBool;
-	string moontempNewGamePlatformName, moontempNewGamePlatformIcon;
 
 	public void AlienFashionShowClick()
 	{

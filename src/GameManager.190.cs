@@ -1,7 +1,6 @@
 using System.Numerics;
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.SocialPlatforms;
 using UnityEngine.Advertisements;
 
 public partial class GameManager : MonoBehaviour

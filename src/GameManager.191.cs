@@ -1,33 +1,11 @@
 using System.Numerics;
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
-using EasyMobile;
 
 public partial class GameManager : MonoBehaviour
 {
-	public static GameManager instance;
 
 	// youtube functionality
-	public GameObject moonStorePopUp,moonnewGamePopup, moonnewGamePopupPagesBtn;
-    private System.Numerics.BigInteger mynumber;
-    private int moonscore;
-    public UILabel moonScoreLabel, moonterritoryLabel, moonnewGameUpdateNextLabel;
-    public GameObject[] moonnewGamePopupPages;
-    public UILabel[] moonterritoriesLevel;
-    public UILabel[] moonterritoriesPrice;
-    public UILabel[] moonterritoriesBenifit;
-    public UISprite[] moonterritoriesTransperntBox;
-    public UIInput[] moonnewGamePopupTitleLabelUIn;
-    public UILabel[] moonnewGamePopupLabel;
-    public UILabel[] moonnewGamePopupTitleLabel;
-    public UILabel[] moonnewGamePopupTerritoriesLabel;
-    public UISprite[] moonnewGamePopupPageZeroTransperent;
-    public UISprite[] moonnewGamePopupTerritories1Sprite;
-    private bool moononeTimeCreateNewGame;
-    public bool[] moonvideosVLDBool;
-    public bool[] moonnewGamePopupBool;
-    private string moontempNewGamePlatformName, moontempNewGamePlatformIcon;
 
 
     #region Youtube functionality

@@ -1,5 +1,3 @@
-using UnityEngine.UI;
-using UnityEngine.Networking;
 using UnityEngine;
 using System.Numerics;
 

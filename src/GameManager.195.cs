@@ -8,34 +8,21 @@ using System.Net.NetworkInformation;
 
 public partial class GameManager : MonoBehaviour
 {
-	public static GameManager 			instance;
 
-	public GameObject 					moonnewGamePopup;
-	public GameObject 					moonnewGamePopupPagesBtn;
-	public UILabel						moonnewGameUpdateNextLabel;
 	/// <summary>
 	/// Each handler shows index 0 and hides 1 to 4, so at least five pages are expected.
 	/// </summary>
-	public GameObject[] 				moonnewGamePopupPages;
-	public UIInput[]					moonnewGamePopupTitleLabelUIn;
-	public UILabel[] 					moonnewGamePopupLabel;
-	public UILabel[] 					moonnewGamePopupTitleLabel;
-	public UISprite[] 					moonnewGamePopupPageZeroTransperent;
 	/// <summary>
 	/// Set to false each time a category popup opens.
 	/// </summary>
-	private bool						moononeTimeCreateNewGame;
 	/// <summary>
 	/// Indexed by category number 6 to 19, which the handlers set to true. Nothing in this file
 	/// sets a slot back to false.
 	/// </summary>
-	public bool[] 						moonnewGamePopupBool;
 	/// <summary>
 	/// The pending name and icon are written with the same values by every handler when its popup
 	/// opens.
 	/// </summary>
-	private string 						moontempNewGamePlatformName;
-	private string 						moontempNewGamePlatformIcon;
 
 	//MOON CHANGE ICON
 

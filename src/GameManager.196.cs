@@ -1,4 +1,3 @@
-using UI.Dates;
 using System.Diagnostics;
 using System.Text;
 using UnityEngine;
@@ -6,8 +5,6 @@ using UnityEngine;
 using Debug = UnityEngine.Debug;
 using Debugger = System.Diagnostics.Debugger;
 using System.Numerics;
-using UnityEngine.UI;
-using UnityEngine.Networking;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,11 +1,9 @@
 using UnityEngine;
 using System.Collections;
-using UnityEngine.UI;
 using System.Collections.Generic;
 using System.Text;
 using System.Numerics;
 using System.Xml.Serialization;
-using Assets.Scripts.PrototypeP31;
 
 public partial class GameManager : MonoBehaviour
 	{

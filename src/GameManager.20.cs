@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System;
 using UnityEngine;
 using System.Numerics;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 using AudienceNetwork;
 using Prime31;
 using UnityEngine.Advertisements;
-using UnityEngine.Networking;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -4,10 +4,6 @@ using System.Numerics;
 using System.Text;
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
-using EasyMobile;
-using DailyRewardsEnums;
 
 public partial class GameManager : MonoBehaviour
 {

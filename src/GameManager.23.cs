@@ -1,14 +1,7 @@
 using UnityEngine;
 using System.Text;
-using TMPro;
-using UnityEngine.SceneManagement;
 using I2.Loc;
-using P31;
-using UnityEngine.UI;
-using UnityEngine.Networking;
-using GoogleMobileAds.Api;
 using UnityEngine.Advertisements;
-using UnityEngine.Purchasing;
 
 public partial class GameManager : MonoBehaviour
     {

@@ -1,13 +1,5 @@
-using GameAnalyticsSDK;
-using UnityEngine.Networking;
 using UnityEngine;
-using UnityEngine.UI;
-using AdsAdapters;
-using P31RestKit;
-using Newtonsoft.Json;
 using UnityEngine.Advertisements;
-using VideoPoker;
-using Image = UnityEngine.UI.Image;
 
 public partial class GameManager : MonoBehaviour {
 	public void moonExchangeConvetUPClick() {

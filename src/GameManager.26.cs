@@ -2,7 +2,6 @@ using System;
 using System.Numerics;
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.SceneManagement;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,7 +1,4 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
-using UnityEngine.Networking;
 using UnityEngine.Analytics;
 using Prime31;
 using System.Numerics;

@@ -1,9 +1,7 @@
 using UnityEngine;
 using System.Numerics;
-using UnityEngine.UI;
 using Prime31;
 using UnityEngine.Analytics;
-using UnityEngine.SocialPlatforms;
 
 public partial class GameManager : MonoBehaviour
 {

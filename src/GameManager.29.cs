@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Numerics;
-using UnityEngine.SceneManagement;
 using System.Text;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;

@@ -6,10 +6,6 @@ using System.Security;
 using System.Security.Cryptography;
 
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.EventSystems;
-using UnityEngine.SceneManagement;
-using UnityEngine.Networking;
 using UnityEngine.Advertisements;
 
 public partial class GameManager : MonoBehaviour

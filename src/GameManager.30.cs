@@ -1,7 +1,6 @@
 using UnityEngine;
 using Prime31;
 using UnityEngine.Analytics;
-using Facebook.Unity;
 
 
 public partial class GameManager : MonoBehaviour

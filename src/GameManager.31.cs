@@ -1,11 +1,8 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using Facebook.Unity;
 using System;
 using System.Numerics;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 using Random = UnityEngine.Random;
 
 public partial class GameManager : MonoBehaviour

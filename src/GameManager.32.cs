@@ -1,11 +1,7 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using System.Text;
-using Facebook.Unity;
-using Facebook.MiniJSON;
 using System.Timers;
 using UnityEngine.Analytics;
-using com.adjust.sdk;
 using System.Numerics;
 using UnityEngine.Advertisements;
 using Prime31;

@@ -4,7 +4,6 @@ using System.Numerics;
 using Prime31;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,11 +1,6 @@
 using UnityEngine;
 using System.Numerics;
-using UnityEngine.UI;
-using GoogleMobileAds.Api;
 using Prime31;
-using GoogleMobileAds.Api.Mediation.IronSource;
-using GoogleMobileAds;
-using GoogleMobileAds.Api.Mediation.UnityAds;
 using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour

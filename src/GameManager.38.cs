@@ -2,7 +2,6 @@ using UnityEngine;
 using Prime31;
 using System;
 using System.Numerics;
-using UnityEngine.SceneManagement;
 using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour

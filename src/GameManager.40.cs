@@ -1,10 +1,5 @@
-using MiniJSON;
 using System.Numerics;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.Networking;
-using TMPro;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 using System.Text;
 using BigInteger = System.Numerics.BigInteger;

@@ -1,6 +1,5 @@
 using Prime31;
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 using UnityEngine.Advertisements;
 using System.Numerics;

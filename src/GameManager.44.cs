@@ -1,11 +1,8 @@
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 using Prime31;
-using UnityEngine.SocialPlatforms;
 using UnityEngine.Analytics;
 #if UNITY_IOS
-using UnityEngine.SocialPlatforms.GameCenter;
 #endif
 using System.Numerics;
 

@@ -2,7 +2,6 @@ using System.Numerics;
 using Prime31;
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour {
 

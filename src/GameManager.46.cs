@@ -1,17 +1,11 @@
 using UnityEngine;
-using UnityEngine.UI;
-using CodeStage.AntiCheat.Storage;
 #if UNITY_ADVERTISEMENTS
 using UnityEngine.Advertisements;
 #endif
-using UnityEngine.SceneManagement;
 using System.Numerics;
 using System.Security.Cryptography.X509Certificates;
-using UnityEngine.PlayerLoop;
 using UnityEngine.Analytics;
-using UnityEngine.Networking;
 #if UNITY_IOS
-using UnityEngine.iOS;
 #endif
 
 

@@ -1,7 +1,5 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System.Numerics;
-using GoogleMobileAds.Api;
 using UnityEngine.Advertisements;
 
 

@@ -1,10 +1,5 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System.Security.Cryptography.X509Certificates;
-using RestSharp;
-using Newtonsoft.Json.Linq;
-using UnityEngine.EventSystems;
-using UnityEngine.Networking;
 public partial class GameManager : MonoBehaviour {
 
     /// <summary>

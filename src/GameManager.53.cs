@@ -1,11 +1,6 @@
-using Dragosnicoara.InfiniteScroll;
 using System.Text;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.Networking;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
-using DG.Tweening;
 
 
 public partial class GameManager : MonoBehaviour {

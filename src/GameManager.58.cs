@@ -1,13 +1,7 @@
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
 
 using System.Numerics;
-using P31RestKit;
-using SimpleJSON;
-using UnityEngine.Android;
-using UnityEngine.SceneManagement;
-using UnityEngine.Networking;
 
 public partial class GameManager : MonoBehaviour
 {

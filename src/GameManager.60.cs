@@ -1,10 +1,7 @@
 using System;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 using BigInteger = System.Numerics.BigInteger;
-using UnityEngine.UI;
-using UnityEngine.Networking;
 
 public partial class GameManager : MonoBehaviour
 {

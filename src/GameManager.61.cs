@@ -1,10 +1,6 @@
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 using UnityEngine.Analytics;
-using UnityEngine.SceneManagement;
-using UnityEngine.EventSystems;
-using P31RestKit;
 
 
 

@@ -2,13 +2,8 @@ using System.Diagnostics.Contracts;
 using System.Numerics;
 using System.Net.Http.Headers;
 using System.Xml.Serialization;
-using Google.Play.Review;
-using Newtonsoft.Json.Linq;
-using static GoogleManager;
-using static UnityEngine.Rendering.DebugUI;
 using System.Linq.Expressions;
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 using System.Xml.Schema;
 

@@ -3,9 +3,7 @@ using UnityEngine;
 using I2.Loc;
 	
 
-using UnityEngine.SceneManagement;
 
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,11 +1,7 @@
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
 using I2.Loc;
 using System;
-using MiniJSON;
-using DigitalRuby.Coffee;
 
 using System.Text;
 

@@ -1,9 +1,7 @@
 using I2.Loc;
-using P31;
 using System;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.SocialPlatforms;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,14 +1,5 @@
 using UnityEngine;
-using Facebook.Unity;
-using UnityEngine.UI;
-using UMP;
-using UMP.Collect;
-using UMP.Response;
-using UMP.Util;
 using System.Numerics;
-using P31RestKit;
-using UnityEngine.Networking;
-using UnityEngine.SceneManagement;
 
 
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 using Random = UnityEngine.Random;
 
 public partial class GameManager : MonoBehaviour

@@ -1,10 +1,5 @@
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
-using UnityEngine.Networking;
 using UnityEngine.Advertisements;
-using With;
-using P31RestKit;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,18 +1,9 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.Networking;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 
 #if UNITY_IOS
-using UnityEngine.iOS;
-using UnityEngine.SocialPlatforms;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 #elif UNITY_ANDROID
-using BayatGames.SaveGamePro;
-using P31;
-using P31.RestKit.Authorization;
 #endif
 public partial class GameManager : MonoBehaviour {
 	public void mooncommentLike10Click(){

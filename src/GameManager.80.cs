@@ -1,10 +1,5 @@
 using UnityEngine;
-using UnityEngine.UI;
-using TMPro;
-using Newtonsoft.Json;
 using UnityEngine.Advertisements;
-using GoogleMobileAds.Api;
-using PaperPlaneTools;
 using System.IO.Compression;
 
 public partial class GameManager : MonoBehaviour

@@ -1,8 +1,6 @@
 using System;
-using DebugPro;
 using Prime31;
 using UnityEngine;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 
 public partial class GameManager : MonoBehaviour

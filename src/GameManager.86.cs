@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Text;
 using UnityEngine;
-using UnityEngine.UI;
 using Debug = System.Diagnostics.Debug;
 
 public partial class GameManager : MonoBehaviour

@@ -1,7 +1,5 @@
 using UnityEngine;
 using System; 
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 using I2.Loc;
 
 public partial class GameManager : MonoBehaviour {

@@ -1,9 +1,6 @@
 using UnityEngine;
-using RedBlueGames.Tools.Alert;
-using RedBlueGames;
 using System.Numerics;
 using UnityEngine.Analytics;
-using UnityEngine.UI;
 using System.Security.Cryptography;
 
 public partial class GameManager : MonoBehaviour

@@ -8,47 +8,26 @@ using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour
 {
-	public static GameManager instance;
 
-	public GameObject store;
 
-	public GameObject MagicBallPopUp;
 
-	public GameObject magicballSprite;
 
-	public GameObject noAdPopUpCommon;
 
-	public GameObject noAdPopUp;
 
-	private int gamescore;
 
-	public UILabel magicballLabel;
 
-	public UISprite[] storeTransperntBox;
 
-	private bool magicballvideobool;
 
-	private bool magicBallVideoFarmbool;
 
-	private bool Customizevideobool;
 
-	private bool Customizevideomoonbool;
 
-	private bool magicBallVideoFarmmoonbool;
 
-	private bool magicBallVideofbiearthReducedbool;
 
-	private bool magicBallVideofbiearthDoublebool;
 
-	private bool magicBallVideofbimoonReducedbool;
 
-	private bool magicBallVideofbimoonDoublebool;
 
-	public bool magicbufferbool;
 
-	private BigInteger tempmynumber12;
 
-	private BigInteger tempmynumber13;
 
 	private static FBInterstitialAdBridgeCallback le;
 

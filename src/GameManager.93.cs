@@ -1,11 +1,6 @@
 using System;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
-using GooglePlayGames;
-using UnityEngine.SocialPlatforms;
 using UnityEngine.Analytics;
-using UnityEngine.Networking;
 using System.Numerics;
 using UnityEngine.Advertisements;
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System;
 using UnityEngine.Advertisements;
 using Prime31;
@@ -10,50 +9,30 @@ public partial class GameManager : MonoBehaviour
 {
 
 
-    public static GameManager instance;
 
-    public GameObject noAdPopUpCommon;
 
-    public GameObject customizePopup;
 
-    public GameObject watchAdpopup;
 
-    public GameObject luckySpinPopup;
 
-    public GameObject watchAdpopupperSec;
 
-    public GameObject watchAdpopupperClick;
 
-    public GameObject watchAdpopupdoubleBalance;
     /// <summary>
     /// Reset to 0 after a customize video finishes or is skipped, but not after one fails.
     /// </summary>
-    int adBufferTimer;
 
 
     /// <summary>
     /// Every entry is hidden after a finished customize video. A null entry would throw there.
     /// </summary>
-    public GameObject[] customizeShowAdObjects;
 
     /// <summary>
     /// Indexed directly from 0 to 23 by the unlock chain, so it must hold at least 24 labels.
     /// </summary>
-    public UILabel[] customizePropsShowadLabel;
 
     /// <summary>
     /// Only one of these flags is meant to be true at a time. Each ad entry point clears all of
     /// them before setting its own.
     /// </summary>
-    bool magicballvideobool;
-    bool magicBallVideoFarmbool;
-    bool Customizevideobool;
-    bool Customizevideomoonbool;
-    bool magicBallVideoFarmmoonbool;
-    bool magicBallVideofbiearthReducedbool;
-    bool magicBallVideofbiearthDoublebool;
-    bool magicBallVideofbimoonReducedbool;
-    bool magicBallVideofbimoonDoublebool;
 
     public void watchAdpopupClose()
     {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using I2.Loc;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {

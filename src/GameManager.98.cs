@@ -3,27 +3,13 @@ using System.IO.Compression;
 using System.Text;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {
     //For Screens Panel
-    public GameObject Reputation, Territory, Operations, customization, store, inlinewebView, ClaimGift, fbi, farm, commonPopUp, MagicBallPopUp, noAdPopUpCommon, autoclickerPopUp, farmUnlockpopup, fbiGreen, fbiRed, fbiclaimReward,
-        tutorial, tutorial1, tutorial2, tutorial3, tutorial5, QuitApplication, moonUnlock, alienShipBubble, character, bongPrestiage, presstigePopUP, storePopUp, resetgamepopUp,
-        resetgameCheatdeathpopUp, restartGameYesNoPopUp, specialDealPopup, noAdPopUp, customizePopup, languagePopUp, mileBonusPopup, autoclickerPopUpAuto, watchAdpopup, luckySpinPopup, luckySpinBonusPopup,
-        moreGamesPopup, storeScrollViewSetValues, leaderboard;
     //For ScrollViewUP
-    public UIPanel storeScrollViewSetValuesUP;
     //For Customize//
-    public UILabel channelLabel, iconLabel;
-    public GameObject[] BGS, profilebadges, newGamePopupItemsTittled, newGamePopupItemsUnTittled, infoviwelikedislike;
-    public UILabel[] CustomizePrice, customizeunlocklabel, CustomizePriceBGs, customizeunlocklabelBGs;
-    public UISprite[] CustomizeTransperntBox, CustomizeTransperntBoxBGs;
     //For Territories
-    public UILabel[] territoriesLevel, territoriesPrice, territoriesBenifit, newGamePopupTerritoriesLabel;
-    public UISprite[] newGamePopupTerritories1Sprite, newGamePopupTerritories2Sprite;
-    string Equipped, Equip, Get;
     /// <summary>
     /// Equips badge value (0-based) and unequips every other one, so at most one "profileBabges"
     /// key holds 1 afterwards. Keys are 1-based: value 0 is stored under "profileBabges1".

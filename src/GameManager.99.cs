@@ -1,21 +1,9 @@
 using System;
 using System.Numerics;
 using AudienceNetwork;
-using Assets.Scripts.iOSNativeMessages;
-using BayatGames.SaveGameFree;
-using ChartboostSDK;
-using Flurry.Analytics;
 using Prime31;
-using Soomla.Store;
-using SRF;
-using SRFx;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
-using MiniJSON;
-using MyUiKit;
-using NativeScrollExtension;
-using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

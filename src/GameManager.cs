@@ -1,6 +1,5 @@
 using UnityEngine;
 using AudienceNetwork;
-using UnityEngine.UI;
 using UnityEngine.Advertisements;
 using System.Numerics;
 using Prime31;
