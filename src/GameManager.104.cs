@@ -549,4 +549,27 @@ public partial class GameManager : MonoBehaviour
 
     }
 
+    /// <summary>
+    /// Lets the opened reward play for the given seconds, then offers the claim button that
+    /// commonMissionsComplete hid, so the reward is taken with missionsclaimReward.
+    /// </summary>
+    IEnumerator missionPopupWaitTillOpenClose(float wait)
+    {
+        yield return new WaitForSeconds(wait);
+
+        missionClaimBtn.SetActive(true);
+    }
+
+    /// <summary>
+    /// Started last by missionsclaimReward, after the claimed mission's popup is closed. After the
+    /// delay the missions are checked again, as missionPopupClose does, so the reward popup of a
+    /// further finished but unclaimed mission opens next.
+    /// </summary>
+    IEnumerator notifyPopupWaitTillOpenClose(float wait)
+    {
+        yield return new WaitForSeconds(wait);
+
+        commonMissionsComplete();
+    }
+
 }

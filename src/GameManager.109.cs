@@ -450,4 +450,41 @@ public partial class GameManager : MonoBehaviour {
 		return;
 	}
 
+	/// <summary>
+	/// Started once a second by InvokeRepeating in Start. ingamewaitTime counts the seconds since
+	/// the last touch (Update sets it to 0 on every touch) and since the claim of missions 1, 6 and
+	/// 32, whose following missions each hold a "no clicks" task: mission 2 task 1 (30 seconds),
+	/// mission 7 task 2 (20 seconds) and mission 33 task 1 (30 seconds). Each is granted once, only
+	/// while its mission is the open one, under the same guard key its skip uses (completed3,
+	/// completed19, completed96), and announced as the tap checks above announce theirs.
+	/// </summary>
+	void waittimeingame()
+	{
+		ingamewaitTime++;
+
+		if (ingamewaitTime >= 30 && PlayerPrefs.GetInt ("completedmission2task1") == 0 && PlayerPrefs.GetInt ("completed3") == 0 && PlayerPrefs.GetInt ("completedmission2") == 0 && PlayerPrefs.GetInt ("completedmission1") == 1) {
+			PlayerPrefs.SetInt ("completedmission2task1", 1);
+			missionPopup.SetActive (true);
+			missionPopupLabel.text = mission2task1;
+			StartCoroutine (missionPopupClose (3f));
+			PlayerPrefs.SetInt ("completed3", 1);
+		}
+
+		if (ingamewaitTime >= 20 && PlayerPrefs.GetInt ("completedmission7task2") == 0 && PlayerPrefs.GetInt ("completed19") == 0 && PlayerPrefs.GetInt ("completedmission7") == 0 && PlayerPrefs.GetInt ("completedmission6") == 1) {
+			PlayerPrefs.SetInt ("completedmission7task2", 1);
+			missionPopup.SetActive (true);
+			missionPopupLabel.text = mission7task2;
+			StartCoroutine (missionPopupClose (3f));
+			PlayerPrefs.SetInt ("completed19", 1);
+		}
+
+		if (ingamewaitTime >= 30 && PlayerPrefs.GetInt ("completedmission33task1") == 0 && PlayerPrefs.GetInt ("completed96") == 0 && PlayerPrefs.GetInt ("completedmission33") == 0 && PlayerPrefs.GetInt ("completedmission32") == 1) {
+			PlayerPrefs.SetInt ("completedmission33task1", 1);
+			missionPopup.SetActive (true);
+			missionPopupLabel.text = mission33task1;
+			StartCoroutine (missionPopupClose (3f));
+			PlayerPrefs.SetInt ("completed96", 1);
+		}
+	}
+
 }

@@ -544,4 +544,63 @@ public partial class GameManager : MonoBehaviour {
         bongMenu7Bool = false;
         bongmenupopup.SetActive(false);
     }
+    /// <summary>
+    /// Track 5 of the prestige menu (shown as "- N %" in PrestigeLevelPercent[5]) takes
+    /// bongPercentageValue5 percent off the reputation prices, as track 4 does for territories and
+    /// track 6 for operations. Reputation keeps no base-price key, so each tier's price is rebuilt
+    /// from its start price (the values resetGame writes) less the percentage, then raised by the
+    /// steps already bought, as the tier handlers raise it: ×2 after the first, ×2.5 after the
+    /// second. A finished tier (2 steps for the first tier, 3 for the rest) keeps "-".
+    /// </summary>
+    private void reputationPlayerperfs()
+    {
+        string[] reputationStartPrice =
+        {
+            "400", "6280", "136000", "2720000", "54400000", "1080000000", "21600000000",
+            "432000000000", "8640000000000", "172800000000000", "3450000000000000",
+            "69000000000000000", "1380000000000000000", "27600000000000000000",
+            "552000000000000000000", "11000000000000000000000", "220000000000000000000000",
+            "4400000000000000000000000", "88000000000000000000000000", "1760000000000000000000000000",
+            "35200000000000000000000000000", "704000000000000000000000000000",
+            "36000000000000000000000000000000", "40000000000000000000000000000000",
+            "80000000000000000000000000000000", "120000000000000000000000000000000",
+            "160000000000000000000000000000000", "900000000000000000000000000000000",
+            "18000000000000000000000000000000000"
+        };
+        string[] reputationClickKey =
+        {
+            "StudentClick", "JunkieClick", "LocalHippyClick", "InternClick", "RunnerClick",
+            "ThrusterClick", "DeliveryBoyClick", "CandymanClick", "PusherClick", "BagmanClick",
+            "SchwagDealerClick", "StreetCornerSalesmanClick", "EliteSalesmanClick",
+            "FriendlyStrangerClick", "SmallTimeGrowerClick", "EliteGrowerClick", "HustlerClick",
+            "EnterprenurClick", "VeteranClick", "WeedConnoisseurClick", "HighRollerClick",
+            "ProfessionalClick", "MainstreamSellerClick", "DrugTraffickerClick", "DopePeddlerClick",
+            "FullTimeSupplierClick", "KingpinClick", "DrugLordClick", "DrugBaronClick"
+        };
+        for (int i = 0; i < 29; i++)
+        {
+            int clicks = PlayerPrefs.GetInt(reputationClickKey[i]);
+            if (clicks >= (i == 0 ? 2 : 3))
+            {
+                PlayerPrefs.SetString("reputationPrice" + i, "-");
+                reputationPrice[i].text = PlayerPrefs.GetString("reputationPrice" + i);
+            }
+            else
+            {
+                BigInteger startPrice = BigInteger.Parse(reputationStartPrice[i]);
+                BigInteger cut = BigInteger.Divide(BigInteger.Multiply(startPrice, BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue5").ToString())), BigInteger.Parse("100"));
+                BigInteger price = startPrice - cut;
+                if (clicks >= 1)
+                {
+                    price = price * 2;
+                }
+                if (clicks >= 2)
+                {
+                    price = BigInteger.Divide(BigInteger.Multiply(price, BigInteger.Parse("25")), BigInteger.Parse("10"));
+                }
+                PlayerPrefs.SetString("reputationPrice" + i, price.ToString());
+                reputationPrice[i].text = Calculations(PlayerPrefs.GetString("reputationPrice" + i));
+            }
+        }
+    }
 }

@@ -684,4 +684,35 @@ public partial class GameManager : MonoBehaviour
             PlayerPrefs.SetString("reputationPrice28", repfinal2.ToString());
         }
     }
+
+    /// <summary>
+    /// Run once, from the Start update that writes every reputationPrice back to its start value.
+    /// checkforreputation then lifts each price to the tier's bought steps, and the locks are
+    /// checked again: a tier is opened ("reputationlockN" = 1) whenever the tier before it is
+    /// finished, as each tier handler does on its last step (2 steps for the first tier, 3 for the
+    /// rest), so a save that missed an unlock gets it back.
+    /// </summary>
+    private void checkforreputationonlyonce()
+    {
+        checkforreputation();
+
+        string[] reputationClickKey =
+        {
+            "StudentClick", "JunkieClick", "LocalHippyClick", "InternClick", "RunnerClick",
+            "ThrusterClick", "DeliveryBoyClick", "CandymanClick", "PusherClick", "BagmanClick",
+            "SchwagDealerClick", "StreetCornerSalesmanClick", "EliteSalesmanClick",
+            "FriendlyStrangerClick", "SmallTimeGrowerClick", "EliteGrowerClick", "HustlerClick",
+            "EnterprenurClick", "VeteranClick", "WeedConnoisseurClick", "HighRollerClick",
+            "ProfessionalClick", "MainstreamSellerClick", "DrugTraffickerClick", "DopePeddlerClick",
+            "FullTimeSupplierClick", "KingpinClick", "DrugLordClick"
+        };
+        PlayerPrefs.SetInt("reputationlock0", 1);
+        for (int i = 0; i < reputationClickKey.Length; i++)
+        {
+            if (PlayerPrefs.GetInt(reputationClickKey[i]) >= (i == 0 ? 2 : 3))
+            {
+                PlayerPrefs.SetInt("reputationlock" + (i + 1), 1);
+            }
+        }
+    }
 }

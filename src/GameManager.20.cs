@@ -527,6 +527,17 @@ public partial class GameManager : MonoBehaviour
         }
         rankingTransperntBox[7].gameObject.SetActive(true);
     }
+    /// <summary>
+    /// Share step of the settings menu, run by share. The project's only share path is the iOS
+    /// bridge (GeneralSharingiOSBridge, compiled for UNITY_IPHONE only), which takes a text: the
+    /// channel name and the score as the score label shows it. Other platforms send nothing.
+    /// </summary>
+    void ScreenshotFinishedSaving()
+    {
+#if UNITY_IPHONE
+        GeneralSharingiOSBridge.shareTextGeneral(PlayerPrefs.GetString("playername") + " " + gameScoreLabel.text);
+#endif
+    }
     public void ReviewPopupClick()
     {
         reviewPopUp.SetActive(true);

@@ -270,6 +270,259 @@ public partial class GameManager : MonoBehaviour
     }
 
     /// <summary>
+    /// Earth twin of levelCalucationMoon: draws the earth level bar from "levelindicate" for the
+    /// one level whose "maincurrentlevelN" and "mainonlyonelevelN" flags are both 1. The divisor
+    /// at level N is where band N + 1 starts in CommonlevelCalucation, so the bar is full (375)
+    /// when the next level is reached. Only level 30, which has no next band, levels up here.
+    /// </summary>
+    void levelCalucation()
+    {
+        if (PlayerPrefs.GetInt("maincurrentlevel1") == 1 && PlayerPrefs.GetInt("mainonlyonelevel1") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("10000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel2") == 1 && PlayerPrefs.GetInt("mainonlyonelevel2") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("70000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel3") == 1 && PlayerPrefs.GetInt("mainonlyonelevel3") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("560000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel4") == 1 && PlayerPrefs.GetInt("mainonlyonelevel4") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("4480000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel5") == 1 && PlayerPrefs.GetInt("mainonlyonelevel5") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("35840000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel6") == 1 && PlayerPrefs.GetInt("mainonlyonelevel6") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("286720000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel7") == 1 && PlayerPrefs.GetInt("mainonlyonelevel7") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("2293760000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel8") == 1 && PlayerPrefs.GetInt("mainonlyonelevel8") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("18350080000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel9") == 1 && PlayerPrefs.GetInt("mainonlyonelevel9") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("146800640000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel10") == 1 && PlayerPrefs.GetInt("mainonlyonelevel10") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("1174405120000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel11") == 1 && PlayerPrefs.GetInt("mainonlyonelevel11") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("9395240960000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel12") == 1 && PlayerPrefs.GetInt("mainonlyonelevel12") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("75161927680000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel13") == 1 && PlayerPrefs.GetInt("mainonlyonelevel13") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("601295421440000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel14") == 1 && PlayerPrefs.GetInt("mainonlyonelevel14") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("4810363371520000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel15") == 1 && PlayerPrefs.GetInt("mainonlyonelevel15") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("38482906972160000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel16") == 1 && PlayerPrefs.GetInt("mainonlyonelevel16") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("307863255777280000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel17") == 1 && PlayerPrefs.GetInt("mainonlyonelevel17") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("2462906046218240000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel18") == 1 && PlayerPrefs.GetInt("mainonlyonelevel18") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("19703248369745920000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel19") == 1 && PlayerPrefs.GetInt("mainonlyonelevel19") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("157625986957967360000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel20") == 1 && PlayerPrefs.GetInt("mainonlyonelevel20") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("1261007895663738880000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel21") == 1 && PlayerPrefs.GetInt("mainonlyonelevel21") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("10088063165309911040000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel22") == 1 && PlayerPrefs.GetInt("mainonlyonelevel22") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("80704505322479288320000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel23") == 1 && PlayerPrefs.GetInt("mainonlyonelevel23") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("92233720368547758070000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel24") == 1 && PlayerPrefs.GetInt("mainonlyonelevel24") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("737869762948382064560000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel25") == 1 && PlayerPrefs.GetInt("mainonlyonelevel25") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("5902958103587056516480000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel26") == 1 && PlayerPrefs.GetInt("mainonlyonelevel26") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("47223664828696452131840000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel27") == 1 && PlayerPrefs.GetInt("mainonlyonelevel27") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("377789318629571617064720000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel28") == 1 && PlayerPrefs.GetInt("mainonlyonelevel28") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("3022314549036572936437760000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel29") == 1 && PlayerPrefs.GetInt("mainonlyonelevel29") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("24178516392292583491502080000"));
+            levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+        }
+        else if (PlayerPrefs.GetInt("maincurrentlevel30") == 1 && PlayerPrefs.GetInt("mainonlyonelevel30") == 1)
+        {
+            tempindicatevalue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("levelindicate")), BigInteger.Parse("375"));
+            tempindicatevalue1 = BigInteger.Divide(tempindicatevalue, BigInteger.Parse("100000000000000000000000000000000000"));
+            // A full bar at the last level starts the bar again from zero and adds one to
+            // "gamelevel", as the moon does with "moongamelevel".
+            if (tempindicatevalue1 >= 375)
+            {
+                PlayerPrefs.SetString("levelindicate", 0.ToString());
+                levelIndicator.transform.localScale = new Vector3(0, 1, 1);
+                PlayerPrefs.SetInt("gamelevel", PlayerPrefs.GetInt("gamelevel") + 1);
+                gameLevelLabel.text = PlayerPrefs.GetInt("gamelevel").ToString();
+                tempindicatevalue1 = 0;
+            }
+            else
+            {
+                levelIndicator.transform.localScale = new Vector3(int.Parse(tempindicatevalue1.ToString()), 1, 1);
+            }
+        }
+    }
+    /// <summary>
+    /// Earth twin of moonwaittolevelupdate, started by timerFunLevelCal while
+    /// waittolevelupdatebool is false: after the same 19-second wait it runs both earth level
+    /// calculations, clears the flag so the next tick starts it again, and shows the store icon
+    /// once per "gamescore" tier. The store opening (StoreClick) turns a "firsttimeN" of 1 into 2.
+    /// </summary>
+    IEnumerator waittolevelupdate()
+    {
+        yield return new WaitForSeconds(19);
+        CommonlevelCalucation();
+        levelCalucation();
+        waittolevelupdatebool = false;
+        if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("0") && BigInteger.Parse(PlayerPrefs.GetString("gamescore")) <= BigInteger.Parse("20000000000") && PlayerPrefs.GetInt("firsttime1") == 0)
+        {
+            storeNofificationIcon.SetActive(true);
+            PlayerPrefs.SetInt("firsttime1", 1);
+        }
+        else if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) > BigInteger.Parse("20000000000") && BigInteger.Parse(PlayerPrefs.GetString("gamescore")) <= BigInteger.Parse("20000000000000000") && PlayerPrefs.GetInt("firsttime2") == 0)
+        {
+            storeNofificationIcon.SetActive(true);
+            PlayerPrefs.SetInt("firsttime2", 1);
+        }
+        else if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) > BigInteger.Parse("20000000000000000") && BigInteger.Parse(PlayerPrefs.GetString("gamescore")) <= BigInteger.Parse("20000000000000000000000") && PlayerPrefs.GetInt("firsttime3") == 0)
+        {
+            storeNofificationIcon.SetActive(true);
+            PlayerPrefs.SetInt("firsttime3", 1);
+        }
+        else if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) > BigInteger.Parse("20000000000000000000000") && BigInteger.Parse(PlayerPrefs.GetString("gamescore")) <= BigInteger.Parse("20000000000000000000000000000") && PlayerPrefs.GetInt("firsttime4") == 0)
+        {
+            storeNofificationIcon.SetActive(true);
+            PlayerPrefs.SetInt("firsttime4", 1);
+        }
+        else if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) > BigInteger.Parse("20000000000000000000000000000") && PlayerPrefs.GetInt("firsttime5") == 0)
+        {
+            storeNofificationIcon.SetActive(true);
+            PlayerPrefs.SetInt("firsttime5", 1);
+        }
+    }
+
+    /// <summary>
+    /// Earth twin of commonClaimRewardMoon: opens the gift panel for a level reward (and for the
+    /// unlock-all purchase and restore) and hides the earth panels it would otherwise sit under.
+    /// </summary>
+    void commonClaimReward()
+    {
+        ClaimGift.SetActive(true);
+        Reputation.SetActive(false);
+        Territory.SetActive(false);
+        store.SetActive(false);
+        customization.SetActive(false);
+    }
+    /// <summary>
     /// This opens the gift panel and hides every other moon panel so only one of them is visible.
     /// </summary>
     void commonClaimRewardMoon()

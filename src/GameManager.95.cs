@@ -405,5 +405,216 @@ public partial class GameManager : MonoBehaviour {
 		// This analytics event is sent on every click, including when no ad was available.
 		Analytics.CustomEvent ("customization.ad.moon");
 	}
+	/// <summary>
+	/// Unity Ads result for the moon customize video, the moon twin of HandleCustomizeShowResult.
+	/// A finished video grants what the AdMob path grants when Customizevideomoonbool is set: the
+	/// first moon prop whose moontempCustBtn flag is still 0 is unlocked with its moon level, and the
+	/// one-hour moon customize cooldown starts. Skipped only resets adBufferTimer; Failed does nothing.
+	/// </summary>
+	void HandlemoonCustomizeShowResult(ShowResult result) {
+		switch (result) {
+		case ShowResult.Finished:
+			Debug.Log ("Video completed.");
+			if (PlayerPrefs.GetInt ("moontempCustBtn0") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel2", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn0", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn1") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel3", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn1", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn2") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel5", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn2", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn3") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel6", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn3", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn4") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel7", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn4", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn5") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel8", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn5", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn6") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel9", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn6", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn7") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel10", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn7", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn8") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel11", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn8", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn9") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel13", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn9", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn10") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel14", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn10", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn11") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel15", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn11", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn12") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel16", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn12", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn13") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel18", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn13", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn14") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel19", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn14", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn15") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel20", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn15", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn16") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel21", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn16", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn17") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel22", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn17", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn18") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel23", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn18", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn19") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel24", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn19", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn20") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel25", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn20", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn21") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel26", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn21", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			} else if (PlayerPrefs.GetInt ("moontempCustBtn22") == 0) {
+				PlayerPrefs.SetInt ("mooncustomizeShowAdBtn", 0);
+				PlayerPrefs.SetInt ("mooncurrentlevel27", 1);
+				moonCountDownTimer4.instance.counterValue = 3600;
+				moonCountDownTimer4.instance.activatetimer = true;
+				PlayerPrefs.SetInt ("moontempCustBtn22", 1);
+				PlayerPrefs.SetInt ("mooncustomizewatchadtimer", 3600);
+				PlayerPrefs.SetString ("sysStringmooncustomizewatchad", DateTime.Now.ToBinary ().ToString ());
+			}
+			for (int z = 0; z < mooncustomizeShowAdObjects.Length; z++) {
+				mooncustomizeShowAdObjects [z].SetActive (false);
+			}
+			customizemoonPopup.SetActive (true);
+			MoonPropsActivate ();
+			adBufferTimer = 0;
+			break;
+		case ShowResult.Skipped:
+			Debug.LogWarning ("Video was skipped.");
+			adBufferTimer = 0;
+			break;
+		case ShowResult.Failed:
+			Debug.LogError ("Video failed to show.");
+			break;
+		}
+	}
 	#endregion
 }

@@ -817,6 +817,212 @@ public partial class GameManager : MonoBehaviour
     }
 
     /// <summary>
+    /// Moon twin of PropsScrollClick: shows the moon props tab and, for every moon level reached,
+    /// sets its persistent moontempCustBtn flag. The moon numbering follows the moon reward chain:
+    /// levels 4, 12 and 17 and those from 28 on have no prop slot, so the 23 flags go to levels 2,
+    /// 3, 5 to 11, 13 to 16 and 18 to 27. Then at most one ad marker is shown, on the first prop
+    /// still locked while mooncustomizeShowAdBtn is 1.
+    /// </summary>
+    public void moonCustomizeScrollPropsClick()
+    {
+        this.mooncustomizeProfileBadgesScroll.SetActive(false);
+        this.mooncustomizeBackgroundsScroll.SetActive(false);
+        this.mooncustomizePropsScroll.SetActive(true);
+        this.mooncustomizeProfileBadgesTab.SetActive(false);
+        this.mooncustomizeBackgroundsTab.SetActive(false);
+        this.mooncustomizePropsTab.SetActive(true);
+        this.mooncustomization.SetActive(true);
+        if (PlayerPrefs.GetInt("mooncurrentlevel2") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn0", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel3") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn1", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel5") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn2", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel6") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn3", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel7") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn4", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel8") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn5", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel9") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn6", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel10") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn7", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel11") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn8", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel13") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn9", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel14") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn10", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel15") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn11", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel16") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn12", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel18") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn13", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel19") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn14", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel20") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn15", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel21") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn16", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel22") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn17", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel23") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn18", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel24") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn19", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel25") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn20", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel26") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn21", 1);
+        }
+        if (PlayerPrefs.GetInt("mooncurrentlevel27") == 1)
+        {
+            PlayerPrefs.SetInt("moontempCustBtn22", 1);
+        }
+        for (int i = 0; i < this.mooncustomizeShowAdObjects.Length; i++)
+        {
+            this.mooncustomizeShowAdObjects[i].SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn0") == 0)
+        {
+            this.mooncustomizeShowAdObjects[0].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn1") == 0)
+        {
+            this.mooncustomizeShowAdObjects[1].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn2") == 0)
+        {
+            this.mooncustomizeShowAdObjects[2].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn3") == 0)
+        {
+            this.mooncustomizeShowAdObjects[3].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn4") == 0)
+        {
+            this.mooncustomizeShowAdObjects[4].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn5") == 0)
+        {
+            this.mooncustomizeShowAdObjects[5].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn6") == 0)
+        {
+            this.mooncustomizeShowAdObjects[6].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn7") == 0)
+        {
+            this.mooncustomizeShowAdObjects[7].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn8") == 0)
+        {
+            this.mooncustomizeShowAdObjects[8].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn9") == 0)
+        {
+            this.mooncustomizeShowAdObjects[9].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn10") == 0)
+        {
+            this.mooncustomizeShowAdObjects[10].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn11") == 0)
+        {
+            this.mooncustomizeShowAdObjects[11].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn12") == 0)
+        {
+            this.mooncustomizeShowAdObjects[12].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn13") == 0)
+        {
+            this.mooncustomizeShowAdObjects[13].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn14") == 0)
+        {
+            this.mooncustomizeShowAdObjects[14].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn15") == 0)
+        {
+            this.mooncustomizeShowAdObjects[15].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn16") == 0)
+        {
+            this.mooncustomizeShowAdObjects[16].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn17") == 0)
+        {
+            this.mooncustomizeShowAdObjects[17].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn18") == 0)
+        {
+            this.mooncustomizeShowAdObjects[18].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn19") == 0)
+        {
+            this.mooncustomizeShowAdObjects[19].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn20") == 0)
+        {
+            this.mooncustomizeShowAdObjects[20].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn21") == 0)
+        {
+            this.mooncustomizeShowAdObjects[21].SetActive(true);
+        }
+        else if (PlayerPrefs.GetInt("mooncustomizeShowAdBtn") == 1 && PlayerPrefs.GetInt("moontempCustBtn22") == 0)
+        {
+            this.mooncustomizeShowAdObjects[22].SetActive(true);
+        }
+    }
+
+    /// <summary>
     /// commonCharecter runs before the character scroll is shown, so the list is filled in before
     /// any centering happens.
     /// </summary>

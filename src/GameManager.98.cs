@@ -612,6 +612,112 @@ public partial class GameManager : MonoBehaviour
         }
         commonTerritories();
     }
+    /// <summary>
+    /// Moon twin of TeritoryTabClick: the tab switch with no popup guard. It makes moonTerritory
+    /// the only visible one of the three moon tabs and refills the same 29 rows from the "moon"
+    /// keys. Topic icons 0 to 28 of the moon new-video popup use sprite 1 and the alien icons 29 to
+    /// 57 use sprite 2, as the earth splits its two icon sets.
+    /// </summary>
+    public void moonTerrotriesTabClick()
+    {
+        moonTerritory.SetActive(true);
+        moonOperations.SetActive(false);
+        moonReputationOrg.SetActive(false);
+
+        for (int i = 0; i < 29; i++)
+        {
+            moonterritoriesPrice[i].text = Calculations(PlayerPrefs.GetString("moonterritoriesPrice" + i));
+            moonterritoriesBenifit[i].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit" + i));
+            moonterritoriesLevel[i].text = PlayerPrefs.GetString("moonterritoriesLevel" + i);
+            moonchannelLabel.text = PlayerPrefs.GetString("moonplayername");
+            mooniconLabel.text = PlayerPrefs.GetString("moonprofilebadgename");
+
+            moonnewGamePopupTerritoriesLabel[i].text = PlayerPrefs.GetString("moonnewgameiconlabelnames" + i);
+            //for lock and unlock
+            if (int.Parse(PlayerPrefs.GetString("moonterritoriesLevel" + i)) >= 1)
+            {
+                moonnewGamePopupItemsTittled[i].SetActive(true);
+                moonnewGamePopupItemsUnTittled[i].SetActive(false);
+                mooninfoviwelikedislike[i].SetActive(true);
+            }
+            else
+            {
+                moonnewGamePopupItemsTittled[i].SetActive(false);
+                moonnewGamePopupItemsUnTittled[i].SetActive(true);
+                mooninfoviwelikedislike[i].SetActive(false);
+            }
+
+            if (PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_celebrity_interview" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_comedy_show" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_cooking_show" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_fashion" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_gadget_show" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_lifestyle" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_pet_videos" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_planets_reveal" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_weapon_show" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_winfrey_show" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "animals_on_moon" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "cow_abduction_videos" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "crop_circles" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "funny_interactions_aliens" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "great_leaders_of_space" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "history_of_moon" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "house_on_moon" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "local_food_adventures" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "lost_cities_of_moon" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "minerals_on_moon" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "moon_theme_park" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "moon_tourism" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "olympics_on_moon" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "pyramids_revealed" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "spaceship_racing" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "spaceship_videos" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "story_of_earth" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "time_travel_reveal" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "video_games_on_moon")
+            {
+                moonnewGamePopupTerritories1Sprite[i].gameObject.SetActive(true);
+                moonnewGamePopupTerritories2Sprite[i].gameObject.SetActive(false);
+                moonnewGamePopupTerritories1Sprite[i].spriteName = PlayerPrefs.GetString("moonnewgameiconnames" + i);
+            }
+            else if (PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_alphabets" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_apple" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_bacteria" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_blue" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_books" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_box" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_bulb" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_colored_stones" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_cuestick" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_funny" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_games" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_green" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_handprank" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_helmet" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_memegreen" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_memered" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_memevoilet" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_mobile" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_ocoalien" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_octo" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_oven" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_party" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_pink" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_prank" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_product" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_purple" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_violet" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_virtualreality" ||
+                PlayerPrefs.GetString("moonnewgameiconnames" + i) == "alien_yellow")
+            {
+                moonnewGamePopupTerritories1Sprite[i].gameObject.SetActive(false);
+                moonnewGamePopupTerritories2Sprite[i].gameObject.SetActive(true);
+                moonnewGamePopupTerritories2Sprite[i].spriteName = PlayerPrefs.GetString("moonnewgameiconnames" + i);
+            }
+        }
+        commonmoonTerritories();
+    }
     public void TeritoryClose()
     {
         Territory.SetActive(false);

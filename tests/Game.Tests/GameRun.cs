@@ -1,0 +1,58 @@
+using System.Reflection;
+using System.Runtime.Loader;
+
+namespace Game.Tests;
+
+/// <summary>
+/// One run of the game through the player's own Session, in an assembly load context of its own, so that
+/// every run starts with the engine's and the game's static state fresh, as a new start of the program does.
+/// </summary>
+public sealed class GameRun : IDisposable
+{
+    readonly AssemblyLoadContext context = new AssemblyLoadContext(null, isCollectible: true);
+    readonly Assembly game;
+    readonly object session;
+
+    public GameRun(string prefsPath)
+    {
+        game = context.LoadFromAssemblyPath(Path.Combine(AppContext.BaseDirectory, "Game.dll"));
+        session = Activator.CreateInstance(game.GetType("GamePlayer.Session", true), prefsPath);
+        Output = Call("Start");
+    }
+
+    /// <summary>What the start printed.</summary>
+    public string Output { get; }
+
+    /// <summary>Runs one player command and returns what it printed.</summary>
+    public string Run(string line) => Call("Run", line);
+
+    /// <summary>Calls a static method of a type of this run's game (e.g. a test-only switch of a stand-in).</summary>
+    public object CallStatic(string type, string method, params object[] args) =>
+        game.GetType(type, true).GetMethod(method).Invoke(null, args);
+
+    string Call(string method, params object[] args)
+    {
+        try
+        {
+            return (string)session.GetType().GetMethod(method).Invoke(session, args);
+        }
+        catch (TargetInvocationException e)
+        {
+            throw e.InnerException;
+        }
+    }
+
+    public void Dispose()
+    {
+        ((IDisposable)session).Dispose();
+        context.Unload();
+    }
+
+    /// <summary>A fresh, empty save file in a folder of its own.</summary>
+    public static string NewSave()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        return Path.Combine(folder, "playerprefs.txt");
+    }
+}
