@@ -9,6 +9,7 @@ public partial class GameManager : MonoBehaviour
         // The static instance is set before anything else in Awake, so it is already assigned
         // while the rest of this method runs.
         instance = this;
+        AdMobManager.rewardBasedAdRewardedUserEvent += rewardBasedAdRewardedUserEvent;
 
         // Devices under 1200 MB of system memory get quality level 0 (this test and the next
         // together). Those from 1200 to 2199 MB get level 2. From 2200 MB up, no call is made, so

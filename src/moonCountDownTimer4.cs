@@ -77,19 +77,19 @@ public class moonCountDownTimer4 : MonoBehaviour
     /// </summary>
     public void GoToMinimize()
     {
-		PlayerPrefs.SetString("moonsysStringcustomizewatchad", DateTime.Now.ToBinary().ToString());
+		PlayerPrefs.SetString("sysStringmooncustomizewatchad", DateTime.Now.ToBinary().ToString());
 
     }
     public void GoToMaximize()
     {
 		currentDate = DateTime.Now;
-		long tempOldDate = Convert.ToInt64(PlayerPrefs.GetString("moonsysStringcustomizewatchad"));
+		long tempOldDate = Convert.ToInt64(PlayerPrefs.GetString("sysStringmooncustomizewatchad"));
 		oldDate = DateTime.FromBinary(tempOldDate);
-		// Throws if moonsysStringcustomizewatchad has never been saved.
+		// Throws if sysStringmooncustomizewatchad has never been saved.
 		counterValue = PlayerPrefs.GetInt("mooncustomizewatchadtimer") - (int)(currentDate - oldDate).TotalSeconds;// automatically calculate the gap b/w AppStart and when app is out of focus and both and subtract it from counterValue
 
 
 		PlayerPrefs.SetInt("mooncustomizewatchadtimer", counterValue);
-		PlayerPrefs.SetString("moonsysStringcustomizewatchad", DateTime.Now.ToBinary().ToString());
+		PlayerPrefs.SetString("sysStringmooncustomizewatchad", DateTime.Now.ToBinary().ToString());
     }
 }
