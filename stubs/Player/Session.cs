@@ -30,7 +30,7 @@ namespace GamePlayer
         public Session(string prefsPath)
         {
             string dir = AppContext.BaseDirectory;
-            foreach (string raw in File.ReadAllLines(PlayerFile(dir, "player.settings")))
+            foreach (string raw in File.ReadAllLines(Path.Combine(dir, "player.settings")))
             {
                 string line = raw.Trim();
                 int eq = line.IndexOf('=');
@@ -46,18 +46,11 @@ namespace GamePlayer
             this.prefsPath = Path.Combine(dir, prefsPath);
             arrayLength = int.Parse(Setting("arrayLength", "61"), CultureInfo.InvariantCulture);
             frameSeconds = float.Parse(Setting("frameSeconds", "0.05"), CultureInfo.InvariantCulture);
-            shownNames = new HashSet<string>(File.ReadAllLines(PlayerFile(dir, "shown.txt"))
+            shownNames = new HashSet<string>(File.ReadAllLines(Path.Combine(dir, "shown.txt"))
                 .Select(l => l.Trim()).Where(l => l.Length > 0 && !l.StartsWith("#")));
         }
 
         public bool Ended { get; private set; }
-
-        // Beside the program, or where the build copies stubs/Player/ under it.
-        static string PlayerFile(string dir, string name)
-        {
-            string beside = Path.Combine(dir, name);
-            return File.Exists(beside) ? beside : Path.Combine(dir, "stubs", "Player", name);
-        }
 
         string Setting(string key, string fallback)
         {

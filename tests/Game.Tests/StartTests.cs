@@ -1,0 +1,26 @@
+namespace Game.Tests;
+
+/// <summary>The game starts on a fresh save, stores its first-run values, and a second start resumes the save.</summary>
+public class StartTests
+{
+    [Fact]
+    public void FirstStartStoresTheFirstRunValuesAndASecondStartResumes()
+    {
+        string save = GameRun.NewSave();
+        using (var game = new GameRun(save))
+        {
+            Assert.Contains("pref territoriesPrice0 = 800", game.Output);
+            Assert.Contains("gameScoreLabel = $ 20,000", game.Output);
+            Assert.DoesNotContain("exception:", game.Run("wait 10"));
+            game.Run("normaltutorialYesClick");
+            game.Run("languagePopUpClose");
+            Assert.Contains("gameScoreLabel = $ 20,001", game.Run("tap WeedPacket"));
+            game.Run("quit");
+        }
+        using (var game = new GameRun(save))
+        {
+            Assert.DoesNotContain("pref territoriesPrice0", game.Output);
+            Assert.Contains("gameScoreLabel = $ 20,001", game.Output);
+        }
+    }
+}
