@@ -48,6 +48,23 @@ public sealed class GameRun : IDisposable
         context.Unload();
     }
 
+    /// <summary>
+    /// A save past the tutorial and the language popup (made by playing them through), with the given saved
+    /// values on top: each entry is "TYPE KEY VALUE", TYPE i for an int, s for a string.
+    /// </summary>
+    public static string SaveAfterTutorial(params string[] entries)
+    {
+        string save = NewSave();
+        using (var game = new GameRun(save))
+        {
+            game.Run("normaltutorialYesClick");
+            game.Run("languagePopUpClose");
+            game.Run("quit");
+        }
+        File.AppendAllLines(save, entries.Select(e => string.Join("\t", e.Split(' ', 3))));
+        return save;
+    }
+
     /// <summary>A fresh, empty save file in a folder of its own.</summary>
     public static string NewSave()
     {
