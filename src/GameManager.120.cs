@@ -160,8 +160,8 @@ public partial class GameManager : MonoBehaviour
 
 				// This unlocks the Junkie tier; JunkieClick ignores clicks until this key is 1.
 				PlayerPrefs.SetInt ("reputationlock1", 1);
-				tatalreput = PlayerPrefs.GetString ("tatalreput");
 				PlayerPrefs.SetString ("tatalreput", "5");
+				tatalreput = PlayerPrefs.GetString ("tatalreput");
 				updateExtra ();
 				commonlabelterrotriesvalues ();
 

@@ -630,8 +630,8 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetString ("territoriesPriceBong28","3300000000000000000000000");
 			
 			PlayerPrefs.SetString ("operationsPriceBong0","400");
-			PlayerPrefs.SetString ("operationsPriceBong2","780");
-			PlayerPrefs.SetString ("operationsPriceBong1","1200");
+			PlayerPrefs.SetString ("operationsPriceBong1","780");
+			PlayerPrefs.SetString ("operationsPriceBong2","1200");
 			PlayerPrefs.SetString ("operationsPriceBong3","6500");
 			PlayerPrefs.SetString ("operationsPriceBong4","13200");
 			PlayerPrefs.SetString ("operationsPriceBong5","50000");
@@ -1385,8 +1385,8 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetString ("territoriesPriceBong28","3300000000000000000000000");
 			
 			PlayerPrefs.SetString ("operationsPriceBong0","400");
-			PlayerPrefs.SetString ("operationsPriceBong2","780");
-			PlayerPrefs.SetString ("operationsPriceBong1","1200");
+			PlayerPrefs.SetString ("operationsPriceBong1","780");
+			PlayerPrefs.SetString ("operationsPriceBong2","1200");
 			PlayerPrefs.SetString ("operationsPriceBong3","6500");
 			PlayerPrefs.SetString ("operationsPriceBong4","13200");
 			PlayerPrefs.SetString ("operationsPriceBong5","50000");

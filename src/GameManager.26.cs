@@ -542,7 +542,7 @@ public partial class GameManager : MonoBehaviour
         }
         
         //Score
-        totaltempindicatemoonScore = (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moontotalterritoryLabel")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonscore")));
+        totaltempindicatemoonScore = (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonscore")));
         PlayerPrefs.SetString("moonscore", totaltempindicatemoonScore.ToString());
         if (PlayerPrefs.GetString("moonscore").Length <= 6)
         {

@@ -1,6 +1,6 @@
 // Stand-in for the ironSource SDK's entry point (IronSource.Agent): an interstitial is always
-// ready; loading one raises the ready event, and showing one raises opened, show succeeded and
-// closed in that order, each at once.
+// ready; loading one raises the ready event on the next frame, as the SDK reports back after the
+// call, and showing one raises opened, show succeeded and closed in that order, each at once.
 using UnityEngine;
 
 public class IronSource
@@ -19,7 +19,7 @@ public class IronSource
 
     public void loadInterstitial()
     {
-        IronSourceEvents.RaiseInterstitialAdReady();
+        Runtime.NextFrame(IronSourceEvents.RaiseInterstitialAdReady);
     }
 
     public void showInterstitial(string placementName)

@@ -18,6 +18,8 @@ namespace GamePlayer
         readonly Dictionary<string, string> settings = new Dictionary<string, string>();
         readonly string prefsPath;
         readonly HashSet<string> shownNames;
+        readonly ILookup<string, string> componentsOf;
+        readonly Dictionary<string, GameObject> hosts = new Dictionary<string, GameObject>();
         readonly int arrayLength;
         readonly float frameSeconds;
         readonly List<MonoBehaviour> scripts = new List<MonoBehaviour>();
@@ -48,6 +50,9 @@ namespace GamePlayer
             frameSeconds = float.Parse(Setting("frameSeconds", "0.05"), CultureInfo.InvariantCulture);
             shownNames = new HashSet<string>(File.ReadAllLines(Path.Combine(dir, "shown.txt"))
                 .Select(l => l.Trim()).Where(l => l.Length > 0 && !l.StartsWith("#")));
+            componentsOf = File.ReadAllLines(Path.Combine(dir, "components.txt"))
+                .Select(l => l.Trim()).Where(l => l.Length > 0 && !l.StartsWith("#"))
+                .Select(l => l.Split(' ', 2, StringSplitOptions.RemoveEmptyEntries)).ToLookup(p => p[0], p => p[1].Trim());
         }
 
         public bool Ended { get; private set; }
@@ -79,6 +84,8 @@ namespace GamePlayer
                 BuildScene();
                 Runtime.WakeAll();
                 Runtime.Frame();
+                // The app launched has the focus: the scripts are told so, as on a phone.
+                Broadcast("OnApplicationFocus", true);
             });
         }
 
@@ -311,7 +318,10 @@ namespace GamePlayer
                 .OrderBy(t => t.Name == "GameManager" ? 0 : 1).ThenBy(t => t.Name, StringComparer.Ordinal);
             foreach (Type type in types)
             {
-                MonoBehaviour script = (MonoBehaviour)new GameObject(type.Name).AddComponent(type);
+                // A script that components.txt puts on a named object sits there, not on an object of its own.
+                string host = componentsOf.FirstOrDefault(g => g.Contains(type.Name))?.Key;
+                GameObject go = host == null ? new GameObject(type.Name) : Placeholder(host);
+                MonoBehaviour script = (MonoBehaviour)(go.components.FirstOrDefault(c => c.GetType() == type) ?? go.AddComponent(type));
                 scripts.Add(script);
                 scriptOfType[type] = script;
             }
@@ -411,8 +421,20 @@ namespace GamePlayer
 
         GameObject Placeholder(string name)
         {
+            if (hosts.TryGetValue(name, out GameObject host))
+            {
+                return host;
+            }
             GameObject go = new GameObject(name);
+            if (componentsOf.Contains(name))
+            {
+                hosts[name] = go;
+            }
             go.SetActive(shownNames.Contains(name));
+            foreach (string component in componentsOf[name])
+            {
+                go.AddComponent(typeof(Session).Assembly.GetType(component, true));
+            }
             return go;
         }
     }

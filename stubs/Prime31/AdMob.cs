@@ -1,5 +1,6 @@
 // Stand-in for Prime31's AdMob plugin: interstitials and rewarded videos are always ready; a shown
-// rewarded video is watched to the end and AdMobManager raises its reward event at once.
+// rewarded video is watched to the end and AdMobManager raises its reward event on the next frame,
+// once the video has closed and the game runs again.
 using UnityEngine;
 
 namespace Prime31
@@ -32,7 +33,7 @@ namespace Prime31
         public static void showRewardBasedAd()
         {
             Output.Line("ad: admob rewarded video watched");
-            AdMobManager.RaiseRewardedUser("Reward", 1f);
+            Runtime.NextFrame(() => AdMobManager.RaiseRewardedUser("Reward", 1f));
         }
 
         public static void destroyBanner()

@@ -31,6 +31,7 @@ namespace UnityEngine
         static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
         static readonly List<Delayed> delayed = new List<Delayed>();
         static readonly List<Object> doomed = new List<Object>();
+        static readonly List<Action> nextFrame = new List<Action>();
         static readonly Dictionary<(Type, string, int), MethodInfo> methods = new Dictionary<(Type, string, int), MethodInfo>();
         static long order;
 
@@ -40,6 +41,7 @@ namespace UnityEngine
             behaviours.Clear();
             delayed.Clear();
             doomed.Clear();
+            nextFrame.Clear();
             frameSeconds = step;
             now = 0;
             frame = order = 0;
@@ -137,6 +139,19 @@ namespace UnityEngine
                 now += frameSeconds;
             }
             frame++;
+            Action[] queued = nextFrame.ToArray();
+            nextFrame.Clear();
+            foreach (Action a in queued)
+            {
+                try
+                {
+                    a();
+                }
+                catch (Exception e)
+                {
+                    Report(e);
+                }
+            }
             MonoBehaviour[] all = behaviours.ToArray();
             foreach (MonoBehaviour b in all)
             {
@@ -163,6 +178,12 @@ namespace UnityEngine
             }
             DestroyDoomed();
             Input.EndFrame();
+        }
+
+        // Something a plugin reports back to the game on the next frame (e.g. an ad's result).
+        internal static void NextFrame(Action a)
+        {
+            nextFrame.Add(a);
         }
 
         internal static MethodInfo FindMethod(Type type, string name, int argCount)

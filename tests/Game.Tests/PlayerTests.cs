@@ -4,17 +4,16 @@ namespace Game.Tests;
 public class PlayerTests
 {
     [Fact]
-    public void NewGamePopupFillsOverTwelveSecondsAndTheSpinTimerCounts()
+    public void NewGamePopupFillsOverTwelveSecondsAndTheSpinButtonComesBack()
     {
         using var game = new GameRun(GameRun.NewSave());
 
         string first = game.Run("wait 1");
-        Assert.Contains("spinbonusBtnActDeActFBI.timerlabel = 2", first);
-        Assert.Contains("spinbonusBtnActDeActFBI.timerlabel = 1", game.Run("wait 1"));
-        string third = game.Run("wait 1");
-        Assert.Contains("spinbonusBtnActDeActFBI.timerlabel = 3", third);
-        Assert.Contains("shown spinbonusBtnActDeActFBI.active", third);
-        Assert.Contains("shown NewGamePopUpScript.loadings[1]", third);
+        Assert.Contains("spinbonusBtnActDeAct.timerlabel = 1", first);
+        Assert.Contains("shown spinbonusBtnActDeAct.active", first);
+        Assert.Contains("hidden spinbonusBtnActDeAct.deactive", first);
+        game.Run("wait 1");
+        Assert.Contains("shown NewGamePopUpScript.loadings[1]", game.Run("wait 1"));
 
         string rest = game.Run("wait 8");
         Assert.DoesNotContain("NewGamePopUpScript.btnActive", rest);
