@@ -52,8 +52,7 @@ public partial class GameManager : MonoBehaviour
         // only its own slot (type 0, style 1, length 2, quality 3), so choices made on other pages
         // stay visible.
         newGamePopupLabel[0].text = "VIDEO TYPE : COLLECTION VIDEOS";
-        // The name and the icon key are written together so they always describe the same pick. A
-        // later click on any page overwrites both.
+        // The name and the icon key are written together so they always describe the same pick.
         tempNewGamePlatformName = "COLLECTION VIDEOS";
         tempNewGamePlatformIcon = "icon_collection_videos";
     }
@@ -185,10 +184,9 @@ public partial class GameManager : MonoBehaviour
         newGamePopupPagesOneTransperent[0].gameObject.SetActive(true);
         // Only slot 1 of the summary changes here. The type line in slot 0 is left as it was.
         newGamePopupLabel[1].text = "VIDEO STYLE : 2D ANIMATION";
-        // These write the same two fields as the type page, so whichever selection runs last
-        // decides the stored name and icon.
-        tempNewGamePlatformName = "2D ANIMATION";
-        tempNewGamePlatformIcon = "icon_2D_animation";
+        // The style's own two fields, saved by newGamePopupPage1NextClick.
+        tempNewGameStoryName = "2D ANIMATION";
+        tempNewGameStoryIcon = "icon_2D_animation";
     }
     public void newGamePopupStory1Click()
     {
@@ -199,8 +197,8 @@ public partial class GameManager : MonoBehaviour
         }
         newGamePopupPagesOneTransperent[1].gameObject.SetActive(true);
         newGamePopupLabel[1].text = "VIDEO STYLE : 3D ANIMATION";
-        tempNewGamePlatformName = "3D ANIMATION";
-        tempNewGamePlatformIcon = "icon_3D_animation";
+        tempNewGameStoryName = "3D ANIMATION";
+        tempNewGameStoryIcon = "icon_3D_animation";
     }
     public void newGamePopupStory2Click()
     {
@@ -211,8 +209,8 @@ public partial class GameManager : MonoBehaviour
         }
         newGamePopupPagesOneTransperent[2].gameObject.SetActive(true);
         newGamePopupLabel[1].text = "VIDEO STYLE : VFX";
-        tempNewGamePlatformName = "VFX";
-        tempNewGamePlatformIcon = "icon_effects";
+        tempNewGameStoryName = "VFX";
+        tempNewGameStoryIcon = "icon_effects";
     }
     public void newGamePopupStory3Click()
     {
@@ -222,8 +220,8 @@ public partial class GameManager : MonoBehaviour
         }
         newGamePopupPagesOneTransperent[3].gameObject.SetActive(true);
         newGamePopupLabel[1].text = "VIDEO STYLE : LIVE ACTION";
-        tempNewGamePlatformName = "LIVE ACTION";
-        tempNewGamePlatformIcon = "icon_live_action";
+        tempNewGameStoryName = "LIVE ACTION";
+        tempNewGameStoryIcon = "icon_live_action";
     }
 
 
@@ -240,8 +238,8 @@ public partial class GameManager : MonoBehaviour
         newGamePopupPagesTwoTransperent[0].gameObject.SetActive(true);
         // Slot 2 of the summary holds the length line. The other slots are left untouched.
         newGamePopupLabel[2].text = "VIDEO LENGTH : LONG";
-        tempNewGamePlatformName = "LONG";
-        tempNewGamePlatformIcon = "icon_long";
+        tempNewGameCategoryName = "LONG";
+        tempNewGameCategoryIcon = "icon_long";
     }
     public void newGamePopupCategory1Click()
     {
@@ -252,8 +250,8 @@ public partial class GameManager : MonoBehaviour
         }
         newGamePopupPagesTwoTransperent[1].gameObject.SetActive(true);
         newGamePopupLabel[2].text = "VIDEO LENGTH : MEDIUM";
-        tempNewGamePlatformName = "MEDIUM";
-        tempNewGamePlatformIcon = "icon_medium";
+        tempNewGameCategoryName = "MEDIUM";
+        tempNewGameCategoryIcon = "icon_medium";
     }
     public void newGamePopupCategory2Click()
     {
@@ -263,8 +261,8 @@ public partial class GameManager : MonoBehaviour
         }
         newGamePopupPagesTwoTransperent[2].gameObject.SetActive(true);
         newGamePopupLabel[2].text = "VIDEO LENGTH : SHORT";
-        tempNewGamePlatformName = "SHORT";
-        tempNewGamePlatformIcon = "icon_short";
+        tempNewGameCategoryName = "SHORT";
+        tempNewGameCategoryIcon = "icon_short";
     }
 
 
@@ -282,8 +280,8 @@ public partial class GameManager : MonoBehaviour
         // Slot 3 of the summary holds the quality line. The label text and the stored name share
         // the same word, for example "4K".
         newGamePopupLabel[3].text = "VIDEO QUALITY : 4K";
-        tempNewGamePlatformName = "4K";
-        tempNewGamePlatformIcon = "icon_4k";
+        tempNewGameGraphicsName = "4K";
+        tempNewGameGraphicsIcon = "icon_4k";
     }
     public void newGamePopupGraphics1Click()
     {
@@ -294,8 +292,8 @@ public partial class GameManager : MonoBehaviour
         }
         newGamePopupPagesThreeTransperent[1].gameObject.SetActive(true);
         newGamePopupLabel[3].text = "VIDEO QUALITY : 720";
-        tempNewGamePlatformName = "720";
-        tempNewGamePlatformIcon = "icon_720";
+        tempNewGameGraphicsName = "720";
+        tempNewGameGraphicsIcon = "icon_720";
     }
     public void newGamePopupGraphics2Click()
     {
@@ -305,8 +303,8 @@ public partial class GameManager : MonoBehaviour
         }
         newGamePopupPagesThreeTransperent[2].gameObject.SetActive(true);
         newGamePopupLabel[3].text = "VIDEO QUALITY : 1080";
-        tempNewGamePlatformName = "1080";
-        tempNewGamePlatformIcon = "icon_1080";
+        tempNewGameGraphicsName = "1080";
+        tempNewGameGraphicsIcon = "icon_1080";
     }
     public void newGamePopupGraphics3Click()
     {
@@ -316,8 +314,8 @@ public partial class GameManager : MonoBehaviour
         }
         newGamePopupPagesThreeTransperent[3].gameObject.SetActive(true);
         newGamePopupLabel[3].text = "VIDEO QUALITY : HD";
-        tempNewGamePlatformName = "HD";
-        tempNewGamePlatformIcon = "icon_HD";
+        tempNewGameGraphicsName = "HD";
+        tempNewGameGraphicsIcon = "icon_HD";
     }
 
 

@@ -235,8 +235,7 @@ public partial class GameManager : MonoBehaviour
 		// Label slot 0 belongs to the video type page. Style uses slot 1, length slot 2 and
 		// quality slot 3, so moonnewGamePopupLabel needs at least 4 entries.
 		moonnewGamePopupLabel[0].text = "VIDEO TYPE : COLLECTION VIDEOS";
-		// The video type, style, length and quality handlers all write the same two temp fields.
-		// Whichever of these pages was clicked last decides the stored platform name and icon.
+		// The video type, style, length and quality handlers each write their own two temp fields.
 		moontempNewGamePlatformName = "COLLECTION VIDEOS";
 		moontempNewGamePlatformIcon = "icon_collection_videos";
 	}
@@ -362,8 +361,8 @@ public partial class GameManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Style picks overwrite moontempNewGamePlatformName and moontempNewGamePlatformIcon. For
-	/// example, choosing COMEDY and then 3D ANIMATION leaves the name as "3D ANIMATION".
+	/// Style picks set moontempNewGameStoryName and moontempNewGameStoryIcon, saved by the page 1
+	/// Next handler.
 	/// </summary>
 	public void moonnewGamePopupStory0Click()
 	{
@@ -373,8 +372,8 @@ public partial class GameManager : MonoBehaviour
 		}
 		moonnewGamePopupPagesOneTransperent[0].gameObject.SetActive(value: true);
 		moonnewGamePopupLabel[1].text = "VIDEO STYLE : 2D ANIMATION";
-		moontempNewGamePlatformName = "2D ANIMATION";
-		moontempNewGamePlatformIcon = "icon_2D_animation";
+		moontempNewGameStoryName = "2D ANIMATION";
+		moontempNewGameStoryIcon = "icon_2D_animation";
 	}
 
 	public void moonnewGamePopupStory1Click()
@@ -385,8 +384,8 @@ public partial class GameManager : MonoBehaviour
 		}
 		moonnewGamePopupPagesOneTransperent[1].gameObject.SetActive(value: true);
 		moonnewGamePopupLabel[1].text = "VIDEO STYLE : 3D ANIMATION";
-		moontempNewGamePlatformName = "3D ANIMATION";
-		moontempNewGamePlatformIcon = "icon_3D_animation";
+		moontempNewGameStoryName = "3D ANIMATION";
+		moontempNewGameStoryIcon = "icon_3D_animation";
 	}
 
 	public void moonnewGamePopupStory2Click()
@@ -397,8 +396,8 @@ public partial class GameManager : MonoBehaviour
 		}
 		moonnewGamePopupPagesOneTransperent[2].gameObject.SetActive(value: true);
 		moonnewGamePopupLabel[1].text = "VIDEO STYLE : VFX";
-		moontempNewGamePlatformName = "VFX";
-		moontempNewGamePlatformIcon = "icon_effects";
+		moontempNewGameStoryName = "VFX";
+		moontempNewGameStoryIcon = "icon_effects";
 	}
 
 	public void moonnewGamePopupStory3Click()
@@ -409,12 +408,12 @@ public partial class GameManager : MonoBehaviour
 		}
 		moonnewGamePopupPagesOneTransperent[3].gameObject.SetActive(value: true);
 		moonnewGamePopupLabel[1].text = "VIDEO STYLE : LIVE ACTION";
-		moontempNewGamePlatformName = "LIVE ACTION";
-		moontempNewGamePlatformIcon = "icon_live_action";
+		moontempNewGameStoryName = "LIVE ACTION";
+		moontempNewGameStoryIcon = "icon_live_action";
 	}
 
 	/// <summary>
-	/// Length picks also overwrite the shared platform name and icon fields.
+	/// Length picks set moontempNewGameCategoryName and moontempNewGameCategoryIcon.
 	/// </summary>
 	public void moonnewGamePopupCategory0Click()
 	{
@@ -424,8 +423,8 @@ public partial class GameManager : MonoBehaviour
 		}
 		moonnewGamePopupPagesTwoTransperent[0].gameObject.SetActive(value: true);
 		moonnewGamePopupLabel[2].text = "VIDEO LENGTH : LONG";
-		moontempNewGamePlatformName = "LONG";
-		moontempNewGamePlatformIcon = "icon_long";
+		moontempNewGameCategoryName = "LONG";
+		moontempNewGameCategoryIcon = "icon_long";
 	}
 
 	public void moonnewGamePopupCategory1Click()
@@ -436,8 +435,8 @@ public partial class GameManager : MonoBehaviour
 		}
 		moonnewGamePopupPagesTwoTransperent[1].gameObject.SetActive(value: true);
 		moonnewGamePopupLabel[2].text = "VIDEO LENGTH : MEDIUM";
-		moontempNewGamePlatformName = "MEDIUM";
-		moontempNewGamePlatformIcon = "icon_medium";
+		moontempNewGameCategoryName = "MEDIUM";
+		moontempNewGameCategoryIcon = "icon_medium";
 	}
 
 	public void moonnewGamePopupCategory2Click()
@@ -448,13 +447,12 @@ public partial class GameManager : MonoBehaviour
 		}
 		moonnewGamePopupPagesTwoTransperent[2].gameObject.SetActive(value: true);
 		moonnewGamePopupLabel[2].text = "VIDEO LENGTH : SHORT";
-		moontempNewGamePlatformName = "SHORT";
-		moontempNewGamePlatformIcon = "icon_short";
+		moontempNewGameCategoryName = "SHORT";
+		moontempNewGameCategoryIcon = "icon_short";
 	}
 
 	/// <summary>
-	/// Quality picks overwrite the shared fields too. Because quality is chosen after type, style
-	/// and length, its value remains unless an earlier page is revisited.
+	/// Quality picks set moontempNewGameGraphicsName and moontempNewGameGraphicsIcon.
 	/// </summary>
 	public void moonnewGamePopupGraphics0Click()
 	{
@@ -464,8 +462,8 @@ public partial class GameManager : MonoBehaviour
 		}
 		moonnewGamePopupPagesThreeTransperent[0].gameObject.SetActive(value: true);
 		moonnewGamePopupLabel[3].text = "VIDEO QUALITY : 4K";
-		moontempNewGamePlatformName = "4K";
-		moontempNewGamePlatformIcon = "icon_4k";
+		moontempNewGameGraphicsName = "4K";
+		moontempNewGameGraphicsIcon = "icon_4k";
 	}
 
 	public void moonnewGamePopupGraphics1Click()
@@ -476,8 +474,8 @@ public partial class GameManager : MonoBehaviour
 		}
 		moonnewGamePopupPagesThreeTransperent[1].gameObject.SetActive(value: true);
 		moonnewGamePopupLabel[3].text = "VIDEO QUALITY : 720";
-		moontempNewGamePlatformName = "720";
-		moontempNewGamePlatformIcon = "icon_720";
+		moontempNewGameGraphicsName = "720";
+		moontempNewGameGraphicsIcon = "icon_720";
 	}
 
 	public void moonnewGamePopupGraphics2Click()
@@ -488,8 +486,8 @@ public partial class GameManager : MonoBehaviour
 		}
 		moonnewGamePopupPagesThreeTransperent[2].gameObject.SetActive(value: true);
 		moonnewGamePopupLabel[3].text = "VIDEO QUALITY : 1080";
-		moontempNewGamePlatformName = "1080";
-		moontempNewGamePlatformIcon = "icon_1080";
+		moontempNewGameGraphicsName = "1080";
+		moontempNewGameGraphicsIcon = "icon_1080";
 	}
 
 	public void moonnewGamePopupGraphics3Click()
@@ -500,8 +498,8 @@ public partial class GameManager : MonoBehaviour
 		}
 		moonnewGamePopupPagesThreeTransperent[3].gameObject.SetActive(value: true);
 		moonnewGamePopupLabel[3].text = "VIDEO QUALITY : HD";
-		moontempNewGamePlatformName = "HD";
-		moontempNewGamePlatformIcon = "icon_HD";
+		moontempNewGameGraphicsName = "HD";
+		moontempNewGameGraphicsIcon = "icon_HD";
 	}
 
 	/// <summary>

@@ -583,6 +583,30 @@ public partial class GameManager : MonoBehaviour
         moonBGshowBool = false;
     }
     /// <summary>
+    /// Earth twin of ClaimRewardMoonClick: closes the gift panel that commonClaimReward opened and
+    /// opens customisation on the backgrounds tab when BGshowBool is set, else on the props tab.
+    /// </summary>
+    public void ClaimRewardClick()
+    {
+        ClaimGift.SetActive(false);
+        customization.SetActive(true);
+
+        CustomizeCommonAll();
+
+        Reputation.SetActive(false);
+        Territory.SetActive(false);
+        store.SetActive(false);
+        if (BGshowBool)
+        {
+            CustomizeScrollBGClick();
+        }
+        else
+        {
+            PropsScrollClick();
+        }
+        BGshowBool = false;
+    }
+    /// <summary>
     /// This only hides the popup. The shown counts stay in the labels until another territory is
     /// opened.
     /// </summary>

@@ -577,4 +577,41 @@ public partial class GameManager : MonoBehaviour
             noAdPopUpCommon.SetActive(true);
         }
     }
+    /// <summary>
+    /// The moon twin of magicBallVideoFarmClick: plays a rewarded video for the moon farm reward.
+    /// Only AdMob is tried, as no Unity Ads placement or result handler exists for the moon farm;
+    /// the reward arrives through magicBallVideoFarmmoonbool. The no-ad popup shows otherwise.
+    /// </summary>
+    public void magicBallVideoFarmmoonClick()
+    {
+
+        magicballvideobool = false;
+
+        magicBallVideoFarmbool = false;
+
+        Customizevideobool = false;
+
+        Customizevideomoonbool = false;
+
+        magicBallVideoFarmmoonbool = false;
+
+        magicBallVideofbiearthReducedbool = false;
+
+        magicBallVideofbiearthDoublebool = false;
+
+        magicBallVideofbimoonReducedbool = false;
+
+        magicBallVideofbimoonDoublebool = false;
+
+
+        if (AdMob.isRewardBasedAdReady())
+        {
+            AdMob.showRewardBasedAd();
+            magicBallVideoFarmmoonbool = true;
+        }
+        else
+        {
+            noAdPopUpCommon.SetActive(true);
+        }
+    }
 }

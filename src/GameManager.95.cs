@@ -373,6 +373,46 @@ public partial class GameManager : MonoBehaviour {
 		RewardfbiDoublemoon.SetActive (false);
 		RewardfbiReducedmoon.SetActive (false);
 	}
+	//moon fbi
+	//1 AD
+	// The moon twins of magicBallVideoFBIearthReducedClick and magicBallVideoFBIearthDoubleClick.
+	// Only AdMob is tried: no Unity Ads placement or result handler exists for the moon raid, so
+	// the reward arrives through magicBallVideofbimoonReducedbool / magicBallVideofbimoonDoublebool.
+	public void magicBallVideoFBImoonReducedClick() {
+		magicballvideobool = false;
+		magicBallVideoFarmbool = false;
+		Customizevideobool = false;
+		Customizevideomoonbool = false;
+		magicBallVideoFarmmoonbool = false;
+		magicBallVideofbiearthReducedbool = false;
+		magicBallVideofbiearthDoublebool = false;
+		magicBallVideofbimoonReducedbool = false;
+		magicBallVideofbimoonDoublebool = false;
+		if (AdMob.isRewardBasedAdReady()) {
+			AdMob.showRewardBasedAd ();
+			magicBallVideofbimoonReducedbool = true;
+		} else {
+			noAdPopUpCommon.SetActive (true);
+		}
+	}
+	//2 AD
+	public void magicBallVideoFBImoonDoubleClick() {
+		magicballvideobool = false;
+		magicBallVideoFarmbool = false;
+		Customizevideobool = false;
+		Customizevideomoonbool = false;
+		magicBallVideoFarmmoonbool = false;
+		magicBallVideofbiearthReducedbool = false;
+		magicBallVideofbiearthDoublebool = false;
+		magicBallVideofbimoonReducedbool = false;
+		magicBallVideofbimoonDoublebool = false;
+		if (AdMob.isRewardBasedAdReady()) {
+			AdMob.showRewardBasedAd ();
+			magicBallVideofbimoonDoublebool = true;
+		} else {
+			noAdPopUpCommon.SetActive (true);
+		}
+	}
 	//moon Customize
 	//1 ad
 	public void CustomizemoonVideoClick() {

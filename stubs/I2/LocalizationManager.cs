@@ -1,9 +1,17 @@
-// Stand-in for I2 Localization's LocalizationManager: only the current language code, which stays
-// as the code last set it (English to begin with).
+// Stand-in for I2 Localization's LocalizationManager: only the current language code, kept in the
+// saved game (PlayerPrefs) so that it survives a restart; English until the code sets another.
+using UnityEngine;
+
 namespace I2.Loc
 {
     public static class LocalizationManager
     {
-        public static string CurrentLanguageCode { get; set; } = "en";
+        private const string Key = "languageCode";
+
+        public static string CurrentLanguageCode
+        {
+            get { return PlayerPrefs.GetString(Key, "en"); }
+            set { PlayerPrefs.SetString(Key, value); }
+        }
     }
 }

@@ -18,6 +18,8 @@ namespace GamePlayer
         readonly Dictionary<string, string> settings = new Dictionary<string, string>();
         readonly string prefsPath;
         readonly HashSet<string> shownNames;
+        readonly HashSet<string> prefabNames;
+        GameObject prefabHolder;
         readonly ILookup<string, string> componentsOf;
         readonly Dictionary<string, GameObject> hosts = new Dictionary<string, GameObject>();
         readonly int arrayLength;
@@ -50,6 +52,7 @@ namespace GamePlayer
             frameSeconds = float.Parse(Setting("frameSeconds", "0.05"), CultureInfo.InvariantCulture);
             shownNames = new HashSet<string>(File.ReadAllLines(Path.Combine(dir, "shown.txt"))
                 .Select(l => l.Trim()).Where(l => l.Length > 0 && !l.StartsWith("#")));
+            prefabNames = new HashSet<string>(Setting("prefabs", "").Split(' ', StringSplitOptions.RemoveEmptyEntries));
             componentsOf = File.ReadAllLines(Path.Combine(dir, "components.txt"))
                 .Select(l => l.Trim()).Where(l => l.Length > 0 && !l.StartsWith("#"))
                 .Select(l => l.Split(' ', 2, StringSplitOptions.RemoveEmptyEntries)).ToLookup(p => p[0], p => p[1].Trim());
@@ -334,8 +337,10 @@ namespace GamePlayer
                     {
                         continue;
                     }
+                    // A single object named and typed as one of GameManager's is that same object; an
+                    // array of the same name is the script's own set (DotAnimation's dots).
                     FieldInfo twin = manager == null || script == manager ? null
-                        : SerializedFields(manager.GetType()).FirstOrDefault(f => f.Name == field.Name && f.FieldType == field.FieldType);
+                        : SerializedFields(manager.GetType()).FirstOrDefault(f => f.Name == field.Name && f.FieldType == field.FieldType && !f.FieldType.IsArray);
                     if (twin != null)
                     {
                         field.SetValue(script, twin.GetValue(manager));
@@ -430,7 +435,21 @@ namespace GamePlayer
             {
                 hosts[name] = go;
             }
-            go.SetActive(shownNames.Contains(name));
+            if (prefabNames.Contains(name))
+            {
+                // A prefab: active as an asset is, so that its copies are, but outside the scene
+                // (under a holder that stays hidden), so that its own scripts never run.
+                if (prefabHolder == null)
+                {
+                    prefabHolder = new GameObject("(prefabs)");
+                    prefabHolder.SetActive(false);
+                }
+                go.transform.SetParentQuietly(prefabHolder.transform);
+            }
+            else
+            {
+                go.SetActive(shownNames.Contains(name));
+            }
             foreach (string component in componentsOf[name])
             {
                 go.AddComponent(typeof(Session).Assembly.GetType(component, true));

@@ -26,6 +26,9 @@ public static class StubServer
     private static TcpListener listener;
     private static Thread acceptThread;
 
+    // The port the running server listens on (another client, e.g. a test, can register users).
+    public static int Port { get; private set; }
+
     // Starts the server on 127.0.0.1 (port 0: any free port) and returns the port it listens on.
     // A server already running is stopped first; the leaderboard starts empty.
     public static int Start(int port)
@@ -41,7 +44,8 @@ public static class StubServer
         acceptThread = new Thread(() => acceptLoop(started));
         acceptThread.IsBackground = true;
         acceptThread.Start();
-        return ((IPEndPoint)started.LocalEndpoint).Port;
+        Port = ((IPEndPoint)started.LocalEndpoint).Port;
+        return Port;
     }
 
     public static void Stop()

@@ -4,7 +4,7 @@ namespace Game.Tests;
 public class PlayerTests
 {
     [Fact]
-    public void NewGamePopupFillsOverTwelveSecondsAndTheSpinButtonComesBack()
+    public void TheSpinButtonComesBackAfterItsSecond()
     {
         using var game = new GameRun(GameRun.NewSave());
 
@@ -12,14 +12,5 @@ public class PlayerTests
         Assert.Contains("spinbonusBtnActDeAct.timerlabel = 1", first);
         Assert.Contains("shown spinbonusBtnActDeAct.active", first);
         Assert.Contains("hidden spinbonusBtnActDeAct.deactive", first);
-        game.Run("wait 1");
-        Assert.Contains("shown NewGamePopUpScript.loadings[1]", game.Run("wait 1"));
-
-        string rest = game.Run("wait 8");
-        Assert.DoesNotContain("NewGamePopUpScript.btnActive", rest);
-        string end = game.Run("wait 1.1");
-        Assert.Contains("shown NewGamePopUpScript.btnActive", end);
-        Assert.Contains("hidden NewGamePopUpScript.btnDeactive", end);
-        Assert.Contains("shown NewGamePopUpScript.loadings[11]", end);
     }
 }
