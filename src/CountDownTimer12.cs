@@ -1,6 +1,4 @@
 using UnityEngine;
-using System.Collections;
-using System;
 
 /// <summary>
 /// Two-hour per-click boost from the DonutMatch reward. On expiry donutMatchmoneyperclicktwohours
@@ -8,102 +6,27 @@ using System;
 /// Remaining seconds are kept in donutMatchperclicktwohoursmoney and the time they were saved in
 /// sysStringdonutMatchmoneyperclicktwohours.
 /// </summary>
-public class CountDownTimer12 : MonoBehaviour
+public class CountDownTimer12 : SavedCountDownTimer
 {
     public static CountDownTimer12 instance;
 
-    private DateTime currentDate;
-    private DateTime oldDate;
-
-    public int counterValue; // remaining seconds
-    public bool activatetimer;
+    protected override string SecondsKey { get { return "donutMatchperclicktwohoursmoney"; } }
+    protected override string TimeKey { get { return "sysStringdonutMatchmoneyperclicktwohours"; } }
 
     void Awake()
     {
         instance = this;
     }
 
-    void Start()
+    protected override void Expire()
     {
-        // Resumes from the saved seconds, less the time since they were saved. GameManager's Awake
-        // has written both keys by now (its timeronlyonce chain seeds them on a first run).
-        GoToMaximize();
-        activatetimer = true;
-    }
-    void Update()
-    {
-        // On expiry the timer stops at 0, so this block runs once and a later pause saves 0.
-        if (counterValue < 0)
+        // Only a running boost is switched off, so an expiry restored at launch with the boost
+        // already off leaves the income alone.
+        if (PlayerPrefs.GetInt("donutMatchmoneyperclicktwohours") == 1)
         {
-            StopCoroutine("StartCounter");
-            counterValue = 0;
-            PlayerPrefs.SetInt("donutMatchperclicktwohoursmoney", 0);
-            // Only a running boost is switched off, so an expiry restored at launch with the boost
-            // already off leaves the income alone.
-            if (PlayerPrefs.GetInt("donutMatchmoneyperclicktwohours") == 1)
-            {
-                PlayerPrefs.SetInt("donutMatchmoneyperclicktwohours", 0);
-                GameManager.instance.updateExtra();
-                GameManager.instance.commonlabelterrotriesvalues();
-            }
+            PlayerPrefs.SetInt("donutMatchmoneyperclicktwohours", 0);
+            GameManager.instance.updateExtra();
+            GameManager.instance.commonlabelterrotriesvalues();
         }
-        if (activatetimer)
-        {
-            StopCoroutine("StartCounter");
-            StartCoroutine("StartCounter");
-            activatetimer = false;
-        }
-    }
-    void OnApplicationPause(bool isGamePause)
-    {
-        if (isGamePause)
-        {
-            GoToMinimize();
-        }
-
-    }
-    void OnApplicationFocus(bool isGameFocus)
-    {
-        if (isGameFocus)
-        {
-            GoToMaximize();
-        }
-
-    }
-
-
-    /// <summary>
-    /// Saves the seconds left together with the time, so a restart or a return from the
-    /// background subtracts only the time that has passed since.
-    /// </summary>
-    IEnumerator StartCounter()
-    {
-        yield return new WaitForSeconds(1f);
-        counterValue--;
-
-        PlayerPrefs.SetInt("donutMatchperclicktwohoursmoney", counterValue);
-        PlayerPrefs.SetString("sysStringdonutMatchmoneyperclicktwohours", DateTime.Now.ToBinary().ToString());
-
-        StartCoroutine("StartCounter");
-
-    }
-    public void GoToMinimize()
-    {
-        PlayerPrefs.SetString("sysStringdonutMatchmoneyperclicktwohours", DateTime.Now.ToBinary().ToString());
-        PlayerPrefs.SetInt("donutMatchperclicktwohoursmoney", counterValue);
-
-    }
-    public void GoToMaximize()
-    {
-        currentDate = DateTime.Now;
-        long tempOldDate = Convert.ToInt64(PlayerPrefs.GetString("sysStringdonutMatchmoneyperclicktwohours"));
-        oldDate = DateTime.FromBinary(tempOldDate);
-        // Remaining time is the saved seconds less the seconds since they were saved; a negative
-        // result is handled as expired by Update.
-        counterValue = PlayerPrefs.GetInt("donutMatchperclicktwohoursmoney") - (int)(currentDate - oldDate).TotalSeconds;
-
-        PlayerPrefs.SetInt("donutMatchperclicktwohoursmoney", counterValue);
-        PlayerPrefs.SetString("sysStringdonutMatchmoneyperclicktwohours", DateTime.Now.ToBinary().ToString());
-
     }
 }

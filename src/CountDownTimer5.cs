@@ -1,101 +1,24 @@
 using UnityEngine;
-using System.Collections;
-using System;
 
 /// <summary>
 /// 24-hour cooldown on the free auto clicker that a tier-1 magic-ball ad offers. While it runs,
 /// magicautoclickActive keeps the offer away; on expiry it is cleared. Remaining seconds are kept
 /// in autoactivateclicker and the time they were saved in sysStringautoclickeractivate.
 /// </summary>
-public class CountDownTimer5 : MonoBehaviour
+public class CountDownTimer5 : SavedCountDownTimer
 {
     public static CountDownTimer5 instance;
 
-    private DateTime currentDate;
-    private DateTime oldDate;
-
-    public int counterValue; // remaining seconds
-    public bool activatetimer;
+    protected override string SecondsKey { get { return "autoactivateclicker"; } }
+    protected override string TimeKey { get { return "sysStringautoclickeractivate"; } }
 
     void Awake()
     {
         instance = this;
     }
 
-    void Start()
+    protected override void Expire()
     {
-        // Resumes from the saved seconds, less the time since they were saved. GameManager's Awake
-        // has written both keys by now (its timeronlyonce chain seeds them on a first run).
-        GoToMaximize();
-        activatetimer = true;
-    }
-    void Update()
-    {
-        // On expiry the timer stops at 0, so this block runs once and a later pause saves 0.
-        if (counterValue < 0)
-        {
-            StopCoroutine("StartCounter");
-            counterValue = 0;
-            PlayerPrefs.SetInt("autoactivateclicker", 0);
-            PlayerPrefs.SetInt("magicautoclickActive", 0);
-        }
-        if (activatetimer)
-        {
-            StopCoroutine("StartCounter");
-            StartCoroutine("StartCounter");
-            activatetimer = false;
-        }
-    }
-    void OnApplicationPause(bool isGamePause)
-    {
-        if (isGamePause)
-        {
-            GoToMinimize();
-        }
-
-    }
-    void OnApplicationFocus(bool isGameFocus)
-    {
-        if (isGameFocus)
-        {
-            GoToMaximize();
-        }
-
-    }
-
-
-    /// <summary>
-    /// Saves the seconds left together with the time, so a restart or a return from the
-    /// background subtracts only the time that has passed since.
-    /// </summary>
-    IEnumerator StartCounter()
-    {
-        yield return new WaitForSeconds(1f);
-        counterValue--;
-
-        PlayerPrefs.SetInt("autoactivateclicker", counterValue);
-        PlayerPrefs.SetString("sysStringautoclickeractivate", DateTime.Now.ToBinary().ToString());
-
-        StartCoroutine("StartCounter");
-
-    }
-    public void GoToMinimize()
-    {
-        PlayerPrefs.SetString("sysStringautoclickeractivate", DateTime.Now.ToBinary().ToString());
-        PlayerPrefs.SetInt("autoactivateclicker", counterValue);
-
-    }
-    public void GoToMaximize()
-    {
-        currentDate = DateTime.Now;
-        long tempOldDate = Convert.ToInt64(PlayerPrefs.GetString("sysStringautoclickeractivate"));
-        oldDate = DateTime.FromBinary(tempOldDate);
-        // Remaining time is the saved seconds less the seconds since they were saved; a negative
-        // result is handled as expired by Update.
-        counterValue = PlayerPrefs.GetInt("autoactivateclicker") - (int)(currentDate - oldDate).TotalSeconds;
-
-        PlayerPrefs.SetInt("autoactivateclicker", counterValue);
-        PlayerPrefs.SetString("sysStringautoclickeractivate", DateTime.Now.ToBinary().ToString());
-
+        PlayerPrefs.SetInt("magicautoclickActive", 0);
     }
 }
