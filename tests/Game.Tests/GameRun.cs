@@ -61,6 +61,9 @@ public sealed class GameRun : IDisposable
             game.Run("languagePopUpClose");
             game.Run("quit");
         }
+        // The holiday deal switches on by the date (from day 356 of the year); a test save keeps it off
+        // whatever the date, unless an entry says otherwise.
+        entries = new[] { "i excuteOnceshowchristmasdeal 1", "i showchristmasdeal 0" }.Concat(entries).ToArray();
         File.AppendAllLines(save, entries.Select(e => string.Join("\t", e.Split(' ', 3))));
         return save;
     }
