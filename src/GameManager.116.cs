@@ -544,6 +544,18 @@ public partial class GameManager : MonoBehaviour {
         bongMenu7Bool = false;
         bongmenupopup.SetActive(false);
     }
+    /// <summary>The click-count key of each earth reputation tier, in tier order.</summary>
+    static readonly string[] reputationClickKey =
+    {
+        "StudentClick", "JunkieClick", "LocalHippyClick", "InternClick", "RunnerClick",
+        "ThrusterClick", "DeliveryBoyClick", "CandymanClick", "PusherClick", "BagmanClick",
+        "SchwagDealerClick", "StreetCornerSalesmanClick", "EliteSalesmanClick",
+        "FriendlyStrangerClick", "SmallTimeGrowerClick", "EliteGrowerClick", "HustlerClick",
+        "EnterprenurClick", "VeteranClick", "WeedConnoisseurClick", "HighRollerClick",
+        "ProfessionalClick", "MainstreamSellerClick", "DrugTraffickerClick", "DopePeddlerClick",
+        "FullTimeSupplierClick", "KingpinClick", "DrugLordClick", "DrugBaronClick"
+    };
+
     /// <summary>
     /// Track 5 of the prestige menu (shown as "- N %" in PrestigeLevelPercent[5]) takes
     /// bongPercentageValue5 percent off the reputation prices, as track 4 does for territories and
@@ -566,16 +578,6 @@ public partial class GameManager : MonoBehaviour {
             "80000000000000000000000000000000", "120000000000000000000000000000000",
             "160000000000000000000000000000000", "900000000000000000000000000000000",
             "18000000000000000000000000000000000"
-        };
-        string[] reputationClickKey =
-        {
-            "StudentClick", "JunkieClick", "LocalHippyClick", "InternClick", "RunnerClick",
-            "ThrusterClick", "DeliveryBoyClick", "CandymanClick", "PusherClick", "BagmanClick",
-            "SchwagDealerClick", "StreetCornerSalesmanClick", "EliteSalesmanClick",
-            "FriendlyStrangerClick", "SmallTimeGrowerClick", "EliteGrowerClick", "HustlerClick",
-            "EnterprenurClick", "VeteranClick", "WeedConnoisseurClick", "HighRollerClick",
-            "ProfessionalClick", "MainstreamSellerClick", "DrugTraffickerClick", "DopePeddlerClick",
-            "FullTimeSupplierClick", "KingpinClick", "DrugLordClick", "DrugBaronClick"
         };
         for (int i = 0; i < 29; i++)
         {

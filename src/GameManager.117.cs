@@ -696,18 +696,8 @@ public partial class GameManager : MonoBehaviour
     {
         checkforreputation();
 
-        string[] reputationClickKey =
-        {
-            "StudentClick", "JunkieClick", "LocalHippyClick", "InternClick", "RunnerClick",
-            "ThrusterClick", "DeliveryBoyClick", "CandymanClick", "PusherClick", "BagmanClick",
-            "SchwagDealerClick", "StreetCornerSalesmanClick", "EliteSalesmanClick",
-            "FriendlyStrangerClick", "SmallTimeGrowerClick", "EliteGrowerClick", "HustlerClick",
-            "EnterprenurClick", "VeteranClick", "WeedConnoisseurClick", "HighRollerClick",
-            "ProfessionalClick", "MainstreamSellerClick", "DrugTraffickerClick", "DopePeddlerClick",
-            "FullTimeSupplierClick", "KingpinClick", "DrugLordClick"
-        };
         PlayerPrefs.SetInt("reputationlock0", 1);
-        for (int i = 0; i < reputationClickKey.Length; i++)
+        for (int i = 0; i < reputationClickKey.Length - 1; i++)
         {
             if (PlayerPrefs.GetInt(reputationClickKey[i]) >= (i == 0 ? 2 : 3))
             {
