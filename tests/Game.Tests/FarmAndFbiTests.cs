@@ -9,9 +9,7 @@ public class FarmAndFbiTests
     static GameRun Start(params string[] entries)
     {
         string ahead = "s sysString " + DateTime.Now.AddMinutes(10).ToBinary();
-        var game = new GameRun(GameRun.SaveAfterTutorial(entries.Prepend(ahead).Append("i tutorialHand 1").ToArray()));
-        game.Run("specialDealPopupClose");
-        return game;
+        return GameRun.Playing(entries.Prepend(ahead).ToArray());
     }
 
     static long Pref(string output, string key) =>

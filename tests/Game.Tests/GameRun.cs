@@ -68,6 +68,17 @@ public sealed class GameRun : IDisposable
         return save;
     }
 
+    /// <summary>
+    /// A game on a save past the tutorial and its hand (SaveAfterTutorial with the given entries), with
+    /// the special-deal popup that such a save opens at start closed, so the menus answer.
+    /// </summary>
+    public static GameRun Playing(params string[] entries)
+    {
+        var game = new GameRun(SaveAfterTutorial(entries.Prepend("i tutorialHand 1").ToArray()));
+        game.Run("specialDealPopupClose");
+        return game;
+    }
+
     /// <summary>A fresh, empty save file in a folder of its own.</summary>
     public static string NewSave()
     {

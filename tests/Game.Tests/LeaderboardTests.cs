@@ -11,8 +11,7 @@ public class LeaderboardTests
     // A save past the tutorial whose start shows the special deal popup; the holiday deal is kept off.
     static GameRun Start(params string[] entries)
     {
-        string[] fixedDeal = { "i excuteOnceshowchristmasdeal 1", "i showchristmasdeal 0" };
-        return new GameRun(GameRun.SaveAfterTutorial(fixedDeal.Concat(entries).ToArray()));
+        return new GameRun(GameRun.SaveAfterTutorial(entries));
     }
 
     // Another player registers a score with the stub server, as their own phone would.

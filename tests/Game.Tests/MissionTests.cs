@@ -6,10 +6,7 @@ public class MissionTests
     // A save past the tutorial at game level 2, where the missions run, with the special deal closed.
     static GameRun Start(params string[] entries)
     {
-        string[] level2 = { "i gamelevel 2", "i tutorialHand 1" };
-        var game = new GameRun(GameRun.SaveAfterTutorial(level2.Concat(entries).ToArray()));
-        game.Run("specialDealPopupClose");
-        return game;
+        return GameRun.Playing(entries.Prepend("i gamelevel 2").ToArray());
     }
 
     static string Taps(GameRun game, int count)

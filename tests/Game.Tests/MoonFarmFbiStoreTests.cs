@@ -9,11 +9,9 @@ public class MoonFarmFbiStoreTests
     // its clock stamped ahead, so the start adds no time away (a clock gone back adds nothing).
     static GameRun Start(params string[] entries)
     {
-        string[] moon = { "i onetimemoonunlock 1", "i moonFirstPopUP 2", "i tutorialHand 1", "s moonearnedvalue 0",
+        string[] moon = { "i onetimemoonunlock 1", "i moonFirstPopUP 2", "s moonearnedvalue 0",
             "s moonsysString " + DateTime.Now.AddMinutes(5).ToBinary() };
-        var game = new GameRun(GameRun.SaveAfterTutorial(moon.Concat(entries).ToArray()));
-        game.Run("specialDealPopupClose");
-        return game;
+        return GameRun.Playing(moon.Concat(entries).ToArray());
     }
 
     static long Pref(string output, string key) =>

@@ -3,12 +3,7 @@ namespace Game.Tests;
 /// <summary>The moon: unlock and travel, ranks, videos (territories), operations and the exchange.</summary>
 public class MoonTests
 {
-    static GameRun Start(params string[] entries)
-    {
-        var game = new GameRun(GameRun.SaveAfterTutorial(entries.Append("i tutorialHand 1").ToArray()));
-        game.Run("specialDealPopupClose");
-        return game;
-    }
+    static GameRun Start(params string[] entries) => GameRun.Playing(entries);
 
     // A save already on the moon once (first popups seen, farm unlocked), travelled to it.
     static GameRun OnTheMoon(params string[] entries)

@@ -5,12 +5,7 @@ namespace Game.Tests;
 /// <summary>Making a new game (a video) for a territory, its views, likes and dislikes, and its comments.</summary>
 public class NewGameTests
 {
-    static GameRun Start(params string[] entries)
-    {
-        var game = new GameRun(GameRun.SaveAfterTutorial(entries.Append("i tutorialHand 1").ToArray()));
-        game.Run("specialDealPopupClose");
-        return game;
-    }
+    static GameRun Start(params string[] entries) => GameRun.Playing(entries);
 
     static long Pref(string output, string key) =>
         long.Parse(Regex.Matches(output, "^pref " + key + " = (\\d+)$", RegexOptions.Multiline).Last().Groups[1].Value);

@@ -5,12 +5,7 @@ namespace Game.Tests;
 /// <summary>Prestige: the bong panel and its perks, the prestige popup, and the restart for bongs.</summary>
 public class PrestigeTests
 {
-    static GameRun Start(params string[] entries)
-    {
-        var game = new GameRun(GameRun.SaveAfterTutorial(entries.Append("i tutorialHand 1").ToArray()));
-        game.Run("specialDealPopupClose");
-        return game;
-    }
+    static GameRun Start(params string[] entries) => GameRun.Playing(entries);
 
     static string Pref(string output, string key) =>
         Regex.Match(output, "^pref " + Regex.Escape(key) + " = (.*)$", RegexOptions.Multiline).Groups[1].Value;

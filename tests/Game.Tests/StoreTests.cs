@@ -5,15 +5,10 @@ namespace Game.Tests;
 /// </summary>
 public class StoreTests
 {
-    // A save past the tutorial whose next start shows the special deal popup; the holiday deal is kept
-    // off whatever the date.
+    // A save past the tutorial whose next start shows the special deal popup.
     static GameRun Start(params string[] entries) => new GameRun(Save(entries));
 
-    static string Save(params string[] entries)
-    {
-        string[] fixedDeal = { "i excuteOnceshowchristmasdeal 1", "i showchristmasdeal 0" };
-        return GameRun.SaveAfterTutorial(fixedDeal.Concat(entries).ToArray());
-    }
+    static string Save(params string[] entries) => GameRun.SaveAfterTutorial(entries);
 
     static void Pay(GameRun game) => game.CallStatic("Prime31.IAP", "PayNextPurchase");
 

@@ -3,12 +3,7 @@ namespace Game.Tests;
 /// <summary>The earth upgrades: reputation ranks, territories, operations, and the ranking (settings) screen.</summary>
 public class UpgradeTests
 {
-    static GameRun Start(params string[] entries)
-    {
-        var game = new GameRun(GameRun.SaveAfterTutorial(entries.Append("i tutorialHand 1").ToArray()));
-        game.Run("specialDealPopupClose");
-        return game;
-    }
+    static GameRun Start(params string[] entries) => GameRun.Playing(entries);
 
     [Fact]
     public void RankBuysChargeRepriceUnlockTheNextRankAndRaiseTapIncome()
