@@ -367,7 +367,7 @@ namespace GamePlayer
                 foreach (FieldInfo f in k.GetFields(flags))
                 {
                     bool marked = f.GetCustomAttributes(false).Any(a => a.GetType().Name.StartsWith("SerializeField"));
-                    if ((f.IsPublic && !f.IsNotSerialized && !f.IsInitOnly) || marked)
+                    if ((f.IsPublic && !f.IsInitOnly) || marked)
                     {
                         yield return f;
                     }
