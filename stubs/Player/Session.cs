@@ -366,7 +366,7 @@ namespace GamePlayer
             {
                 foreach (FieldInfo f in k.GetFields(flags))
                 {
-                    bool marked = f.GetCustomAttributes(false).Any(a => a.GetType().Name.StartsWith("SerializeField"));
+                    bool marked = f.IsDefined(typeof(SerializeField), false);
                     if ((f.IsPublic && !f.IsInitOnly) || marked)
                     {
                         yield return f;
