@@ -303,6 +303,16 @@ public partial class GameManager : MonoBehaviour {
 				missionsPopup.SetActive (false);
 		}
 
+		public void missionsClick()
+		{
+				if (!Reputation.activeSelf && !Territory.activeSelf && !Operations.activeSelf && !customization.activeSelf && !farm.activeSelf && !store.activeSelf && !ClaimGift.activeSelf && !fbi.activeSelf && !commonPopUp.activeSelf && !MagicBallPopUp.activeSelf && !inlinewebView.activeSelf && !autoclickerPopUp.activeSelf && !farmUnlockpopup.activeSelf && !fbiGreen.activeSelf && !fbiRed.activeSelf && !fbiclaimReward.activeSelf && !tutorial.activeSelf && !tutorial1.activeSelf && !tutorial2.activeSelf && !tutorial3.activeSelf && !tutorial5.activeSelf && !QuitApplication.activeSelf && !character.activeSelf && !moonUnlock.activeSelf && !alienShipBubble.activeSelf && !bongPrestiage.activeSelf && !presstigePopUP.activeSelf && !storePopUp.activeSelf && !resetgamepopUp.activeSelf && !resetgameCheatdeathpopUp.activeSelf && !restartGameYesNoPopUp.activeSelf && !specialDealPopup.activeSelf && !customizePopup.activeSelf && !languagePopUp.activeSelf && !mileBonusPopup.activeSelf && !autoclickerPopUpAuto.activeSelf && !watchAdpopup.activeSelf && !luckySpinPopup.activeSelf &&!luckySpinBonusPopup.activeSelf &&!moreGamesPopup.activeSelf  && !noAdPopUp.activeSelf && !noAdPopUpCommon.activeSelf && !leaderboard.activeSelf)
+				{
+						missionsPopup.SetActive (true);
+						missionsmission.SetActive (true);
+						commonMissions ();
+				}
+		}
+
 		public void FarmClick()
 		{
 				if (!Reputation.activeSelf && !Territory.activeSelf && !Operations.activeSelf && !customization.activeSelf && !farm.activeSelf && !store.activeSelf && !ClaimGift.activeSelf && !fbi.activeSelf && !commonPopUp.activeSelf && !MagicBallPopUp.activeSelf && !inlinewebView.activeSelf && !autoclickerPopUp.activeSelf && !farmUnlockpopup.activeSelf && !fbiGreen.activeSelf && !fbiRed.activeSelf && !fbiclaimReward.activeSelf && !tutorial.activeSelf && !tutorial1.activeSelf && !tutorial2.activeSelf && !tutorial3.activeSelf && !tutorial5.activeSelf && !QuitApplication.activeSelf && !character.activeSelf && !moonUnlock.activeSelf && !alienShipBubble.activeSelf && !bongPrestiage.activeSelf && !presstigePopUP.activeSelf && !storePopUp.activeSelf && !resetgamepopUp.activeSelf && !resetgameCheatdeathpopUp.activeSelf && !restartGameYesNoPopUp.activeSelf && !specialDealPopup.activeSelf && !customizePopup.activeSelf && !languagePopUp.activeSelf && !mileBonusPopup.activeSelf && !autoclickerPopUpAuto.activeSelf && !watchAdpopup.activeSelf && !luckySpinPopup.activeSelf &&!luckySpinBonusPopup.activeSelf &&!moreGamesPopup.activeSelf  && !noAdPopUp.activeSelf && !noAdPopUpCommon.activeSelf && !leaderboard.activeSelf) {

@@ -2,6 +2,242 @@ using UnityEngine;
 
 public partial class GameManager : MonoBehaviour
 {
+    public void commentLike0Click()
+    {
+        if (commentsBool[0] == true && PlayerPrefs.GetInt("MoscowRussiaCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("MoscowRussiaSaveName0", string.Empty);
+            PlayerPrefs.SetString("MoscowRussiaSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[1] == true && PlayerPrefs.GetInt("SanJoseCostaRicaCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("SanJoseCostaRicaSaveName0", string.Empty);
+            PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[2] == true && PlayerPrefs.GetInt("LondonUnitedKingdomCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("LondonUnitedKingdomSaveName0", string.Empty);
+            PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[3] == true && PlayerPrefs.GetInt("HavanaCubaCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("HavanaCubaSaveName0", string.Empty);
+            PlayerPrefs.SetString("HavanaCubaSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[4] == true && PlayerPrefs.GetInt("AthensGreeceCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("AthensGreeceSaveName0", string.Empty);
+            PlayerPrefs.SetString("AthensGreeceSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[5] == true && PlayerPrefs.GetInt("TokyoJapanCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("TokyoJapanSaveName0", string.Empty);
+            PlayerPrefs.SetString("TokyoJapanSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[6] == true && PlayerPrefs.GetInt("SanFranciscoUSACount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("SanFranciscoUSASaveName0", string.Empty);
+            PlayerPrefs.SetString("SanFranciscoUSASaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[7] == true && PlayerPrefs.GetInt("VancouverCanadaCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("VancouverCanadaSaveName0", string.Empty);
+            PlayerPrefs.SetString("VancouverCanadaSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[8] == true && PlayerPrefs.GetInt("KingstonJamaicaCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("KingstonJamaicaSaveName0", string.Empty);
+            PlayerPrefs.SetString("KingstonJamaicaSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[9] == true && PlayerPrefs.GetInt("DublinIrelandCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("DublinIrelandSaveName0", string.Empty);
+            PlayerPrefs.SetString("DublinIrelandSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[10] == true && PlayerPrefs.GetInt("BronxNewYorkCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("BronxNewYorkSaveName0", string.Empty);
+            PlayerPrefs.SetString("BronxNewYorkSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[11] == true && PlayerPrefs.GetInt("NewDelhiIndiaCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("NewDelhiIndiaSaveName0", string.Empty);
+            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[12] == true && PlayerPrefs.GetInt("BerlinGermanyCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("BerlinGermanySaveName0", string.Empty);
+            PlayerPrefs.SetString("BerlinGermanySaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[13] == true && PlayerPrefs.GetInt("BaliIndonesiaCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("BaliIndonesiaSaveName0", string.Empty);
+            PlayerPrefs.SetString("BaliIndonesiaSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[14] == true && PlayerPrefs.GetInt("ChristianiaDenmarkCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("ChristianiaDenmarkSaveName0", string.Empty);
+            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[15] == true && PlayerPrefs.GetInt("TarijaBoliviaCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("TarijaBoliviaSaveName0", string.Empty);
+            PlayerPrefs.SetString("TarijaBoliviaSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[16] == true && PlayerPrefs.GetInt("HelsinkiFinlandCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("HelsinkiFinlandSaveName0", string.Empty);
+            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[17] == true && PlayerPrefs.GetInt("DhakaBangladeshCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("DhakaBangladeshSaveName0", string.Empty);
+            PlayerPrefs.SetString("DhakaBangladeshSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[0] == true && PlayerPrefs.GetInt("RomeItalyCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("RomeItalySaveName0", string.Empty);
+            PlayerPrefs.SetString("RomeItalySaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[19] == true && PlayerPrefs.GetInt("TijuanaMexicoCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("TijuanaMexicoSaveName0", string.Empty);
+            PlayerPrefs.SetString("TijuanaMexicoSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[20] == true && PlayerPrefs.GetInt("KathmanduNepalCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("KathmanduNepalSaveName0", string.Empty);
+            PlayerPrefs.SetString("KathmanduNepalSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[21] == true && PlayerPrefs.GetInt("KarachiPakistanCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("KarachiPakistanSaveName0", string.Empty);
+            PlayerPrefs.SetString("KarachiPakistanSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[22] == true && PlayerPrefs.GetInt("GranadaSpainCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("GranadaSpainSaveName0", string.Empty);
+            PlayerPrefs.SetString("GranadaSpainSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[23] == true && PlayerPrefs.GetInt("PhuketThailandCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("PhuketThailandSaveName0", string.Empty);
+            PlayerPrefs.SetString("PhuketThailandSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[24] == true && PlayerPrefs.GetInt("CairoEgyptCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("CairoEgyptSaveName0", string.Empty);
+            PlayerPrefs.SetString("CairoEgyptSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[25] == true && PlayerPrefs.GetInt("CavitePhillipinesCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("CavitePhillipinesSaveName0", string.Empty);
+            PlayerPrefs.SetString("CavitePhillipinesSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[26] == true && PlayerPrefs.GetInt("CaracasVenezuelaCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("CaracasVenezuelaSaveName0", string.Empty);
+            PlayerPrefs.SetString("CaracasVenezuelaSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[27] == true && PlayerPrefs.GetInt("TunisTunisiaCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("TunisTunisiaSaveName0", string.Empty);
+            PlayerPrefs.SetString("TunisTunisiaSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+        else if (commentsBool[28] == true && PlayerPrefs.GetInt("MogadishuSomaliaCount") > 0)
+        {
+            PlayerPrefs.SetInt("commentClicked0", 1);
+            commonLikeDislike();
+            PlayerPrefs.SetString("MogadishuSomaliaSaveName0", string.Empty);
+            PlayerPrefs.SetString("MogadishuSomaliaSaveDesp0", string.Empty);
+            commonCommentlike();
+        }
+    }
+
     /// <summary>
     /// Likes the 18th saved comment of the selected city. Branches are tried in index order and
     /// only the first one that matches runs. If more than one commentsBool entry is true, the

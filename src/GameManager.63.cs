@@ -97,9 +97,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames1");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames1");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews1"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes1"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes1"));
         }
 
         if (commentsOldNewBool[2] == true)
@@ -120,9 +120,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames2");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames2");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews2"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes2"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes2"));
         }
 
         if (commentsOldNewBool[3] == true)
@@ -143,9 +143,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames3");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames3");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews3"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes3"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes3"));
         }
 
         if (commentsOldNewBool[4] == true)
@@ -166,9 +166,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames4");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames4");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews4"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes4"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes4"));
         }
 
         if (commentsOldNewBool[5] == true)
@@ -189,9 +189,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames5");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames5");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews5"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes5"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes5"));
         }
 
         if (commentsOldNewBool[6] == true)
@@ -212,9 +212,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames6");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames6");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews6"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes6"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes6"));
         }
 
         if (commentsOldNewBool[7] == true)
@@ -235,9 +235,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames7");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames7");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews7"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes7"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes7"));
         }
 
         if (commentsOldNewBool[8] == true)
@@ -258,9 +258,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames8");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames8");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews8"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes8"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes8"));
         }
 
         if (commentsOldNewBool[9] == true)
@@ -281,9 +281,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames9");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames9");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews9"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes9"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes9"));
         }
 
         if (commentsOldNewBool[10] == true)
@@ -304,9 +304,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames10");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames10");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews10"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes10"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes10"));
         }
 
         if (commentsOldNewBool[11] == true)
@@ -327,9 +327,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames11");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames11");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews11"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes11"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes11"));
         }
 
         if (commentsOldNewBool[12] == true)
@@ -350,9 +350,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames12");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames12");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews12"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes12"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes12"));
         }
 
         if (commentsOldNewBool[13] == true)
@@ -373,9 +373,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames13");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames13");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews13"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes13"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes13"));
         }
 
         if (commentsOldNewBool[14] == true)
@@ -396,9 +396,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames14");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames14");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews14"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes14"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes14"));
         }
 
         if (commentsOldNewBool[15] == true)
@@ -419,9 +419,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames15");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames15");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews15"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes15"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes15"));
         }
 
         if (commentsOldNewBool[16] == true)
@@ -442,9 +442,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames16");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames16");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews16"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes16"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes16"));
         }
 
         if (commentsOldNewBool[17] == true)
@@ -465,9 +465,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames17");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames17");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews17"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes17"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes17"));
         }
 
         if (commentsOldNewBool[18] == true)
@@ -488,9 +488,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames18");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames18");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews18"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes18"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes18"));
         }
 
         if (commentsOldNewBool[19] == true)
@@ -511,9 +511,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames19");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames19");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews19"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes19"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes19"));
         }
 
         if (commentsOldNewBool[20] == true)
@@ -534,9 +534,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames20");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames20");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews20"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes20"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes20"));
         }
 
         if (commentsOldNewBool[21] == true)
@@ -557,9 +557,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames21");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames21");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews21"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes21"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes21"));
         }
 
         if (commentsOldNewBool[22] == true)
@@ -580,9 +580,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames22");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames22");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews22"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes22"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes22"));
         }
 
         if (commentsOldNewBool[23] == true)
@@ -603,9 +603,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames23");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames23");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews23"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes23"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes23"));
         }
 
         if (commentsOldNewBool[24] == true)
@@ -626,9 +626,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames24");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames24");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews24"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes24"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes24"));
         }
 
         if (commentsOldNewBool[25] == true)
@@ -649,9 +649,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames25");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames25");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews25"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes25"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes25"));
         }
 
         if (commentsOldNewBool[26] == true)
@@ -672,9 +672,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames26");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames26");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews26"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes26"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes26"));
         }
 
         if (commentsOldNewBool[27] == true)
@@ -695,9 +695,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames27");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames27");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews27"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes27"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes27"));
         }
 
         // Slot 28 is the highest index this method reads, which is why commentsOldNewBool needs at
@@ -720,9 +720,9 @@ public partial class GameManager : MonoBehaviour
             statsCategoryNameSprite.spriteName = PlayerPrefs.GetString("newgameCategoryiconnames28");
             statsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("newgameGraphicsiconnames28");
 
-            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews0"));
-            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes0"));
-            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes0"));
+            statsViews.text = Calculations(PlayerPrefs.GetString("territoriesBenifitViews28"));
+            statsLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitLikes28"));
+            statsDisLikes.text = Calculations(PlayerPrefs.GetString("territoriesBenifitDisLikes28"));
         }
     }
 

@@ -71,9 +71,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "1");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "1");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "1");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "1"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "1"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "1"));
         }
         if (mooncommentsOldNewBool[2])
         {
@@ -88,9 +88,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "2");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "2");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "2");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "2"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "2"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "2"));
         }
         if (mooncommentsOldNewBool[3])
         {
@@ -105,9 +105,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "3");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "3");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "3");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "3"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "3"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "3"));
         }
         if (mooncommentsOldNewBool[4])
         {
@@ -122,9 +122,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "4");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "4");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "4");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "4"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "4"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "4"));
         }
         if (mooncommentsOldNewBool[5])
         {
@@ -139,9 +139,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "5");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "5");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "5");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "5"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "5"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "5"));
         }
         if (mooncommentsOldNewBool[6])
         {
@@ -156,9 +156,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "6");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "6");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "6");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "6"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "6"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "6"));
         }
         if (mooncommentsOldNewBool[7])
         {
@@ -173,9 +173,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "7");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "7");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "7");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "7"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "7"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "7"));
         }
         if (mooncommentsOldNewBool[8])
         {
@@ -190,9 +190,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "8");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "8");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "8");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "8"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "8"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "8"));
         }
         if (mooncommentsOldNewBool[9])
         {
@@ -207,9 +207,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "9");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "9");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "9");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "9"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "9"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "9"));
         }
         if (mooncommentsOldNewBool[10])
         {
@@ -226,9 +226,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "10");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "10");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "10");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "10"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "10"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "10"));
         }
         if (mooncommentsOldNewBool[11])
         {
@@ -243,9 +243,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "11");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "11");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "11");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "11"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "11"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "11"));
         }
         if (mooncommentsOldNewBool[12])
         {
@@ -260,9 +260,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "12");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "12");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "12");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "12"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "12"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "12"));
         }
         if (mooncommentsOldNewBool[13])
         {
@@ -277,9 +277,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "13");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "13");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "13");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "13"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "13"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "13"));
         }
         if (mooncommentsOldNewBool[14])
         {
@@ -294,9 +294,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "14");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "14");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "14");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "14"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "14"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "14"));
         }
         if (mooncommentsOldNewBool[15])
         {
@@ -311,9 +311,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "15");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "15");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "15");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "15"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "15"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "15"));
         }
         if (mooncommentsOldNewBool[16])
         {
@@ -328,9 +328,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "16");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "16");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "16");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "16"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "16"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "16"));
         }
         if (mooncommentsOldNewBool[17])
         {
@@ -345,9 +345,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "17");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "17");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "17");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "17"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "17"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "17"));
         }
         if (mooncommentsOldNewBool[18])
         {
@@ -362,9 +362,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "18");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "18");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "18");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "18"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "18"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "18"));
         }
         if (mooncommentsOldNewBool[19])
         {
@@ -379,9 +379,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "19");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "19");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "19");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "19"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "19"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "19"));
         }
         if (mooncommentsOldNewBool[20])
         {
@@ -396,9 +396,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "20");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "20");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "20");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "20"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "20"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "20"));
         }
         if (mooncommentsOldNewBool[21])
         {
@@ -413,9 +413,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "21");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "21");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "21");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "21"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "21"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "21"));
         }
         if (mooncommentsOldNewBool[22])
         {
@@ -430,9 +430,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "22");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "22");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "22");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "22"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "22"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "22"));
         }
         if (mooncommentsOldNewBool[23])
         {
@@ -447,9 +447,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "23");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "23");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "23");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "23"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "23"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "23"));
         }
         if (mooncommentsOldNewBool[24])
         {
@@ -464,9 +464,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "24");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "24");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "24");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "24"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "24"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "24"));
         }
         if (mooncommentsOldNewBool[25])
         {
@@ -481,9 +481,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "25");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "25");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "25");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "25"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "25"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "25"));
         }
         if (mooncommentsOldNewBool[26])
         {
@@ -498,9 +498,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "26");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "26");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "26");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "26"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "26"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "26"));
         }
         if (mooncommentsOldNewBool[27])
         {
@@ -515,9 +515,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "27");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "27");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "27");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "27"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "27"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "27"));
         }
         // Slot 28 is the last index checked. Flags at index 29 or above are never read here. When
         // this flag is set, its values replace everything written by the earlier blocks.
@@ -534,9 +534,9 @@ public partial class GameManager : MonoBehaviour
             moonstatsStoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameStoryiconnames" + "28");
             moonstatsCategoryNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameCategoryiconnames" + "28");
             moonstatsGraphicsNameSprite.spriteName = PlayerPrefs.GetString("moonnewgameGraphicsiconnames" + "28");
-            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "0"));
-            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "0"));
-            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "0"));
+            moonstatsViews.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitViews" + "28"));
+            moonstatsLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitLikes" + "28"));
+            moonstatsDisLikes.text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes" + "28"));
         }
     }
 }

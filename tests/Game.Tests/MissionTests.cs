@@ -42,6 +42,24 @@ public class MissionTests
     }
 
     [Fact]
+    public void TheIconOpensTheMissionListAndATaskDoneByPlayingShowsDone()
+    {
+        using var game = Start();
+        Assert.Contains("missionPriceLabel[0] = Skip for\\n$ 30.00K", game.Run("wait 1"));
+
+        string list = game.Run("missionsClick");
+        Assert.Contains("shown missionsmission", list);
+        Assert.Contains("missionmissionLabel = mission 1", list);
+        Assert.Contains("missionLabel[0] = Click 100 times in 2 minutes", list);
+        Assert.Contains("shown missionSkipBtn[0]", list);
+
+        Taps(game, 101);
+        string done = game.Run("missionsClick");
+        Assert.Contains("shown missionCorrect[0]", done);
+        Assert.Contains("hidden missionSkipBtn[0]", done);
+    }
+
+    [Fact]
     public void TapsTooSlowDoNotFinishTheTask()
     {
         using var game = Start();

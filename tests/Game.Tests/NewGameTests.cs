@@ -119,6 +119,44 @@ public class NewGameTests
     }
 
     [Fact]
+    public void TheCommentANewGameGetsAfterThirtySecondsIsLiked()
+    {
+        using var game = Start();
+        game.Run("MoscowRussiaClick");
+        game.Run("newGamePopupPage4NextClick");
+        string waited = game.Run("wait 31");
+        Assert.Contains("pref MoscowRussiaCount = 1", waited);
+
+        game.Run("MoscowRussiaCommentClick");
+        Assert.Contains("shown CommentPopUpactiveTabs[0]", game.Run("ReviewClick"));
+        string liked = game.Run("commentLike0Click");
+        Assert.Contains("pref MoscowRussiaCount = 0", liked);
+        Assert.Contains("hidden CommentPopUpactiveTabs[0]", liked);
+        Assert.InRange(Pref(liked, "gamescore") - Pref(waited, "gamescore"), 2, 100);
+    }
+
+    [Fact]
+    public void EachTerritorysStatsShowItsOwnViewsLikesAndDislikes()
+    {
+        using var game = Start("s territoriesLevel0 1", "s territoriesLevel1 1", "s territoriesBenifitViews0 5",
+            "s territoriesBenifitViews1 7000", "s territoriesBenifitLikes1 3500", "s territoriesBenifitDisLikes1 700",
+            "i onetimemoonunlock 1", "i moonFirstPopUP 2", "i moonoperationsunlock 1", "s moonterritoriesLevel0 1",
+            "s moonterritoriesLevel1 1", "s moonterritoriesBenifitViews0 5", "s moonterritoriesBenifitViews1 9000");
+
+        string second = game.Run("SanJoseCostaRicaCommentClick");
+        Assert.Contains("statsViews = 7.00K", second);
+        Assert.Contains("statsLikes = 3.50K", second);
+        Assert.Contains("statsDisLikes = 700", second);
+        game.Run("territoryCommentPopUPClose");
+        Assert.Contains("statsViews = 5", game.Run("MoscowRussiaCommentClick"));
+
+        game.Run("territoryCommentPopUPClose");
+        game.Run("moonClick");
+        game.Run("wait 1.1");
+        Assert.Contains("moonstatsViews = 9.00K", game.Run("moonSanJoseCostaRicaCommentClick"));
+    }
+
+    [Fact]
     public void ATerritoryWithoutCommentsShowsTheEmptyPopup()
     {
         using var game = Start("s territoriesLevel0 1");
