@@ -398,9 +398,7 @@ public partial class GameManager : MonoBehaviour
 
         if (PlayerPrefs.GetInt("timeronlyonce") == 5)
         {
-            // The moon timer key is written as "0", not as a ToBinary timestamp like the other
-            // sysString keys.
-            PlayerPrefs.SetString("moonsysString","0");
+            PlayerPrefs.SetString("moonsysString", System.DateTime.Now.ToBinary().ToString());
             PlayerPrefs.SetInt("timeronlyonce", 6);
         }
         // This step zeroes the double-balance counter and starts its timer now.

@@ -3489,6 +3489,14 @@ public partial class GameManager : MonoBehaviour
 		{
 			mycamera.gameObject.transform.GetComponent<AudioSource>().enabled = false;
 		}
+		if (PlayerPrefs.GetInt("music") == 0)
+		{
+			BgAudio.enabled = true;
+		}
+		else if (PlayerPrefs.GetInt("music") == 1)
+		{
+			BgAudio.enabled = false;
+		}
 
 		//onetimecodeafterunlocked
 		if(BigInteger.Parse(PlayerPrefs.GetString("UnlockreputationLevel28"))>=3 

@@ -514,9 +514,27 @@ public partial class GameManager : MonoBehaviour
     }
     public void MusicOn()
     {
+        PlayerPrefs.SetInt("music", 0);
+        Musicon.SetActive(false);
+        Musicoff.SetActive(true);
+        BgAudio.enabled = true;
+        for (int i = 0; i < rankingTransperntBox.Length; i++)
+        {
+            rankingTransperntBox[i].gameObject.SetActive(false);
+        }
+        rankingTransperntBox[6].gameObject.SetActive(true);
     }
     public void MusicOff()
     {
+        PlayerPrefs.SetInt("music", 1);
+        Musicon.SetActive(true);
+        Musicoff.SetActive(false);
+        BgAudio.enabled = false;
+        for (int i = 0; i < rankingTransperntBox.Length; i++)
+        {
+            rankingTransperntBox[i].gameObject.SetActive(false);
+        }
+        rankingTransperntBox[6].gameObject.SetActive(true);
     }
     public void share()
     {

@@ -529,6 +529,12 @@ public partial class GameManager : MonoBehaviour
             luckySpinPopup.SetActive(true);
         }
     }
+    public void customizemoonPopupClose()
+    {
+        customizemoonPopup.SetActive(false);
+        MoonPropsActivate();
+        moonCustomizeClose();
+    }
     /// <summary>
     /// Plays a rewarded video for the farm reward. AdMob is tried first, then the Unity Ads
     /// "doublefarm" placement, and the no-ad popup is shown when neither is ready.

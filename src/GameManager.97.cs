@@ -1083,4 +1083,8 @@ public partial class GameManager : MonoBehaviour
     {
         this.customization.SetActive(false);
     }
+    public void moonCustomizeClose()
+    {
+        this.mooncustomization.SetActive(false);
+    }
 }

@@ -57,6 +57,16 @@ public class MoonFarmFbiStoreTests
     }
 
     [Fact]
+    public void ANewGamesMoonFarmStartsEmptyAndOpens()
+    {
+        using var game = GameRun.Playing();
+        Assert.Contains("moonfarmTotalCapacity = M 0 / 100", game.Output);
+        string farm = game.Run("moonFarmClick");
+        Assert.Contains("shown moonfarm", farm);
+        Assert.DoesNotContain("exception:", farm);
+    }
+
+    [Fact]
     public void MoonRaidOpensAtItsThresholdAndThePenaltyTakesItsShareOfTheMoonScore()
     {
         using var game = Start("s moonscore 300000000000000000", "s moonfbiride1 300000000000000000", "i wildcards 4");
@@ -195,5 +205,23 @@ public class MoonFarmFbiStoreTests
             game.Run("wait 1");
             Assert.Contains("shown mooncustomizeShowAdObjects[1]", game.Run("moonCustomizeScrollPropsClick"));
         }
+    }
+
+    [Fact]
+    public void AfterAMoonCustomizeVideoThePopupAndThePanelCloseAndThePlayerTravelsBackToTheEarth()
+    {
+        using var game = Start("i mooncustomizewatchadtimer 0");
+        game.Run("moonClick");
+        game.Run("wait 1.1");
+        game.Run("moonCustomizeScrollPropsClick");
+        Assert.Contains("shown customizemoonPopup", game.Run("CustomizemoonVideoClick"));
+
+        string close = game.Run("customizemoonPopupClose");
+        Assert.Contains("hidden customizemoonPopup", close);
+        Assert.Contains("hidden mooncustomization", close);
+        Assert.Contains("shown mooncustomization", game.Run("ClaimRewardMoonClick"));
+        Assert.Contains("hidden mooncustomization", game.Run("moonCustomizeClose"));
+        Assert.Contains("hidden moonObject", game.Run("earthClick"));
+        Assert.Contains("shown earthObject", game.Run("wait 1.5"));
     }
 }

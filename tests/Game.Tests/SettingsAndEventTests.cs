@@ -38,6 +38,27 @@ public class SettingsAndEventTests
     }
 
     [Fact]
+    public void MusicOffIsSavedAndSurvivesARestartAndMusicOnUndoesIt()
+    {
+        string save = GameRun.SaveAfterTutorial();
+        using (var game = Open(save))
+        {
+            string off = game.Run("MusicOff");
+            Assert.Contains("pref music = 1", off);
+            Assert.Contains("shown Musicon", off);
+            game.Run("quit");
+        }
+        Assert.Contains("i\tmusic\t1", File.ReadAllLines(save));
+        using (var game = Open(save))
+        {
+            Assert.DoesNotContain("pref music", game.Output);
+            string on = game.Run("MusicOn");
+            Assert.Contains("pref music = 0", on);
+            Assert.Contains("shown Musicoff", on);
+        }
+    }
+
+    [Fact]
     public void ALanguageWordsTheLabelsAndSurvivesARestart()
     {
         string save = GameRun.SaveAfterTutorial();
