@@ -45,6 +45,13 @@ public partial class GameManager : MonoBehaviour {
 								Soundon.SetActive (true);
 								Soundoff.SetActive (false);
 						}
+						if (PlayerPrefs.GetInt ("music") == 0) {
+								Musicon.SetActive (false);
+								Musicoff.SetActive (true);
+						} else if (PlayerPrefs.GetInt ("music") == 1) {
+								Musicon.SetActive (true);
+								Musicoff.SetActive (false);
+						}
 					storeSettingLabel.text = "Settings";		
 	
 				}
@@ -80,6 +87,13 @@ public partial class GameManager : MonoBehaviour {
 				} else if (PlayerPrefs.GetInt ("sound") == 1) {
 						Soundon.SetActive (true);
 						Soundoff.SetActive (false);
+				}
+				if (PlayerPrefs.GetInt ("music") == 0) {
+						Musicon.SetActive (false);
+						Musicoff.SetActive (true);
+				} else if (PlayerPrefs.GetInt ("music") == 1) {
+						Musicon.SetActive (true);
+						Musicoff.SetActive (false);
 				}
 			storeSettingLabel.text = "Settings";		
 		

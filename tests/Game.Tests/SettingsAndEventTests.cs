@@ -38,7 +38,7 @@ public class SettingsAndEventTests
     }
 
     [Fact]
-    public void MusicOffIsSavedAndSurvivesARestartAndMusicOnUndoesIt()
+    public void MusicOffIsSavedTheSettingsShowItAfterARestartAndMusicOnUndoesIt()
     {
         string save = GameRun.SaveAfterTutorial();
         using (var game = Open(save))
@@ -51,7 +51,9 @@ public class SettingsAndEventTests
         Assert.Contains("i\tmusic\t1", File.ReadAllLines(save));
         using (var game = Open(save))
         {
-            Assert.DoesNotContain("pref music", game.Output);
+            string settings = game.Run("RankingClick");
+            Assert.Contains("shown Musicon", settings);
+            Assert.DoesNotContain("shown Musicoff", settings);
             string on = game.Run("MusicOn");
             Assert.Contains("pref music = 0", on);
             Assert.Contains("shown Musicoff", on);
