@@ -251,6 +251,7 @@ public partial class GameManager : MonoBehaviour
             CancelInvoke("AutoClickerLifeCommon");
 
             ontimeonce = false;
+            ontime = false;
 
 
 
@@ -308,6 +309,7 @@ public partial class GameManager : MonoBehaviour
             CancelInvoke("AutoClickerLifeCommon");
 
             ontimeonce = false;
+            ontime = false;
 
 
 

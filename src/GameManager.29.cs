@@ -357,6 +357,7 @@ public partial class GameManager : MonoBehaviour {
                     PlayerPrefs.SetInt("starterpackyoutubertycoon", 1);
                 }
                 PlayerPrefs.SetInt("purchasednoads", 1);
+                PlayerPrefs.SetInt("starterpackBrought", 1);
                 AdMob.destroyBanner();
                 if (!facebookNoBannerBool) {
                     AdViewTest.instance.OnDestroy();

@@ -70,6 +70,7 @@ public partial class GameManager : MonoBehaviour
 					AdViewTest.instance.OnDestroy ();
 				}
 				IronSource.Agent.destroyBanner ();
+				PlayerPrefs.SetInt("bestdealBrought",1);
 				PlayerPrefs.SetInt("autoclickerlifeonce",1);
 				PlayerPrefs.SetInt("autoclickerlifeon",1);
 

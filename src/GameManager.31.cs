@@ -270,6 +270,7 @@ public partial class GameManager : MonoBehaviour
                 }
 
                 PlayerPrefs.SetInt("purchasednoads", 1);
+                PlayerPrefs.SetInt("starterpackBrought", 1);
                 Prime31.AdMob.destroyBanner();
                 if (!facebookNoBannerBool)
                 {

@@ -297,6 +297,7 @@ public partial class GameManager : MonoBehaviour {
 					// applied, so the no-ads state is set even when the best-deal flag was already
 					// 1.
 					PlayerPrefs.SetInt("purchasednoads",1);
+					PlayerPrefs.SetInt("bestdealBrought",1);
 					AdMob.destroyBanner();
 					// The AdViewTest banner is torn down only when facebookNoBannerBool is false.
 					// The AdMob and IronSource banners are always destroyed on success.

@@ -705,6 +705,7 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetInt("starterpack50offtubetycoon", 1);
                 }
                 PlayerPrefs.SetInt("purchasednoads", 1);
+                PlayerPrefs.SetInt("starterpackBrought", 1);
                 AdMob.destroyBanner();
                 if (!facebookNoBannerBool)
                 {

@@ -123,6 +123,7 @@ public partial class GameManager : MonoBehaviour
                 }
                
                 IronSource.Agent.destroyBanner();
+                PlayerPrefs.SetInt("bestdealBrought",1);
                 PlayerPrefs.SetInt("autoclickerlifeonce",1);     
                 PlayerPrefs.SetInt("autoclickerlifeon",1);  
                 PlayerPrefs.SetInt("unlockAllCharacter",1);         
@@ -244,6 +245,7 @@ public partial class GameManager : MonoBehaviour
                 // Unlike the deal above, this pack removes banners but sets no autoclicker,
                 // character or watchad flags.
                 PlayerPrefs.SetInt("purchasednoads",1);   
+                PlayerPrefs.SetInt("starterpackBrought",1);
                 AdMob.destroyBanner();
                 if(!facebookNoBannerBool)
                 {

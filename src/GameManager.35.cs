@@ -251,6 +251,7 @@ public partial class GameManager : MonoBehaviour
 	PlayerPrefs.SetInt("bestdealpack50offnactubetycoon",1);
 	}
 	PlayerPrefs.SetInt ("purchasednoads",1);
+	PlayerPrefs.SetInt ("bestdealBrought",1);
 					AdMob.destroyBanner ();
                         
                         if(!facebookNoBannerBool){

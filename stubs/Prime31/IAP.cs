@@ -1,6 +1,7 @@
 // Stand-in for Prime31's cross-platform IAP plugin. Billing is unavailable: every purchase calls back
 // failure, product data comes back empty and a restore restores nothing. Only a test may make the
-// next purchase succeed, by calling PayNextPurchase in its own process.
+// next purchase succeed, by calling PayNextPurchase in its own process; a restore then reports back
+// each product paid so, one callback each.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -12,6 +13,8 @@ namespace Prime31
         private const string Unavailable = "billing unavailable";
 
         private static bool payNextPurchase;
+
+        private static readonly List<string> paidProducts = new List<string>();
 
         // For tests only: the next purchase (consumable or not) succeeds, then billing is unpaid again.
         public static void PayNextPurchase()
@@ -45,7 +48,15 @@ namespace Prime31
 
         public static void restoreCompletedTransactions(Action<string> completionHandler)
         {
-            Output.Line("billing: restore: nothing to restore");
+            if (paidProducts.Count == 0)
+            {
+                Output.Line("billing: restore: nothing to restore");
+            }
+            foreach (string productId in paidProducts)
+            {
+                Output.Line("billing: restore " + productId + ": paid (test)");
+                completionHandler(productId);
+            }
         }
 
         private static void purchase(string productId, Action<bool, string> completionHandler)
@@ -55,6 +66,10 @@ namespace Prime31
             if (paid)
             {
                 Output.Line("billing: purchase " + productId + ": paid (test)");
+                if (!paidProducts.Contains(productId))
+                {
+                    paidProducts.Add(productId);
+                }
                 GoogleIABManager.RaisePurchaseSucceeded(productId);
             }
             else

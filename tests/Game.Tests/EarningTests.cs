@@ -161,6 +161,16 @@ public class EarningTests
     }
 
     [Fact]
+    public void LifetimeAutoclickerTapsAgainAfterATimedOneEnds()
+    {
+        using var game = Played("i autoclickerlifeonce 1", "i autoclickerlifeon 1", "i tutorialHand 1");
+        Assert.Contains("pref gamescore", game.Run("wait 1"));
+        game.Run("autoclickerOkayClick");
+        Assert.Contains("pref autoclicker = 0", game.Run("wait 62"));
+        Assert.Contains("pref gamescore", game.Run("wait 4"));
+    }
+
+    [Fact]
     public void BirdComesAfterTwentySixQuietSecondsAndPaysOnTap()
     {
         using var game = Played("i tutorialHand 1");

@@ -85,6 +85,55 @@ public class StoreTests
     }
 
     [Fact]
+    public void BoughtDealsAreNotOfferedAgain()
+    {
+        string save = Save();
+        using (var game = new GameRun(save))
+        {
+            game.Run("specialDealPopupClose");
+            game.Run("specialDealPopupClick");
+            Pay(game);
+            game.Run("Deal1Click");
+            game.Run("quit");
+        }
+        // As the deal's 48-hour timer does when it runs out: the popup opens again at the next start.
+        File.AppendAllLines(save, new[] { "i\tspecialdealofferonetime\t0" });
+        using (var game = new GameRun(save))
+        {
+            Assert.Contains("specialDealLabel = Special Deal !", game.Output);
+            Assert.Contains("shown deal22normal", game.Output);
+            Assert.DoesNotContain("shown deal21normal", game.Output);
+            Pay(game);
+            game.Run("Deal2Click");
+            game.Run("quit");
+        }
+        File.AppendAllLines(save, new[] { "i\tspecialdealofferonetime\t0" });
+        using (var game = new GameRun(save))
+        {
+            Assert.Contains("shown deal4", game.Output);
+            Assert.DoesNotContain("shown deal2", game.Output);
+        }
+    }
+
+    [Fact]
+    public void RestoreGrantsAgainWhatWasPaidFor()
+    {
+        using var game = GameRun.Playing();
+        game.Run("StoreClick");
+        Pay(game);
+        game.Run("unlockAllAccessoriesClick");
+        game.CallStatic("UnityEngine.PlayerPrefs", "SetInt", "tempCustBtn0", 0);
+        game.CallStatic("UnityEngine.PlayerPrefs", "SetInt", "moontempCustBtn22", 0);
+        // A command between shows the wipe, so the restore's own output shows the keys set again.
+        Assert.Contains("pref tempCustBtn0 = 0", game.Run("wait 0.1"));
+
+        string restored = game.Run("Restoreclick");
+        Assert.Contains("billing: restore unlockallaccessoriesyoutubertycoon: paid (test)", restored);
+        Assert.Contains("pref moontempCustBtn22 = 1", restored);
+        Assert.Contains("pref tempCustBtn0 = 1", restored);
+    }
+
+    [Fact]
     public void InterstitialsAndTheBannerShowUntilRemoveAdsIsBought()
     {
         string save = Save();
