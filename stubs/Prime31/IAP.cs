@@ -1,7 +1,7 @@
 // Stand-in for Prime31's cross-platform IAP plugin. Billing is unavailable: every purchase calls back
 // failure, product data comes back empty and a restore restores nothing. Only a test may make the
 // next purchase succeed, by calling PayNextPurchase in its own process; a restore then reports back
-// each product paid so, one callback each.
+// each non-consumable product paid so, one callback each.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -43,6 +43,10 @@ namespace Prime31
 
         public static void purchaseNonconsumableProduct(string productId, Action<bool, string> completionHandler)
         {
+            if (payNextPurchase && !paidProducts.Contains(productId))
+            {
+                paidProducts.Add(productId);
+            }
             purchase(productId, completionHandler);
         }
 
@@ -66,10 +70,6 @@ namespace Prime31
             if (paid)
             {
                 Output.Line("billing: purchase " + productId + ": paid (test)");
-                if (!paidProducts.Contains(productId))
-                {
-                    paidProducts.Add(productId);
-                }
                 GoogleIABManager.RaisePurchaseSucceeded(productId);
             }
             else
