@@ -21,8 +21,8 @@ public class CountDownTimerRoom4 : MonoBehaviour
     void Awake()
     {
         instance = this;
-        // Catches up on time passed while the app was closed before Start enables the timer; this
-        // needs a saved timestamp already in prefs.
+        // Catches up on time passed while the app was closed before Start enables the timer; with
+        // no saved timestamp yet it leaves the timer as it is.
         GoToMaximize();
     }
 
@@ -125,7 +125,12 @@ public class CountDownTimerRoom4 : MonoBehaviour
     public void GoToMaximize()
     {
         currentDate = DateTime.Now;
-        long tempOldDate = Convert.ToInt64(PlayerPrefs.GetString("sysStringspecialtwofoodchristmas"));
+        string savedDate = PlayerPrefs.GetString("sysStringspecialtwofoodchristmas");
+        if (string.IsNullOrEmpty(savedDate))
+        {
+            return;
+        }
+        long tempOldDate = Convert.ToInt64(savedDate);
         oldDate = DateTime.FromBinary(tempOldDate);
         // Subtracts the real time away from the saved remaining seconds; the result may be
         // negative.
