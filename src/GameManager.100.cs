@@ -383,7 +383,7 @@ public partial class GameManager : MonoBehaviour {
 		public void collectFarmClick()
 		{
 				farm.SetActive (false);
-
+				collectFarmmynumber3 = BigInteger.Zero;
 
 
 				if (PlayerPrefs.GetInt ("bongBarValue1") > 0) {

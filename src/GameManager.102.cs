@@ -18,6 +18,7 @@ public partial class GameManager : MonoBehaviour
     public void mooncollectFarmClick()
     {
         moonfarm.SetActive(false);
+        collectFarmmynumbermoon3 = BigInteger.Zero;
         if (PlayerPrefs.GetInt("moonbongBarValue1") > 0)
         {
             // The boost is a whole-number percentage of the pending earnings. For example,

@@ -14,9 +14,7 @@ public partial class GameManager : MonoBehaviour {
 		switch (result) {
 		case ShowResult.Finished:
 			farm.SetActive(false);
-			// collectFarmmynumber3 is a field that is only refreshed here, so when bongBarValue1
-			// is 0 or less it keeps whatever value was left in it from earlier and is still added
-			// below.
+			collectFarmmynumber3 = BigInteger.Zero;
 			if (PlayerPrefs.GetInt("bongBarValue1") > 0) {
 				BigInteger collectFarmmyAmount1;
 				// Bonus is a whole-number percent from bongPercentageValue1, applied to the stored

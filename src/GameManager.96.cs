@@ -1050,6 +1050,7 @@ public partial class GameManager : MonoBehaviour
         if (magicBallVideoFarmbool == true)
         {
             farm.SetActive(false);
+            collectFarmmynumber3 = BigInteger.Zero;
             if (PlayerPrefs.GetInt("bongBarValue1") > 0)
             {
                 BigInteger farmBonusProduct = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue1").ToString()));
@@ -1423,6 +1424,7 @@ public partial class GameManager : MonoBehaviour
         if (magicBallVideoFarmmoonbool == true)
         {
             moonfarm.SetActive(false);
+            collectFarmmynumbermoon3 = BigInteger.Zero;
             if (PlayerPrefs.GetInt("moonbongBarValue1") > 0)
             {
                 tempmynumber25 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonearnedvalue")), BigInteger.Parse(PlayerPrefs.GetInt("moonbongPercentageValue1").ToString()));

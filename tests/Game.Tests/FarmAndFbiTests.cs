@@ -29,6 +29,10 @@ public class FarmAndFbiTests
 
         Assert.Contains("pref earnedvalue = 100", game.Run("wait 3601"));
         Assert.Contains("pref gamescore = 20147", game.Run("collectFarmClick"));
+
+        game.CallStatic("UnityEngine.PlayerPrefs", "SetInt", "bongBarValue1", 0);
+        game.Run("wait 3601");
+        Assert.Contains("pref gamescore = 20247", game.Run("collectFarmClick"));
     }
 
     [Fact]
