@@ -2090,7 +2090,7 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetString ("moondoubleterritoriesBenifit27","3100000000000000000");
 			PlayerPrefs.SetString ("moondoubleterritoriesBenifit28","9160000000000000000");
 
-			PlayerPrefs.SetString ("territoriesLevel0","0");
+			if (!PlayerPrefs.HasKey ("territoriesLevel0")) PlayerPrefs.SetString ("territoriesLevel0","0");
 
 			for(int i=0; i<29; i++)
 			{

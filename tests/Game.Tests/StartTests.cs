@@ -23,4 +23,12 @@ public class StartTests
             Assert.Contains("gameScoreLabel = $ 20,001", game.Output);
         }
     }
+
+    [Fact]
+    public void AnOlderSavesUpdateKeepsItsTerritoryLevels()
+    {
+        using var game = new GameRun(GameRun.SaveAfterTutorial("i firsttime12rd 0", "s territoriesLevel0 5"));
+        Assert.Contains("pref territoriesBenifitOldUser0 = 1", game.Output);
+        Assert.DoesNotContain("pref territoriesLevel0", game.Output);
+    }
 }
