@@ -367,7 +367,7 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetString ("territoriesBenifitLikes15", territoriesBenifitLikes.ToString ());
 			
 			BigInteger territoriesBenifitDisLikes = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifitDisLikes15")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit15")) * BigInteger.Parse ("2");
-			PlayerPrefs.SetString ("territoriesBenifitDisLikesz15", territoriesBenifitDisLikes.ToString ());
+			PlayerPrefs.SetString ("territoriesBenifitDisLikes15", territoriesBenifitDisLikes.ToString ());
 			
 			// Income rises by a fixed step on every upgrade, while the price doubles.
 			BigInteger territoriesBenifitBigInt = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit15")) + BigInteger.Parse ("55550000000");

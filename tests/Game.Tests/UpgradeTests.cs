@@ -52,7 +52,7 @@ public class UpgradeTests
     [Fact]
     public void TerritoryBuysRaiseIncomePerSecondAndStartItsVideoTimer()
     {
-        using var game = Start("s gamescore 3000");
+        using var game = Start("s gamescore 3000", "s territoriesPrice15 100", "s territoriesBenifit15 10");
 
         Assert.Contains("shown Territory", game.Run("TeritoryClick"));
         string first = game.Run("MoscowRussiaClick");
@@ -79,6 +79,7 @@ public class UpgradeTests
         Assert.Contains("shown storePopUp", shortBuy);
         Assert.DoesNotContain("pref gamescore", shortBuy);
         game.Run("StorePopUPClose");
+        Assert.Contains("pref territoriesBenifitDisLikes15 = 20", game.Run("TarijaBoliviaClick"));
         Assert.Contains("hidden Territory", game.Run("TeritoryClose"));
     }
 
