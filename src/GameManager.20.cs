@@ -948,9 +948,14 @@ public partial class GameManager : MonoBehaviour
     IEnumerator waitforpuff(float wait)
     {
         yield return new WaitForSeconds(wait);
-        // This sets "onetimemoonunlock" to 1 on every puff, including when the unlock conditions
-        // failed. As a result, the lock-icon branch below never runs after this line.
-        PlayerPrefs.SetInt("onetimemoonunlock", 1);
+        // This sets "onetimemoonunlock" to 1 only when the level-28 unlock conditions are met, so
+        // the lock-icon branch below still runs while they are not.
+        if (BigInteger.Parse(PlayerPrefs.GetString("UnlockreputationLevel28")) >= 3
+            && BigInteger.Parse(PlayerPrefs.GetString("UnlockterritoriesLevel28")) >= 3
+            && BigInteger.Parse(PlayerPrefs.GetString("UnlockoperationsLevel28")) >= 3)
+        {
+            PlayerPrefs.SetInt("onetimemoonunlock", 1);
+        }
         puff.SetActive(false);
         moonClick();
         if(PlayerPrefs.GetInt("onetimemoonunlock") == 0)

@@ -26,9 +26,15 @@ public class MoonTests
         Assert.Contains("hidden moonUnlock", game.Run("moonClose"));
 
         Assert.Contains("shown puff", game.Run("alienpopupOkayClick"));
-        string puff = game.Run("wait 0.3");
-        Assert.Contains("pref onetimemoonunlock = 1", puff);
-        Assert.Contains("shown mooniconUnlock", puff);
+        Assert.DoesNotContain("pref onetimemoonunlock", game.Run("wait 0.3"));
+        game.Run("moonClose");
+
+        foreach (string counter in new[] { "UnlockreputationLevel28", "UnlockterritoriesLevel28", "UnlockoperationsLevel28" })
+        {
+            game.CallStatic("UnityEngine.PlayerPrefs", "SetString", counter, "3");
+        }
+        Assert.Contains("pref onetimemoonunlock = 1", game.Run("alienpopupOkayClick"));
+        Assert.Contains("shown mooniconUnlock", game.Run("wait 0.3"));
     }
 
     [Fact]
