@@ -26,6 +26,8 @@ public class CountDownTimer : MonoBehaviour
     
     public bool activatetimer;
 
+    private bool wasAway = true;
+
 	void Awake()
 	{
 		instance = this;
@@ -72,8 +74,8 @@ public class CountDownTimer : MonoBehaviour
 		{
 		if(counterValue>=3600)
 		{
-           // tempmynumber3 keeps its last value when the bonus bar is empty, so an earlier bonus
-           // still gets added.
+           // tempmynumber3 is cleared first, so no bonus is added when the bonus bar is empty.
+           tempmynumber3 = System.Numerics.BigInteger.Zero;
            if (PlayerPrefs.GetInt("bongBarValue2") > 0)
             {
                 // Bonus is the percentage of the current earnings, e.g. 2000 earned at 15 percent
@@ -110,6 +112,7 @@ public class CountDownTimer : MonoBehaviour
 	public void GoToMinimize()
 	{
 		PlayerPrefs.SetString ("sysString", DateTime.Now.ToBinary ().ToString ());
+		wasAway = true;
 
 	}
     public void GoToMaximize()
@@ -125,11 +128,11 @@ public class CountDownTimer : MonoBehaviour
 			
 			if (System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("totalcapacity")) > System.Numerics.BigInteger.Parse ("0") && System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("totalhrs")) > System.Numerics.BigInteger.Parse ("0")) {
                 tempcapacityperhrs = System.Numerics.BigInteger.Divide(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("totalhrs")), System.Numerics.BigInteger.Parse("60"));
-				// Offline gain is hourly gain times elapsed seconds, e.g. 10 times 120 gives 1200;
+				// Offline gain is hourly gain times elapsed hours, e.g. 10 over 7200 seconds gives 20;
 				// a backward clock adds nothing.
-				if (totaltimeDivide > 0) {
+				if (totaltimeDivide > 0 && wasAway) {
 
-                    tempcapacityperhrs1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + tempcapacityperhrs * totaltimeDivide;
+                    tempcapacityperhrs1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + tempcapacityperhrs * totaltimeDivide / 3600;
 
                     PlayerPrefs.SetString("earnedvalue", tempcapacityperhrs1.ToString());
 
@@ -139,6 +142,7 @@ public class CountDownTimer : MonoBehaviour
 			
 			// Resets the baseline so the same absence is not counted again.
 			PlayerPrefs.SetString ("sysString", DateTime.Now.ToBinary ().ToString ());
+			wasAway = false;
 
 		}
 		}

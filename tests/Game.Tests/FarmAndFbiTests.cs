@@ -38,10 +38,10 @@ public class FarmAndFbiTests
     [Fact]
     public void TimeAwayAccruesWhenTheGameGetsTheFocusAndEarningsStopAtCapacity()
     {
-        using var game = Start("s totalcapacity 2000",
-            "s sysString " + DateTime.Now.AddHours(-1).ToBinary());
+        using var game = Start("s totalhrs 6000", "s totalcapacity 2000",
+            "s sysString " + DateTime.Now.AddHours(-30).ToBinary());
 
-        Assert.InRange(Pref(game.Output, "earnedvalue"), 3600, 3700);
+        Assert.InRange(Pref(game.Output, "earnedvalue"), 3000, 3001);
         string next = game.Run("wait 1");
         Assert.Contains("pref earnedvalue = 2000", next);
         Assert.Contains("shown farmNotification", next);

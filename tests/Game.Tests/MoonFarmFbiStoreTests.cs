@@ -45,9 +45,9 @@ public class MoonFarmFbiStoreTests
         {
             Assert.Contains("pref moonearnedvalue = 41", game.Run("wait 3601"));
         }
-        using (var game = Start("s moontotalcapacity 2000", "s moonsysString " + DateTime.Now.AddHours(-1).ToBinary()))
+        using (var game = Start("s moontotalhrs 6000", "s moontotalcapacity 2000", "s moonsysString " + DateTime.Now.AddHours(-30).ToBinary()))
         {
-            Assert.InRange(Pref(game.Output, "moonearnedvalue"), 3600, 3700);
+            Assert.InRange(Pref(game.Output, "moonearnedvalue"), 3000, 3001);
             string next = game.Run("wait 1");
             Assert.Contains("pref moonearnedvalue = 2000", next);
             Assert.Contains("shown moonfarmNotification", next);
