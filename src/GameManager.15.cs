@@ -33,13 +33,13 @@ public partial class GameManager : MonoBehaviour
             BigInteger Credit_Reward2 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("70"));
             BigInteger Credit_Reward3 = Credit_Reward2 / BigInteger.Parse("100");
 
-            BigInteger WaveEv_Multiplier2 = BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse("70"));
-            BigInteger WaveEv_Multiplier3 = WaveEv_Multiplier2 / BigInteger.Parse("100");
+            BigInteger moneyPerSec_Multiplier2 = BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse("70"));
+            BigInteger moneyPerSec_Multiplier3 = moneyPerSec_Multiplier2 / BigInteger.Parse("100");
 
             BigInteger totalterr_Multiplier2 = BigInteger.Multiply(BigInteger.Parse(totalterritory), BigInteger.Parse("70"));
             BigInteger totalterr_Multiplier3 = totalterr_Multiplier2 / BigInteger.Parse("100");
 
-            redLabel.text = "[FFFF00]PAY PENALTY[-] \n\nCREDITS -" + Calculations(Credit_Reward3.ToString()) + "\n\nMONEY /SEC -" + Calculations(WaveEv_Multiplier3.ToString()) + "\n\nTOTAL SUBSCRIBERS   -" + Calculations(totalterr_Multiplier3.ToString()) + " SUBSCRIBERS ";
+            redLabel.text = "[FFFF00]PAY PENALTY[-] \n\nCREDITS -" + Calculations(Credit_Reward3.ToString()) + "\n\nMONEY /SEC -" + Calculations(moneyPerSec_Multiplier3.ToString()) + "\n\nTOTAL SUBSCRIBERS   -" + Calculations(totalterr_Multiplier3.ToString()) + " SUBSCRIBERS ";
             greenLabel.text = "Pay 5 Wildcard";
             wildcardLabel.text = "X " + PlayerPrefs.GetInt("wildcards");
             // Setting trackfbiN to 1 stores which card is pending, so it survives a restart. Every
@@ -63,15 +63,15 @@ public partial class GameManager : MonoBehaviour
             BigInteger Credit_Reward2 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("25"));
             BigInteger Credit_Reward3 = Credit_Reward2 / BigInteger.Parse("100");
 
-            BigInteger WaveEv_Multiplier2 = BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse("25"));
-            BigInteger WaveEv_Multiplier3 = WaveEv_Multiplier2 / BigInteger.Parse("100");
+            BigInteger moneyPerSec_Multiplier2 = BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse("25"));
+            BigInteger moneyPerSec_Multiplier3 = moneyPerSec_Multiplier2 / BigInteger.Parse("100");
 
             BigInteger totalterr_Multiplier2 = BigInteger.Multiply(BigInteger.Parse(totalterritory), BigInteger.Parse("25"));
             BigInteger totalterr_Multiplier3 = totalterr_Multiplier2 / BigInteger.Parse("100");
 
             redLabel.text = "Pay Penalty  " + Calculations(Credit_Reward3.ToString());
-            greenLabel.text = "[FFFF00]CLAIM 25% BONUS[-] \n\nCREDITS +" + Calculations(Credit_Reward3.ToString()) + "\n\nMONEY /SEC +" + Calculations(WaveEv_Multiplier3.ToString()) + "\n\nTOTAL SUBSCRIBERS +" + Calculations(totalterr_Multiplier3.ToString()) + " SUBSCRIBERS ";
-            fbiclaimRewardlabel.text = "[FFFF00]CLAIM 25% BONUS[-] \n\nCREDITS +" + Calculations(Credit_Reward3.ToString()) + "\n\nMONEY /SEC +" + Calculations(WaveEv_Multiplier3.ToString()) + "\n\nTOTAL SUBSCRIBERS +" + Calculations(totalterr_Multiplier3.ToString()) + " SUBSCRIBERS ";
+            greenLabel.text = "[FFFF00]CLAIM 25% BONUS[-] \n\nCREDITS +" + Calculations(Credit_Reward3.ToString()) + "\n\nMONEY /SEC +" + Calculations(moneyPerSec_Multiplier3.ToString()) + "\n\nTOTAL SUBSCRIBERS +" + Calculations(totalterr_Multiplier3.ToString()) + " SUBSCRIBERS ";
+            fbiclaimRewardlabel.text = "[FFFF00]CLAIM 25% BONUS[-] \n\nCREDITS +" + Calculations(Credit_Reward3.ToString()) + "\n\nMONEY /SEC +" + Calculations(moneyPerSec_Multiplier3.ToString()) + "\n\nTOTAL SUBSCRIBERS +" + Calculations(totalterr_Multiplier3.ToString()) + " SUBSCRIBERS ";
             wildcardLabel.text = "X " + PlayerPrefs.GetInt("wildcards");
             PlayerPrefs.SetInt("trackfbi2", 1);
             RewardfbiDouble.SetActive(true);
@@ -107,13 +107,13 @@ public partial class GameManager : MonoBehaviour
             BigInteger Credit_Reward2 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("20"));
             BigInteger Credit_Reward3 = Credit_Reward2 / BigInteger.Parse("100");
 
-            BigInteger WaveEv_Multiplier2 = BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse("20"));
-            BigInteger WaveEv_Multiplier3 = WaveEv_Multiplier2 / BigInteger.Parse("100");
+            BigInteger moneyPerSec_Multiplier2 = BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse("20"));
+            BigInteger moneyPerSec_Multiplier3 = moneyPerSec_Multiplier2 / BigInteger.Parse("100");
 
             BigInteger totalterr_Multiplier2 = BigInteger.Multiply(BigInteger.Parse(totalterritory), BigInteger.Parse("20"));
             BigInteger totalterr_Multiplier3 = totalterr_Multiplier2 / BigInteger.Parse("100");
 
-            redLabel.text = "[FFFF00]PAY PENALTY[-] \n\nCREDITS -" + Calculations(Credit_Reward3.ToString()) + "\n\nMONEY /SEC -" + Calculations(WaveEv_Multiplier3.ToString()) + "\n\nTOTAL SUBSCRIBERS   -" + Calculations(totalterr_Multiplier3.ToString()) + " SUBSCRIBERS ";
+            redLabel.text = "[FFFF00]PAY PENALTY[-] \n\nCREDITS -" + Calculations(Credit_Reward3.ToString()) + "\n\nMONEY /SEC -" + Calculations(moneyPerSec_Multiplier3.ToString()) + "\n\nTOTAL SUBSCRIBERS   -" + Calculations(totalterr_Multiplier3.ToString()) + " SUBSCRIBERS ";
             greenLabel.text = "Pay 2 Wildcard";
             wildcardLabel.text = "X " + PlayerPrefs.GetInt("wildcards");
             PlayerPrefs.SetInt("trackfbi4", 1);
@@ -132,13 +132,13 @@ public partial class GameManager : MonoBehaviour
             BigInteger Credit_Reward2 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("40"));
             BigInteger Credit_Reward3 = Credit_Reward2 / BigInteger.Parse("100");
 
-            BigInteger WaveEv_Multiplier2 = BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse("40"));
-            BigInteger WaveEv_Multiplier3 = WaveEv_Multiplier2 / BigInteger.Parse("100");
+            BigInteger moneyPerSec_Multiplier2 = BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse("40"));
+            BigInteger moneyPerSec_Multiplier3 = moneyPerSec_Multiplier2 / BigInteger.Parse("100");
 
             BigInteger totalterr_Multiplier2 = BigInteger.Multiply(BigInteger.Parse(totalterritory), BigInteger.Parse("40"));
             BigInteger totalterr_Multiplier3 = totalterr_Multiplier2 / BigInteger.Parse("100");
 
-            redLabel.text = "[FFFF00]PAY PENALTY[-] \n\nCREDITS -" + Calculations(Credit_Reward3.ToString()) + "\n\nMONEY /SEC -" + Calculations(WaveEv_Multiplier3.ToString())+ "\n\nTOTAL SUBSCRIBERS   -" + Calculations(totalterr_Multiplier3.ToString()) + " SUBSCRIBERS ";
+            redLabel.text = "[FFFF00]PAY PENALTY[-] \n\nCREDITS -" + Calculations(Credit_Reward3.ToString()) + "\n\nMONEY /SEC -" + Calculations(moneyPerSec_Multiplier3.ToString())+ "\n\nTOTAL SUBSCRIBERS   -" + Calculations(totalterr_Multiplier3.ToString()) + " SUBSCRIBERS ";
             greenLabel.text = "Pay 3 Wildcard";
             wildcardLabel.text = "X " + PlayerPrefs.GetInt("wildcards");
             PlayerPrefs.SetInt("trackfbi5", 1);
@@ -195,8 +195,8 @@ public partial class GameManager : MonoBehaviour
                 BigInteger CreditReward = CreditReward1 / BigInteger.Parse("100");
                 // Credits grow by half, with truncation. For example, 1001 becomes 1001 + 500 =
                 // 1501.
-                BigInteger front_score = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + CreditReward;
-                PlayerPrefs.SetString("gamescore", front_score.ToString());
+                BigInteger newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + CreditReward;
+                PlayerPrefs.SetString("gamescore", newScore.ToString());
 
                 // Six digits or fewer (below 1,000,000) use CalculationBelow, and longer values
                 // use Calculations.
@@ -222,8 +222,8 @@ public partial class GameManager : MonoBehaviour
                 commonlabelterritoryvalues();
 
                 // total territoty
-                BigInteger totalterritoty1 = BigInteger.Multiply(BigInteger.Parse(totalterritory), BigInteger.Parse("50"));
-                BigInteger totalterritory3 = totalterritoty1 / BigInteger.Parse("100");
+                BigInteger totalterritory1 = BigInteger.Multiply(BigInteger.Parse(totalterritory), BigInteger.Parse("50"));
+                BigInteger totalterritory3 = totalterritory1 / BigInteger.Parse("100");
                 BigInteger totalterritoryvalue = BigInteger.Parse(totalterritory) + totalterritory3;
                 // The total subscribers value is persisted under the key "totalterritoryLabel",
                 // and the field is reloaded from it.
@@ -256,8 +256,8 @@ public partial class GameManager : MonoBehaviour
             BigInteger CreditReward = CreditReward1 / BigInteger.Parse("100");
             // This is the 25% path. For example, 1000 becomes 1000 + 250 = 1250. The score is
             // parsed again from PlayerPrefs, so it adds to the saved value.
-            BigInteger front_score = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + CreditReward;
-            PlayerPrefs.SetString("gamescore", front_score.ToString());          
+            BigInteger newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + CreditReward;
+            PlayerPrefs.SetString("gamescore", newScore.ToString());          
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -280,8 +280,8 @@ public partial class GameManager : MonoBehaviour
             commonlabelterritoryvalues();
 
             // total territoty
-            BigInteger totalterritoty1 = BigInteger.Multiply(BigInteger.Parse(totalterritory), BigInteger.Parse("25"));
-            BigInteger totalterritory3 = totalterritoty1 / BigInteger.Parse("100");
+            BigInteger totalterritory1 = BigInteger.Multiply(BigInteger.Parse(totalterritory), BigInteger.Parse("25"));
+            BigInteger totalterritory3 = totalterritory1 / BigInteger.Parse("100");
             BigInteger totalterritoryvalue = BigInteger.Parse(totalterritory) + totalterritory3;
             PlayerPrefs.SetString("totalterritoryLabel", totalterritoryvalue.ToString());
             totalterritory = PlayerPrefs.GetString("totalterritoryLabel");

@@ -94,8 +94,8 @@ public partial class GameManager : MonoBehaviour {
         // BigInteger.Parse throws if the stored string is empty, missing or not a whole number, so
         // "moonscore" must already hold a valid integer. Example: "5" gives
         // 90000000000000000000000000000000005.
-        System.Numerics.BigInteger MBI = System.Numerics.BigInteger.Parse ("90000000000000000000000000000000000") + System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("moonscore"));
-        PlayerPrefs.SetString ("moonscore", MBI.ToString ());
+        System.Numerics.BigInteger newMoonScore = System.Numerics.BigInteger.Parse ("90000000000000000000000000000000000") + System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("moonscore"));
+        PlayerPrefs.SetString ("moonscore", newMoonScore.ToString ());
         // The same score label is used as in tempSMALLExtra, so after this call the label shows
         // the moon balance, not the main one.
         gameScoreLabel.text = "$ " + PlayerPrefs.GetString ("moonscore");
@@ -108,8 +108,8 @@ public partial class GameManager : MonoBehaviour {
     public void tempSMALLExtra () {
         // Throws on an empty or non-numeric "gamescore"; the key must already be set to an integer
         // string before this runs.
-        System.Numerics.BigInteger MBI = System.Numerics.BigInteger.Parse ("90000000000000000000000000000000000") + System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore"));
-        PlayerPrefs.SetString ("gamescore", MBI.ToString ());
+        System.Numerics.BigInteger newScore = System.Numerics.BigInteger.Parse ("90000000000000000000000000000000000") + System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore"));
+        PlayerPrefs.SetString ("gamescore", newScore.ToString ());
         // The label shows the raw digits with no short-form suffix. For example, a score of 9 ×
         // 10^34 appears as a 35-digit number.
         gameScoreLabel.text = "$ " + PlayerPrefs.GetString ("gamescore");

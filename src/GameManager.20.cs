@@ -15,8 +15,8 @@ public partial class GameManager : MonoBehaviour
         // Range(0, 5) returns 0 to 4 for ints, so the final else branch is never reached. Each
         // branch turns on exactly one of the five backgrounds, which means BGColorBgs needs at
         // least five entries.
-        int BGChange = UnityEngine.Random.Range(0, 5);
-        if (BGChange == 4)
+        int bgColorIndex = UnityEngine.Random.Range(0, 5);
+        if (bgColorIndex == 4)
         {
             BGColorBgs[4].SetActive(true);
             BGColorBgs[3].SetActive(false);
@@ -24,7 +24,7 @@ public partial class GameManager : MonoBehaviour
             BGColorBgs[1].SetActive(false);
             BGColorBgs[0].SetActive(false);
         }
-        else if (BGChange == 3)
+        else if (bgColorIndex == 3)
         {
             BGColorBgs[4].SetActive(false);
             BGColorBgs[3].SetActive(true);
@@ -32,7 +32,7 @@ public partial class GameManager : MonoBehaviour
             BGColorBgs[1].SetActive(false);
             BGColorBgs[0].SetActive(false);
         }
-        else if (BGChange == 2)
+        else if (bgColorIndex == 2)
         {
             BGColorBgs[4].SetActive(false);
             BGColorBgs[3].SetActive(false);
@@ -40,7 +40,7 @@ public partial class GameManager : MonoBehaviour
             BGColorBgs[1].SetActive(false);
             BGColorBgs[0].SetActive(false);
         }
-        else if (BGChange == 1)
+        else if (bgColorIndex == 1)
         {
             BGColorBgs[4].SetActive(false);
             BGColorBgs[3].SetActive(false);
@@ -48,7 +48,7 @@ public partial class GameManager : MonoBehaviour
             BGColorBgs[1].SetActive(true);
             BGColorBgs[0].SetActive(false);
         }
-        else if (BGChange == 0)
+        else if (bgColorIndex == 0)
         {
             BGColorBgs[4].SetActive(false);
             BGColorBgs[3].SetActive(false);

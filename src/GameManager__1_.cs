@@ -329,8 +329,8 @@ public partial class GameManager : MonoBehaviour
                     moonreputationLevelOrg[26].text = PlayerPrefs.GetString("moonreputationLevel26");
                     // The stored price is parsed and written back unchanged, which reformats it as
                     // a plain decimal string. It throws if upgrade 26 has no price yet.
-                    BigInteger moonMultiplicationVar = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice26"));
-                    PlayerPrefs.SetString("moonreputationPrice26", moonMultiplicationVar.ToString());
+                    BigInteger nextUpgradePrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice26"));
+                    PlayerPrefs.SetString("moonreputationPrice26", nextUpgradePrice.ToString());
                     moonreputationPriceOrg[26].text = Calculations(PlayerPrefs.GetString("moonreputationPrice26"));
                     // The starting benefit of upgrade 26 is labelled with the same bonus rules as
                     // upgrade 25.
