@@ -11,22 +11,6 @@ public partial class GameManager : MonoBehaviour
 
 
 
-	/// <summary>
-	/// When true, the next finished run shows createNewGamePopUp and clears the flag, so every
-	/// later run shows newGameUpdateIconPopUp instead. Nothing in this file sets it to true.
-	/// </summary>
-
-	/// <summary>
-	/// One flag per region, read at indexes 0 to 28 by every save method, so the array needs at
-	/// least 29 entries. The flags stay set across all four Next clicks so each step writes to the
-	/// same regions, and they are cleared only when the last step finishes.
-	/// </summary>
-
-	/// <summary>
-	/// The temp fields hold the current choice for one step. They reach PlayerPrefs only when that
-	/// step's Next is clicked; the length and quality fields are reset to their defaults by the
-	/// Next of the step before.
-	/// </summary>
 
 
 
