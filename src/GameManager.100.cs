@@ -721,7 +721,7 @@ public partial class GameManager : MonoBehaviour {
 					RaycastHit hit1;
 					if( Physics.Raycast(myray1,out hit1))
 					{
-						myObject1 =Instantiate(labels[4],new Vector3(hit1.point.x,hit1.point.y,hit1.point.z),Quaternion.identity) as GameObject;
+						myObject1 =Instantiate(labels[4],new Vector3(hit1.point.x,hit1.point.y,hit1.point.z),Quaternion.identity);
 						myObject1.transform.parent=myobjectpos5.transform;
 						myObject1.transform.localScale=new Vector3(1,1,1);
 

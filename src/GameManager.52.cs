@@ -259,7 +259,7 @@ public partial class GameManager : MonoBehaviour {
     /// </summary>
     public void confittiAnimation()
     {
-        myObject1 = Instantiate(labels[5], new Vector3(0, 0, 0), Quaternion.identity) as GameObject;
+        myObject1 = Instantiate(labels[5], new Vector3(0, 0, 0), Quaternion.identity);
         // Assigning transform.parent keeps the world position, so the copy stays at world origin
         // (0, 0, 0) rather than at myobjectpos5's local origin.
         myObject1.transform.parent = myobjectpos5.transform;

@@ -28,7 +28,7 @@ public partial class GameManager : MonoBehaviour
                 for (int i = 0; i < PlayerPrefs.GetInt("KingstonJamaicaCount"); i++)
                 {
                     this.CommentPopUpactiveTabs[i].SetActive(true);
-                    this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * this.ymax), 0f);
+                    this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * this.ymax, 0f);
                     this.ymax++;
                 }
                 // Slots 0 to 19 are walked in order, but the check also reads key index i + 1, so
@@ -174,7 +174,7 @@ public partial class GameManager : MonoBehaviour
                 for (int i = 0; i < PlayerPrefs.GetInt("DublinIrelandCount"); i++)
                 {
                     this.CommentPopUpactiveTabs[i].SetActive(true);
-                    this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * this.ymax), 0f);
+                    this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * this.ymax, 0f);
                     this.ymax++;
                 }
                 // Keys DublinIrelandSaveName0 to 20 are touched, one more than the 20 labels
@@ -296,7 +296,7 @@ public partial class GameManager : MonoBehaviour
                 for (int i = 0; i < PlayerPrefs.GetInt("BronxNewYorkCount"); i++)
                 {
                     this.CommentPopUpactiveTabs[i].SetActive(true);
-                    this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * this.ymax), 0f);
+                    this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * this.ymax, 0f);
                     this.ymax++;
                 }
                 // The pass reads up to BronxNewYorkSaveName20 and fills or shifts each slot from 0
@@ -419,7 +419,7 @@ public partial class GameManager : MonoBehaviour
                 for (int i = 0; i < PlayerPrefs.GetInt("NewDelhiIndiaCount"); i++)
                 {
                     this.CommentPopUpactiveTabs[i].SetActive(true);
-                    this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * this.ymax), 0f);
+                    this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * this.ymax, 0f);
                     this.ymax++;
                 }
                 // The same single downward pass runs over slots 0 to 19, reading slot 20 as a
@@ -544,7 +544,7 @@ public partial class GameManager : MonoBehaviour
                 for (int i = 0; i < PlayerPrefs.GetInt("BerlinGermanyCount"); i++)
                 {
                     this.CommentPopUpactiveTabs[i].SetActive(true);
-                    this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * this.ymax), 0f);
+                    this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * this.ymax, 0f);
                     this.ymax++;
                 }
                 // The pass shifts filled slots toward 0 and fills empty pairs at random.

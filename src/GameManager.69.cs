@@ -31,7 +31,7 @@ public partial class GameManager : MonoBehaviour
 					this.CommentPopUpactiveTabs[i].SetActive(true);
 					// Each tab sits 140 units below the one before it. Three reviews put the tabs
 					// at y = 0, -140 and -280.
-					this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * this.ymax), 0f);
+					this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * this.ymax, 0f);
 					this.ymax++;
 				}
 				// The loop covers slots 0 to 19 and fills every label it can reach. It also reads
@@ -175,7 +175,7 @@ public partial class GameManager : MonoBehaviour
 				for (int i = 0; i < PlayerPrefs.GetInt("CairoEgyptCount"); i++)
 				{
 					this.CommentPopUpactiveTabs[i].SetActive(true);
-					this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * this.ymax), 0f);
+					this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * this.ymax, 0f);
 					this.ymax++;
 				}
 				for (int j = 0; j < 20; j++)
@@ -292,7 +292,7 @@ public partial class GameManager : MonoBehaviour
 				for (int i = 0; i < PlayerPrefs.GetInt("CavitePhillipinesCount"); i++)
 				{
 					this.CommentPopUpactiveTabs[i].SetActive(true);
-					this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * this.ymax), 0f);
+					this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * this.ymax, 0f);
 					this.ymax++;
 				}
 				for (int j = 0; j < 20; j++)
@@ -404,7 +404,7 @@ public partial class GameManager : MonoBehaviour
 				for (int i = 0; i < PlayerPrefs.GetInt("CaracasVenezuelaCount"); i++)
 				{
 					this.CommentPopUpactiveTabs[i].SetActive(true);
-					this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * this.ymax), 0f);
+					this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * this.ymax, 0f);
 					this.ymax++;
 				}
 				for (int j = 0; j < 20; j++)
@@ -516,7 +516,7 @@ public partial class GameManager : MonoBehaviour
 				for (int i = 0; i < PlayerPrefs.GetInt("TunisTunisiaCount"); i++)
 				{
 					this.CommentPopUpactiveTabs[i].SetActive(true);
-					this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * this.ymax), 0f);
+					this.CommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * this.ymax, 0f);
 					this.ymax++;
 				}
 				for (int j = 0; j < 20; j++)

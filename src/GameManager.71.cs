@@ -197,7 +197,7 @@ public partial class GameManager : MonoBehaviour
 		{
 			// A label spawns only when the ray hits a collider, but the score is added on every
 			// call.
-			myObject2 = Instantiate(labels[1], new UnityEngine.Vector3(hit.point.x, hit.point.y, hit.point.z), UnityEngine.Quaternion.identity) as GameObject;
+			myObject2 = Instantiate(labels[1], new UnityEngine.Vector3(hit.point.x, hit.point.y, hit.point.z), UnityEngine.Quaternion.identity);
 			// Setting parent keeps the world position, and the scale is then forced back to 1.
 			myObject2.transform.parent = myobjectpos3.transform;
 			myObject2.transform.localScale = new UnityEngine.Vector3(1f, 1f, 1f);

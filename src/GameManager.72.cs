@@ -49,7 +49,7 @@ public partial class GameManager : MonoBehaviour
                     // unclicked tab goes to y = 0, the second to y = -140 and the third to y =
                     // -280. Clicked tabs in between leave no gap, because ymax only grows for
                     // shown tabs.
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     // ymax only goes up after a tab is placed, so the next shown tab lands one
                     // slot lower.
                     ymax++;
@@ -80,7 +80,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -108,7 +108,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -136,7 +136,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -163,7 +163,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -189,7 +189,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -216,7 +216,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -241,7 +241,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -264,7 +264,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -288,7 +288,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -311,7 +311,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -336,7 +336,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -360,7 +360,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -384,7 +384,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -410,7 +410,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -434,7 +434,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -458,7 +458,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -483,7 +483,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -507,7 +507,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -532,7 +532,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -557,7 +557,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -582,7 +582,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -607,7 +607,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -633,7 +633,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -659,7 +659,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -686,7 +686,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -713,7 +713,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -739,7 +739,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else
@@ -767,7 +767,7 @@ public partial class GameManager : MonoBehaviour
                 {
                     moonCommentPopUpactiveTabs[i].SetActive(false);
                     moonCommentPopUpactiveTabs[i].SetActive(true);
-                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * ymax), 0f);
+                    moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * ymax, 0f);
                     ymax++;
                 }
                 else

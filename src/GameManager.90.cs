@@ -24,7 +24,7 @@ public partial class GameManager : MonoBehaviour
 			for (int i = 0; i < PlayerPrefs.GetInt("moonMogadishuSomaliaCount"); i++)
 			{
 				this.moonCommentPopUpactiveTabs[i].SetActive(true);
-				this.moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, (float)(-140 * this.ymax), 0f);
+				this.moonCommentPopUpactiveTabs[i].transform.localPosition = new Vector3(0f, -140 * this.ymax, 0f);
 				this.ymax++;
 			}
 			// Slots 0 to 19 are always visited, even past the saved count, so all 20 labels get
