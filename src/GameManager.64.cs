@@ -203,46 +203,46 @@ public partial class GameManager : MonoBehaviour
 
 						} 
 						else if((PlayerPrefs.GetString("MoscowRussiaSaveName" + (j)) == string.Empty)) {
-							// Random.Range with int arguments excludes the upper bound, so t1
+							// Random.Range with int arguments excludes the upper bound, so nameIndex
 							// always falls inside commentPlayerNames. An empty names array would
 							// make this index fail.
-							int t1 = UnityEngine.Random.Range(0,commentPlayerNames.Length);
-							PlayerPrefs.SetString("MoscowRussiaSaveName" + (j) , commentPlayerNames[t1]);
+							int nameIndex = UnityEngine.Random.Range(0,commentPlayerNames.Length);
+							PlayerPrefs.SetString("MoscowRussiaSaveName" + (j) , commentPlayerNames[nameIndex]);
 							// A text is picked only for these eight language codes. For any other
 							// code the name is still saved, but the description keeps whatever the
 							// slot held before. For a fresh slot that is the PlayerPrefs default
 							// string.
 							if(LocalizationManager.CurrentLanguageCode == "en") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
-								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescEnglish[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
+								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescEnglish[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "es") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
-								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescSpanish[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
+								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescSpanish[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "de") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
-								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescGerman[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
+								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescGerman[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "fr") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
-								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescFrench[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
+								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescFrench[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "zh") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
-								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescChinese[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
+								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescChinese[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "ru") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
-								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescRussian[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
+								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescRussian[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "pl") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
-								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescPolish[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
+								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescPolish[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "pt") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
-								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescPortuguese[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
+								PlayerPrefs.SetString("MoscowRussiaSaveDesp" + j , commentPlayerDescPortuguese[descIndex]);
 							}
 						}
 						// Labels 0 to 19 are written for every slot, including those beyond the
@@ -307,39 +307,39 @@ public partial class GameManager : MonoBehaviour
 
 						} 
 						else if((PlayerPrefs.GetString("SanJoseCostaRicaSaveName" + (j)) == string.Empty)) {
-							int t1 = UnityEngine.Random.Range(0,commentPlayerNames.Length);
-							PlayerPrefs.SetString("SanJoseCostaRicaSaveName" + (j) , commentPlayerNames[t1]);
+							int nameIndex = UnityEngine.Random.Range(0,commentPlayerNames.Length);
+							PlayerPrefs.SetString("SanJoseCostaRicaSaveName" + (j) , commentPlayerNames[nameIndex]);
 							if(LocalizationManager.CurrentLanguageCode == "en") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
-								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescEnglish[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
+								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescEnglish[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "es") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
-								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescSpanish[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
+								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescSpanish[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "de") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
-								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescGerman[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
+								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescGerman[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "fr") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
-								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescFrench[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
+								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescFrench[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "zh") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
-								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescChinese[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
+								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescChinese[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "ru") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
-								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescRussian[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
+								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescRussian[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "pl") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
-								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescPolish[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
+								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescPolish[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "pt") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
-								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescPortuguese[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
+								PlayerPrefs.SetString("SanJoseCostaRicaSaveDesp" + j , commentPlayerDescPortuguese[descIndex]);
 							}
 						}
 						commentPlayernameLabel[j].text = PlayerPrefs.GetString("SanJoseCostaRicaSaveName" + j) + " Says :";
@@ -401,39 +401,39 @@ public partial class GameManager : MonoBehaviour
 
 						} 
 						else if((PlayerPrefs.GetString("LondonUnitedKingdomSaveName" + (j)) == string.Empty)) {
-							int t1 = UnityEngine.Random.Range(0,commentPlayerNames.Length);
-							PlayerPrefs.SetString("LondonUnitedKingdomSaveName" + (j) , commentPlayerNames[t1]);
+							int nameIndex = UnityEngine.Random.Range(0,commentPlayerNames.Length);
+							PlayerPrefs.SetString("LondonUnitedKingdomSaveName" + (j) , commentPlayerNames[nameIndex]);
 							if(LocalizationManager.CurrentLanguageCode == "en") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
-								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescEnglish[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
+								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescEnglish[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "es") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
-								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescSpanish[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
+								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescSpanish[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "de") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
-								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescGerman[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
+								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescGerman[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "fr") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
-								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescFrench[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
+								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescFrench[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "zh") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
-								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescChinese[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
+								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescChinese[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "ru") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
-								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescRussian[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
+								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescRussian[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "pl") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
-								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescPolish[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
+								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescPolish[descIndex]);
 							}
 							if(LocalizationManager.CurrentLanguageCode == "pt") {
-								int t2 = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
-								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescPortuguese[t2]);
+								int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
+								PlayerPrefs.SetString("LondonUnitedKingdomSaveDesp" + j , commentPlayerDescPortuguese[descIndex]);
 							}
 						}
 						commentPlayernameLabel[j].text = PlayerPrefs.GetString("LondonUnitedKingdomSaveName" + j) + " Says :";

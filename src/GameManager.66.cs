@@ -54,51 +54,51 @@ public partial class GameManager : MonoBehaviour
                         // Random.Range with int bounds excludes the upper bound, so any index into
                         // commentPlayerNames is valid. An empty array still gives 0, and indexing
                         // it throws, so every name and description array must be non-empty.
-                        int num = UnityEngine.Random.Range(0, commentPlayerNames.Length);
-                        PlayerPrefs.SetString("KingstonJamaicaSaveName" + i.ToString(), commentPlayerNames[num]);
+                        int nameIndex = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+                        PlayerPrefs.SetString("KingstonJamaicaSaveName" + i.ToString(), commentPlayerNames[nameIndex]);
                         // The language checks are separate ifs, and only one code can match. For a
                         // language code outside these eight, the slot gets a name but its
                         // description stays as stored, usually empty, and the slot will not be
                         // refilled later because only the name is checked.
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "en")
                         {
-                            int num2 = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
-                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescEnglish[num2]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
+                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescEnglish[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "es")
                         {
-                            int num3 = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
-                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescSpanish[num3]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
+                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescSpanish[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "de")
                         {
-                            int num4 = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
-                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescGerman[num4]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
+                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescGerman[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "fr")
                         {
-                            int num5 = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
-                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescFrench[num5]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
+                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescFrench[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "zh")
                         {
-                            int num6 = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
-                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescChinese[num6]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
+                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescChinese[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "ru")
                         {
-                            int num7 = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
-                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescRussian[num7]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
+                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescRussian[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "pl")
                         {
-                            int num8 = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
-                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescPolish[num8]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
+                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescPolish[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "pt")
                         {
-                            int num9 = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
-                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescPortuguese[num9]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
+                            PlayerPrefs.SetString("KingstonJamaicaSaveDesp" + i.ToString(), commentPlayerDescPortuguese[descIndex]);
                         }
                     }
                     // The labels read back from PlayerPrefs after the slot is settled, so they
@@ -193,47 +193,47 @@ public partial class GameManager : MonoBehaviour
                     }
                     else if (PlayerPrefs.GetString("DublinIrelandSaveName" + i.ToString()) == string.Empty)
                     {
-                        int num = UnityEngine.Random.Range(0, commentPlayerNames.Length);
-                        PlayerPrefs.SetString("DublinIrelandSaveName" + i.ToString(), commentPlayerNames[num]);
+                        int nameIndex = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+                        PlayerPrefs.SetString("DublinIrelandSaveName" + i.ToString(), commentPlayerNames[nameIndex]);
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "en")
                         {
-                            int num2 = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
-                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescEnglish[num2]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
+                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescEnglish[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "es")
                         {
-                            int num3 = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
-                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescSpanish[num3]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
+                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescSpanish[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "de")
                         {
-                            int num4 = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
-                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescGerman[num4]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
+                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescGerman[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "fr")
                         {
-                            int num5 = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
-                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescFrench[num5]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
+                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescFrench[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "zh")
                         {
-                            int num6 = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
-                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescChinese[num6]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
+                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescChinese[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "ru")
                         {
-                            int num7 = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
-                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescRussian[num7]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
+                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescRussian[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "pl")
                         {
-                            int num8 = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
-                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescPolish[num8]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
+                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescPolish[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "pt")
                         {
-                            int num9 = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
-                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescPortuguese[num9]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
+                            PlayerPrefs.SetString("DublinIrelandSaveDesp" + i.ToString(), commentPlayerDescPortuguese[descIndex]);
                         }
                     }
                     // The appended " Says :" is fixed English text and is not localized by the
@@ -317,47 +317,47 @@ public partial class GameManager : MonoBehaviour
                     {
                         // A random name is picked here, and the description that follows comes
                         // from the array for the current language code.
-                        int num = UnityEngine.Random.Range(0, commentPlayerNames.Length);
-                        PlayerPrefs.SetString("BronxNewYorkSaveName" + i.ToString(), commentPlayerNames[num]);
+                        int nameIndex = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+                        PlayerPrefs.SetString("BronxNewYorkSaveName" + i.ToString(), commentPlayerNames[nameIndex]);
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "en")
                         {
-                            int num2 = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
-                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescEnglish[num2]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
+                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescEnglish[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "es")
                         {
-                            int num3 = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
-                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescSpanish[num3]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
+                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescSpanish[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "de")
                         {
-                            int num4 = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
-                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescGerman[num4]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
+                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescGerman[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "fr")
                         {
-                            int num5 = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
-                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescFrench[num5]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
+                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescFrench[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "zh")
                         {
-                            int num6 = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
-                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescChinese[num6]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
+                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescChinese[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "ru")
                         {
-                            int num7 = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
-                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescRussian[num7]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
+                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescRussian[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "pl")
                         {
-                            int num8 = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
-                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescPolish[num8]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
+                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescPolish[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "pt")
                         {
-                            int num9 = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
-                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescPortuguese[num9]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
+                            PlayerPrefs.SetString("BronxNewYorkSaveDesp" + i.ToString(), commentPlayerDescPortuguese[descIndex]);
                         }
                     }
                     // The labels reflect what is stored after this slot's shift or fill.
@@ -440,49 +440,49 @@ public partial class GameManager : MonoBehaviour
                     {
                         // Names come from the shared list, so several slots and territories can
                         // show the same name.
-                        int num = UnityEngine.Random.Range(0, commentPlayerNames.Length);
-                        PlayerPrefs.SetString("NewDelhiIndiaSaveName" + i.ToString(), commentPlayerNames[num]);
+                        int nameIndex = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+                        PlayerPrefs.SetString("NewDelhiIndiaSaveName" + i.ToString(), commentPlayerNames[nameIndex]);
                         // The eight language checks are mutually exclusive by value, and an
                         // unmatched code leaves the description unset.
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "en")
                         {
-                            int num2 = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
-                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescEnglish[num2]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
+                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescEnglish[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "es")
                         {
-                            int num3 = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
-                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescSpanish[num3]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
+                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescSpanish[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "de")
                         {
-                            int num4 = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
-                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescGerman[num4]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
+                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescGerman[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "fr")
                         {
-                            int num5 = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
-                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescFrench[num5]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
+                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescFrench[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "zh")
                         {
-                            int num6 = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
-                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescChinese[num6]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
+                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescChinese[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "ru")
                         {
-                            int num7 = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
-                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescRussian[num7]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
+                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescRussian[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "pl")
                         {
-                            int num8 = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
-                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescPolish[num8]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
+                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescPolish[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "pt")
                         {
-                            int num9 = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
-                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescPortuguese[num9]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
+                            PlayerPrefs.SetString("NewDelhiIndiaSaveDesp" + i.ToString(), commentPlayerDescPortuguese[descIndex]);
                         }
                     }
                     // Name and description labels with the same index always come from the same
@@ -562,48 +562,48 @@ public partial class GameManager : MonoBehaviour
                     else if (PlayerPrefs.GetString("BerlinGermanySaveName" + i.ToString()) == string.Empty)
                     {
                         // Range(0, Length) gives a valid index only for a non-empty array.
-                        int num = UnityEngine.Random.Range(0, commentPlayerNames.Length);
-                        PlayerPrefs.SetString("BerlinGermanySaveName" + i.ToString(), commentPlayerNames[num]);
+                        int nameIndex = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+                        PlayerPrefs.SetString("BerlinGermanySaveName" + i.ToString(), commentPlayerNames[nameIndex]);
                         // Only the first matching language code writes the description.
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "en")
                         {
-                            int num2 = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
-                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescEnglish[num2]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
+                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescEnglish[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "es")
                         {
-                            int num3 = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
-                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescSpanish[num3]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
+                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescSpanish[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "de")
                         {
-                            int num4 = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
-                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescGerman[num4]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
+                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescGerman[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "fr")
                         {
-                            int num5 = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
-                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescFrench[num5]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
+                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescFrench[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "zh")
                         {
-                            int num6 = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
-                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescChinese[num6]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
+                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescChinese[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "ru")
                         {
-                            int num7 = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
-                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescRussian[num7]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
+                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescRussian[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "pl")
                         {
-                            int num8 = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
-                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescPolish[num8]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
+                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescPolish[descIndex]);
                         }
                         if (I2.Loc.LocalizationManager.CurrentLanguageCode == "pt")
                         {
-                            int num9 = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
-                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescPortuguese[num9]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
+                            PlayerPrefs.SetString("BerlinGermanySaveDesp" + i.ToString(), commentPlayerDescPortuguese[descIndex]);
                         }
                     }
                     // The labels show the stored entries after this pass.

@@ -50,53 +50,53 @@ public partial class GameManager : MonoBehaviour
                     }
                     else if (PlayerPrefs.GetString("BaliIndonesiaSaveName" + i) == string.Empty)
                     {
-                        // Random.Range with int bounds excludes the upper bound, so c is a valid
+                        // Random.Range with int bounds excludes the upper bound, so nameIndex is a valid
                         // index as long as commentPlayerNames is not empty.
-                        int c = UnityEngine.Random.Range(0, commentPlayerNames.Length);
-                        PlayerPrefs.SetString("BaliIndonesiaSaveName" + i, commentPlayerNames[c]);
+                        int nameIndex = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+                        PlayerPrefs.SetString("BaliIndonesiaSaveName" + i, commentPlayerNames[nameIndex]);
                         // These are separate ifs rather than else-ifs, but only one code can
                         // match. For a language code not listed here, the name is stored but the
                         // text slot stays empty, and the slot is not refilled later because only
                         // the name is checked.
                         if (LocalizationManager.CurrentLanguageCode == "en")
                         {
-                            int c2 = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
-                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescEnglish[c2]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
+                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescEnglish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "es")
                         {
-                            int c3 = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
-                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescSpanish[c3]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
+                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescSpanish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "de")
                         {
-                            int c4 = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
-                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescGerman[c4]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
+                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescGerman[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "fr")
                         {
-                            int c5 = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
-                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescFrench[c5]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
+                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescFrench[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "zh")
                         {
-                            int c6 = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
-                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescChinese[c6]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
+                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescChinese[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "ru")
                         {
-                            int c7 = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
-                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescRussian[c7]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
+                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescRussian[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pl")
                         {
-                            int c8 = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
-                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescPolish[c8]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
+                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescPolish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pt")
                         {
-                            int c9 = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
-                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescPortuguese[c9]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
+                            PlayerPrefs.SetString("BaliIndonesiaSaveDesp" + i, commentPlayerDescPortuguese[descIndex]);
                         }
                     }
                     // Labels are filled for all 20 slots, including those whose tabs were not
@@ -196,49 +196,49 @@ public partial class GameManager : MonoBehaviour
                     }
                     else if (PlayerPrefs.GetString("ChristianiaDenmarkSaveName" + i) == string.Empty)
                     {
-                        int c = UnityEngine.Random.Range(0, commentPlayerNames.Length);
-                        PlayerPrefs.SetString("ChristianiaDenmarkSaveName" + i, commentPlayerNames[c]);
+                        int nameIndex = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+                        PlayerPrefs.SetString("ChristianiaDenmarkSaveName" + i, commentPlayerNames[nameIndex]);
                         // An unlisted language code stores a name with an empty text. The slot
                         // then counts as filled from then on.
                         if (LocalizationManager.CurrentLanguageCode == "en")
                         {
-                            int c2 = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
-                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescEnglish[c2]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
+                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescEnglish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "es")
                         {
-                            int c3 = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
-                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescSpanish[c3]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
+                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescSpanish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "de")
                         {
-                            int c4 = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
-                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescGerman[c4]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
+                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescGerman[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "fr")
                         {
-                            int c5 = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
-                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescFrench[c5]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
+                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescFrench[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "zh")
                         {
-                            int c6 = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
-                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescChinese[c6]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
+                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescChinese[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "ru")
                         {
-                            int c7 = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
-                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescRussian[c7]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
+                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescRussian[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pl")
                         {
-                            int c8 = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
-                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescPolish[c8]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
+                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescPolish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pt")
                         {
-                            int c9 = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
-                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescPortuguese[c9]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
+                            PlayerPrefs.SetString("ChristianiaDenmarkSaveDesp" + i, commentPlayerDescPortuguese[descIndex]);
                         }
                     }
                     commentPlayernameLabel[i].text = PlayerPrefs.GetString("ChristianiaDenmarkSaveName" + i) + " Says :";
@@ -325,49 +325,49 @@ public partial class GameManager : MonoBehaviour
                     }
                     else if (PlayerPrefs.GetString("TarijaBoliviaSaveName" + i) == string.Empty)
                     {
-                        int c = UnityEngine.Random.Range(0, commentPlayerNames.Length);
-                        PlayerPrefs.SetString("TarijaBoliviaSaveName" + i, commentPlayerNames[c]);
+                        int nameIndex = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+                        PlayerPrefs.SetString("TarijaBoliviaSaveName" + i, commentPlayerNames[nameIndex]);
                         // A language code outside this list leaves the text slot empty
                         // permanently.
                         if (LocalizationManager.CurrentLanguageCode == "en")
                         {
-                            int c2 = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
-                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescEnglish[c2]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
+                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescEnglish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "es")
                         {
-                            int c3 = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
-                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescSpanish[c3]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
+                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescSpanish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "de")
                         {
-                            int c4 = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
-                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescGerman[c4]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
+                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescGerman[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "fr")
                         {
-                            int c5 = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
-                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescFrench[c5]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
+                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescFrench[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "zh")
                         {
-                            int c6 = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
-                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescChinese[c6]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
+                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescChinese[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "ru")
                         {
-                            int c7 = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
-                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescRussian[c7]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
+                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescRussian[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pl")
                         {
-                            int c8 = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
-                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescPolish[c8]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
+                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescPolish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pt")
                         {
-                            int c9 = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
-                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescPortuguese[c9]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
+                            PlayerPrefs.SetString("TarijaBoliviaSaveDesp" + i, commentPlayerDescPortuguese[descIndex]);
                         }
                     }
                     commentPlayernameLabel[i].text = PlayerPrefs.GetString("TarijaBoliviaSaveName" + i) + " Says :";
@@ -450,49 +450,49 @@ public partial class GameManager : MonoBehaviour
                     }
                     else if (PlayerPrefs.GetString("HelsinkiFinlandSaveName" + i) == string.Empty)
                     {
-                        int c = UnityEngine.Random.Range(0, commentPlayerNames.Length);
-                        PlayerPrefs.SetString("HelsinkiFinlandSaveName" + i, commentPlayerNames[c]);
+                        int nameIndex = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+                        PlayerPrefs.SetString("HelsinkiFinlandSaveName" + i, commentPlayerNames[nameIndex]);
                         // Empty description arrays would make the indexing throw, since Range(0,
                         // 0) returns 0.
                         if (LocalizationManager.CurrentLanguageCode == "en")
                         {
-                            int c2 = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
-                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescEnglish[c2]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
+                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescEnglish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "es")
                         {
-                            int c3 = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
-                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescSpanish[c3]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
+                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescSpanish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "de")
                         {
-                            int c4 = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
-                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescGerman[c4]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
+                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescGerman[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "fr")
                         {
-                            int c5 = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
-                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescFrench[c5]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
+                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescFrench[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "zh")
                         {
-                            int c6 = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
-                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescChinese[c6]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
+                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescChinese[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "ru")
                         {
-                            int c7 = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
-                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescRussian[c7]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
+                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescRussian[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pl")
                         {
-                            int c8 = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
-                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescPolish[c8]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
+                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescPolish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pt")
                         {
-                            int c9 = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
-                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescPortuguese[c9]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
+                            PlayerPrefs.SetString("HelsinkiFinlandSaveDesp" + i, commentPlayerDescPortuguese[descIndex]);
                         }
                     }
                     commentPlayernameLabel[i].text = PlayerPrefs.GetString("HelsinkiFinlandSaveName" + i) + " Says :";
@@ -572,48 +572,48 @@ public partial class GameManager : MonoBehaviour
                     }
                     else if (PlayerPrefs.GetString("DhakaBangladeshSaveName" + i) == string.Empty)
                     {
-                        int c = UnityEngine.Random.Range(0, commentPlayerNames.Length);
-                        PlayerPrefs.SetString("DhakaBangladeshSaveName" + i, commentPlayerNames[c]);
+                        int nameIndex = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+                        PlayerPrefs.SetString("DhakaBangladeshSaveName" + i, commentPlayerNames[nameIndex]);
                         // Unlisted language codes leave the text empty.
                         if (LocalizationManager.CurrentLanguageCode == "en")
                         {
-                            int c2 = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
-                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescEnglish[c2]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
+                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescEnglish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "es")
                         {
-                            int c3 = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
-                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescSpanish[c3]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
+                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescSpanish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "de")
                         {
-                            int c4 = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
-                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescGerman[c4]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
+                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescGerman[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "fr")
                         {
-                            int c5 = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
-                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescFrench[c5]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
+                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescFrench[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "zh")
                         {
-                            int c6 = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
-                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescChinese[c6]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
+                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescChinese[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "ru")
                         {
-                            int c7 = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
-                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescRussian[c7]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
+                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescRussian[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pl")
                         {
-                            int c8 = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
-                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescPolish[c8]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
+                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescPolish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pt")
                         {
-                            int c9 = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
-                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescPortuguese[c9]);
+                            int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
+                            PlayerPrefs.SetString("DhakaBangladeshSaveDesp" + i, commentPlayerDescPortuguese[descIndex]);
                         }
                     }
                     commentPlayernameLabel[i].text = PlayerPrefs.GetString("DhakaBangladeshSaveName" + i) + " Says :";

@@ -48,9 +48,9 @@ public partial class GameManager : MonoBehaviour
 						// The name is drawn separately from the description, so any name can be
 						// paired with any description. Random.Range with int arguments excludes
 						// the maximum, so the index always stays inside the array.
-						int iget = UnityEngine.Random.Range (0, commentPlayerNames.Length);
+						int iname = UnityEngine.Random.Range (0, commentPlayerNames.Length);
 
-						PlayerPrefs.SetString ("RomeItalySaveName" + (i), commentPlayerNames [iget]);
+						PlayerPrefs.SetString ("RomeItalySaveName" + (i), commentPlayerNames [iname]);
 
 						// The description is picked in the language active when the slot is first
 						// filled. It is not redrawn when the player changes language later. For
@@ -181,9 +181,9 @@ public partial class GameManager : MonoBehaviour
 					} 
 					else if (PlayerPrefs.GetString ("TijuanaMexicoSaveName" + (i)) == string.Empty) {
 
-						int iget = UnityEngine.Random.Range (0, commentPlayerNames.Length);
+						int iname = UnityEngine.Random.Range (0, commentPlayerNames.Length);
 
-						PlayerPrefs.SetString ("TijuanaMexicoSaveName" + (i), commentPlayerNames [iget]);
+						PlayerPrefs.SetString ("TijuanaMexicoSaveName" + (i), commentPlayerNames [iname]);
 
 						if (I2.Loc.LocalizationManager.CurrentLanguageCode == "en") {
 							int ieng = UnityEngine.Random.Range (0, commentPlayerDescEnglish.Length);
@@ -292,9 +292,9 @@ public partial class GameManager : MonoBehaviour
 						} 
 						else if (PlayerPrefs.GetString ("KathmanduNepalSaveName" + (i)) == string.Empty) {
 
-							int iget = UnityEngine.Random.Range (0, commentPlayerNames.Length);
+							int iname = UnityEngine.Random.Range (0, commentPlayerNames.Length);
 
-							PlayerPrefs.SetString ("KathmanduNepalSaveName" + (i), commentPlayerNames [iget]);
+							PlayerPrefs.SetString ("KathmanduNepalSaveName" + (i), commentPlayerNames [iname]);
 
 							if (I2.Loc.LocalizationManager.CurrentLanguageCode == "en") {
 								int ieng = UnityEngine.Random.Range (0, commentPlayerDescEnglish.Length);
@@ -404,9 +404,9 @@ public partial class GameManager : MonoBehaviour
 					else if (PlayerPrefs.GetString("KarachiPakistanSaveName" + (i)) == string.Empty)
 					{
 
-						int iget = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+						int iname = UnityEngine.Random.Range(0, commentPlayerNames.Length);
 
-						PlayerPrefs.SetString("KarachiPakistanSaveName" + (i), commentPlayerNames[iget] );
+						PlayerPrefs.SetString("KarachiPakistanSaveName" + (i), commentPlayerNames[iname] );
 
 						if (I2.Loc.LocalizationManager.CurrentLanguageCode == "en") {
 							int ieng = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
@@ -519,9 +519,9 @@ public partial class GameManager : MonoBehaviour
 					else if (PlayerPrefs.GetString("GranadaSpainSaveName" + (i)) == string.Empty)
 					{
 
-						int iget = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+						int iname = UnityEngine.Random.Range(0, commentPlayerNames.Length);
 
-						PlayerPrefs.SetString("GranadaSpainSaveName" + (i), commentPlayerNames[iget] );
+						PlayerPrefs.SetString("GranadaSpainSaveName" + (i), commentPlayerNames[iname] );
 
 						if (I2.Loc.LocalizationManager.CurrentLanguageCode == "en") {
 							int ieng = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);

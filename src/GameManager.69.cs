@@ -59,50 +59,50 @@ public partial class GameManager : MonoBehaviour
 						// pull down. It draws a name from commentPlayerNames, and Random.Range
 						// with int bounds excludes the upper bound. An empty names array gives
 						// index 0 and the read throws.
-						int num = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
-						PlayerPrefs.SetString("PhuketThailandSaveName" + j, this.commentPlayerNames[num]);
+						int nameIndex = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
+						PlayerPrefs.SetString("PhuketThailandSaveName" + j, this.commentPlayerNames[nameIndex]);
 						// Each language check overwrites the text key only for its own code. A
 						// language code outside these eight leaves the text key as it was, which
 						// is usually empty, so the review shows a name with no text.
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int num2 = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescEnglish[num2]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescEnglish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int num3 = UnityEngine.Random.Range(0, this.commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescSpanish[num3]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescSpanish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int num4 = UnityEngine.Random.Range(0, this.commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescGerman[num4]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescGerman[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int num5 = UnityEngine.Random.Range(0, this.commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescFrench[num5]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescFrench[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int num6 = UnityEngine.Random.Range(0, this.commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescChinese[num6]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescChinese[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int num7 = UnityEngine.Random.Range(0, this.commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescRussian[num7]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int num8 = UnityEngine.Random.Range(0, this.commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescPolish[num8]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescPolish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt")
 						{
-							int num9 = UnityEngine.Random.Range(0, this.commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescPortuguese[num9]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("PhuketThailandSaveDesp" + j, this.commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					// The label gets the stored name plus " Says :". An empty slot would still
@@ -192,47 +192,47 @@ public partial class GameManager : MonoBehaviour
 					{
 						// A name and a text in the current language are generated for an empty
 						// Cairo slot that has nothing to pull down.
-						int num = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
-						PlayerPrefs.SetString("CairoEgyptSaveName" + j, this.commentPlayerNames[num]);
+						int nameIndex = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
+						PlayerPrefs.SetString("CairoEgyptSaveName" + j, this.commentPlayerNames[nameIndex]);
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int num2 = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescEnglish[num2]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescEnglish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int num3 = UnityEngine.Random.Range(0, this.commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescSpanish[num3]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescSpanish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int num4 = UnityEngine.Random.Range(0, this.commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescGerman[num4]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescGerman[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int num5 = UnityEngine.Random.Range(0, this.commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescFrench[num5]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescFrench[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int num6 = UnityEngine.Random.Range(0, this.commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescChinese[num6]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescChinese[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int num7 = UnityEngine.Random.Range(0, this.commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescRussian[num7]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int num8 = UnityEngine.Random.Range(0, this.commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescPolish[num8]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescPolish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt")
 						{
-							int num9 = UnityEngine.Random.Range(0, this.commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescPortuguese[num9]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("CairoEgyptSaveDesp" + j, this.commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					this.commentPlayernameLabel[j].text = PlayerPrefs.GetString("CairoEgyptSaveName" + j) + " Says :";
@@ -307,47 +307,47 @@ public partial class GameManager : MonoBehaviour
 					}
 					else if (PlayerPrefs.GetString("CavitePhillipinesSaveName" + j) == string.Empty)
 					{
-						int num = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
-						PlayerPrefs.SetString("CavitePhillipinesSaveName" + j, this.commentPlayerNames[num]);
+						int nameIndex = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
+						PlayerPrefs.SetString("CavitePhillipinesSaveName" + j, this.commentPlayerNames[nameIndex]);
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int num2 = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescEnglish[num2]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescEnglish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int num3 = UnityEngine.Random.Range(0, this.commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescSpanish[num3]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescSpanish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int num4 = UnityEngine.Random.Range(0, this.commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescGerman[num4]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescGerman[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int num5 = UnityEngine.Random.Range(0, this.commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescFrench[num5]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescFrench[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int num6 = UnityEngine.Random.Range(0, this.commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescChinese[num6]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescChinese[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int num7 = UnityEngine.Random.Range(0, this.commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescRussian[num7]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int num8 = UnityEngine.Random.Range(0, this.commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescPolish[num8]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescPolish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt")
 						{
-							int num9 = UnityEngine.Random.Range(0, this.commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescPortuguese[num9]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("CavitePhillipinesSaveDesp" + j, this.commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					this.commentPlayernameLabel[j].text = PlayerPrefs.GetString("CavitePhillipinesSaveName" + j) + " Says :";
@@ -419,47 +419,47 @@ public partial class GameManager : MonoBehaviour
 					}
 					else if (PlayerPrefs.GetString("CaracasVenezuelaSaveName" + j) == string.Empty)
 					{
-						int num = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
-						PlayerPrefs.SetString("CaracasVenezuelaSaveName" + j, this.commentPlayerNames[num]);
+						int nameIndex = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
+						PlayerPrefs.SetString("CaracasVenezuelaSaveName" + j, this.commentPlayerNames[nameIndex]);
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int num2 = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescEnglish[num2]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescEnglish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int num3 = UnityEngine.Random.Range(0, this.commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescSpanish[num3]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescSpanish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int num4 = UnityEngine.Random.Range(0, this.commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescGerman[num4]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescGerman[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int num5 = UnityEngine.Random.Range(0, this.commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescFrench[num5]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescFrench[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int num6 = UnityEngine.Random.Range(0, this.commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescChinese[num6]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescChinese[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int num7 = UnityEngine.Random.Range(0, this.commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescRussian[num7]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int num8 = UnityEngine.Random.Range(0, this.commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescPolish[num8]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescPolish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt")
 						{
-							int num9 = UnityEngine.Random.Range(0, this.commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescPortuguese[num9]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("CaracasVenezuelaSaveDesp" + j, this.commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					this.commentPlayernameLabel[j].text = PlayerPrefs.GetString("CaracasVenezuelaSaveName" + j) + " Says :";
@@ -531,47 +531,47 @@ public partial class GameManager : MonoBehaviour
 					}
 					else if (PlayerPrefs.GetString("TunisTunisiaSaveName" + j) == string.Empty)
 					{
-						int num = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
-						PlayerPrefs.SetString("TunisTunisiaSaveName" + j, this.commentPlayerNames[num]);
+						int nameIndex = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
+						PlayerPrefs.SetString("TunisTunisiaSaveName" + j, this.commentPlayerNames[nameIndex]);
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int num2 = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescEnglish[num2]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescEnglish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int num3 = UnityEngine.Random.Range(0, this.commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescSpanish[num3]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescSpanish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int num4 = UnityEngine.Random.Range(0, this.commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescGerman[num4]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescGerman[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int num5 = UnityEngine.Random.Range(0, this.commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescFrench[num5]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescFrench[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int num6 = UnityEngine.Random.Range(0, this.commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescChinese[num6]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescChinese[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int num7 = UnityEngine.Random.Range(0, this.commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescRussian[num7]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int num8 = UnityEngine.Random.Range(0, this.commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescPolish[num8]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescPolish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt")
 						{
-							int num9 = UnityEngine.Random.Range(0, this.commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescPortuguese[num9]);
+							int descIndex = UnityEngine.Random.Range(0, this.commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("TunisTunisiaSaveDesp" + j, this.commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					this.commentPlayernameLabel[j].text = PlayerPrefs.GetString("TunisTunisiaSaveName" + j) + " Says :";

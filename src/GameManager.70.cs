@@ -46,45 +46,45 @@ public partial class GameManager : MonoBehaviour
 						PlayerPrefs.SetString ("MogadishuSomaliaSaveName" + (i + 1), string.Empty);
 						PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i + 1), string.Empty);
 					} else if (PlayerPrefs.GetString ("MogadishuSomaliaSaveName" + (i)) == string.Empty) {
-						// Random.Range with int bounds excludes the upper bound, so num stays a
+						// Random.Range with int bounds excludes the upper bound, so nameIndex stays a
 						// valid index. The array must not be empty, or the index is out of range.
-						int num = UnityEngine.Random.Range (0, commentPlayerNames.Length);
-						PlayerPrefs.SetString ("MogadishuSomaliaSaveName" + (i), commentPlayerNames [num]);
+						int nameIndex = UnityEngine.Random.Range (0, commentPlayerNames.Length);
+						PlayerPrefs.SetString ("MogadishuSomaliaSaveName" + (i), commentPlayerNames [nameIndex]);
 						// Only one of these language checks can match, so at most one description
 						// is written. A language code not listed here leaves the slot with a name
 						// and an empty description. That empty description then stays empty,
 						// because the slot's name is no longer empty and the slot is not refilled.
 						if (LocalizationManager.CurrentLanguageCode == "en") {
-							int num1 = UnityEngine.Random.Range (0, commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescEnglish [num1]);
+							int descIndex = UnityEngine.Random.Range (0, commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescEnglish [descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es") {
-							int num2 = UnityEngine.Random.Range (0, commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescSpanish [num2]);
+							int descIndex = UnityEngine.Random.Range (0, commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescSpanish [descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de") {
-							int num3 = UnityEngine.Random.Range (0, commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescGerman [num3]);
+							int descIndex = UnityEngine.Random.Range (0, commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescGerman [descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr") {
-							int num4 = UnityEngine.Random.Range (0, commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescFrench [num4]);
+							int descIndex = UnityEngine.Random.Range (0, commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescFrench [descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh") {
-							int num5 = UnityEngine.Random.Range (0, commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescChinese [num5]);
+							int descIndex = UnityEngine.Random.Range (0, commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescChinese [descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru") {
-							int num6 = UnityEngine.Random.Range (0, commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescRussian [num6]);
+							int descIndex = UnityEngine.Random.Range (0, commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescRussian [descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl") {
-							int num7 = UnityEngine.Random.Range (0, commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescPolish [num7]);
+							int descIndex = UnityEngine.Random.Range (0, commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescPolish [descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt") {
-							int num8 = UnityEngine.Random.Range (0, commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescPortuguese [num8]);
+							int descIndex = UnityEngine.Random.Range (0, commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString ("MogadishuSomaliaSaveDesp" + (i), commentPlayerDescPortuguese [descIndex]);
 						}
 					}
 					// Labels are set for all 20 slots, including those whose tabs were not

@@ -63,56 +63,56 @@ public partial class GameManager : MonoBehaviour {
 						// Random.Range with int arguments excludes the upper bound, so the index
 						// stays inside commentPlayerNames; an empty array gives Range(0,0) = 0 and
 						// the indexer throws.
-						int sender = UnityEngine.Random.Range(0,commentPlayerNames.Length);
-						PlayerPrefs.SetString("moonBaliIndonesiaSaveName" + i,commentPlayerNames[sender]);
+						int nameIndex = UnityEngine.Random.Range(0,commentPlayerNames.Length);
+						PlayerPrefs.SetString("moonBaliIndonesiaSaveName" + i,commentPlayerNames[nameIndex]);
 						
 						// Only these eight language codes write a description. For any other code
 						// the name is saved but the description key stays empty, and the slot will
 						// not be filled again because the name is no longer empty.
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescEnglish[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescEnglish[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescSpanish[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescSpanish[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescGerman[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescGerman[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescFrench[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescFrench[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescChinese[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescChinese[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescRussian[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescPolish[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescPolish[descIndex]);
 						}
 						if(LocalizationManager.CurrentLanguageCode=="pt")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescPortuguese[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("moonBaliIndonesiaSaveDesp" + i,commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					
@@ -206,53 +206,53 @@ public partial class GameManager : MonoBehaviour {
 					
 					if (PlayerPrefs.GetString ("moonChristianiaDenmarkSaveName" + i) == string.Empty)
 					{
-						int sender = UnityEngine.Random.Range(0,commentPlayerNames.Length);
-						PlayerPrefs.SetString("moonChristianiaDenmarkSaveName" + i,commentPlayerNames[sender]);
+						int nameIndex = UnityEngine.Random.Range(0,commentPlayerNames.Length);
+						PlayerPrefs.SetString("moonChristianiaDenmarkSaveName" + i,commentPlayerNames[nameIndex]);
 						
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescEnglish[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescEnglish[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescSpanish[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescSpanish[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescGerman[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescGerman[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescFrench[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescFrench[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescChinese[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescChinese[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescRussian[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescPolish[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescPolish[descIndex]);
 						}
 						if(LocalizationManager.CurrentLanguageCode=="pt")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescPortuguese[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("moonChristianiaDenmarkSaveDesp" + i,commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					
@@ -332,53 +332,53 @@ public partial class GameManager : MonoBehaviour {
 					
 					if (PlayerPrefs.GetString ("moonTarijaBoliviaSaveName" + i) == string.Empty)
 					{
-						int sender = UnityEngine.Random.Range(0,commentPlayerNames.Length);
-						PlayerPrefs.SetString("moonTarijaBoliviaSaveName" + i,commentPlayerNames[sender]);
+						int nameIndex = UnityEngine.Random.Range(0,commentPlayerNames.Length);
+						PlayerPrefs.SetString("moonTarijaBoliviaSaveName" + i,commentPlayerNames[nameIndex]);
 						
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescEnglish[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescEnglish[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescSpanish[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescSpanish[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescGerman[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescGerman[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescFrench[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescFrench[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescChinese[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescChinese[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescRussian[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescPolish[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescPolish[descIndex]);
 						}
 						if(LocalizationManager.CurrentLanguageCode=="pt")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescPortuguese[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("moonTarijaBoliviaSaveDesp" + i,commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					
@@ -457,53 +457,53 @@ public partial class GameManager : MonoBehaviour {
 					
 					if (PlayerPrefs.GetString ("moonHelsinkiFinlandSaveName" + i) == string.Empty)
 					{
-						int sender = UnityEngine.Random.Range(0,commentPlayerNames.Length);
-						PlayerPrefs.SetString("moonHelsinkiFinlandSaveName" + i,commentPlayerNames[sender]);
+						int nameIndex = UnityEngine.Random.Range(0,commentPlayerNames.Length);
+						PlayerPrefs.SetString("moonHelsinkiFinlandSaveName" + i,commentPlayerNames[nameIndex]);
 						
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescEnglish[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescEnglish[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescSpanish[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescSpanish[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescGerman[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescGerman[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescFrench[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescFrench[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescChinese[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescChinese[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescRussian[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescPolish[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescPolish[descIndex]);
 						}
 						if(LocalizationManager.CurrentLanguageCode=="pt")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescPortuguese[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("moonHelsinkiFinlandSaveDesp" + i,commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					
@@ -582,53 +582,53 @@ public partial class GameManager : MonoBehaviour {
 					
 					if (PlayerPrefs.GetString ("moonDhakaBangladeshSaveName" + i) == string.Empty)
 					{
-						int sender = UnityEngine.Random.Range(0,commentPlayerNames.Length);
-						PlayerPrefs.SetString("moonDhakaBangladeshSaveName" + i,commentPlayerNames[sender]);
+						int nameIndex = UnityEngine.Random.Range(0,commentPlayerNames.Length);
+						PlayerPrefs.SetString("moonDhakaBangladeshSaveName" + i,commentPlayerNames[nameIndex]);
 						
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescEnglish[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescEnglish[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescSpanish[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescSpanish[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescGerman[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescGerman[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescFrench[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescFrench[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescChinese[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescChinese[descIndex]);
 						}
 						
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescRussian[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescPolish[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescPolish[descIndex]);
 						}
 						if(LocalizationManager.CurrentLanguageCode=="pt")
 						{
-							int message = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescPortuguese[message]);
+							int descIndex = UnityEngine.Random.Range(0,commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("moonDhakaBangladeshSaveDesp" + i,commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					

@@ -53,50 +53,50 @@ public partial class GameManager : MonoBehaviour
 						// Random.Range with int arguments excludes the upper bound, so the index
 						// stays inside the array. The name and description arrays must be
 						// non-empty, or indexing throws.
-						int num = Random.Range(0, commentPlayerNames.Length);
-						PlayerPrefs.SetString("moonRomeItalySaveName" + j, commentPlayerNames[num]);
+						int nameIndex = Random.Range(0, commentPlayerNames.Length);
+						PlayerPrefs.SetString("moonRomeItalySaveName" + j, commentPlayerNames[nameIndex]);
 						// The checks are separate ifs, but at most one code can match. For a
 						// language outside these eight, the name is saved and the description
 						// stays empty.
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int num2 = Random.Range(0, commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescEnglish[num2]);
+							int descIndex = Random.Range(0, commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescEnglish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int num3 = Random.Range(0, commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescSpanish[num3]);
+							int descIndex = Random.Range(0, commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescSpanish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int num4 = Random.Range(0, commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescGerman[num4]);
+							int descIndex = Random.Range(0, commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescGerman[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int num5 = Random.Range(0, commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescFrench[num5]);
+							int descIndex = Random.Range(0, commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescFrench[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int num6 = Random.Range(0, commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescChinese[num6]);
+							int descIndex = Random.Range(0, commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescChinese[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int num7 = Random.Range(0, commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescRussian[num7]);
+							int descIndex = Random.Range(0, commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int num8 = Random.Range(0, commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescPolish[num8]);
+							int descIndex = Random.Range(0, commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescPolish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt")
 						{
-							int num9 = Random.Range(0, commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescPortuguese[num9]);
+							int descIndex = Random.Range(0, commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("moonRomeItalySaveDesp" + j, commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					// Labels are written for all 20 slots, whatever Count is. The name is shown
@@ -180,47 +180,47 @@ public partial class GameManager : MonoBehaviour
 					}
 					else if (PlayerPrefs.GetString("moonTijuanaMexicoSaveName" + j) == string.Empty)
 					{
-						int num = Random.Range(0, commentPlayerNames.Length);
-						PlayerPrefs.SetString("moonTijuanaMexicoSaveName" + j, commentPlayerNames[num]);
+						int nameIndex = Random.Range(0, commentPlayerNames.Length);
+						PlayerPrefs.SetString("moonTijuanaMexicoSaveName" + j, commentPlayerNames[nameIndex]);
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int num2 = Random.Range(0, commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescEnglish[num2]);
+							int descIndex = Random.Range(0, commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescEnglish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int num3 = Random.Range(0, commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescSpanish[num3]);
+							int descIndex = Random.Range(0, commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescSpanish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int num4 = Random.Range(0, commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescGerman[num4]);
+							int descIndex = Random.Range(0, commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescGerman[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int num5 = Random.Range(0, commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescFrench[num5]);
+							int descIndex = Random.Range(0, commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescFrench[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int num6 = Random.Range(0, commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescChinese[num6]);
+							int descIndex = Random.Range(0, commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescChinese[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int num7 = Random.Range(0, commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescRussian[num7]);
+							int descIndex = Random.Range(0, commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int num8 = Random.Range(0, commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescPolish[num8]);
+							int descIndex = Random.Range(0, commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescPolish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt")
 						{
-							int num9 = Random.Range(0, commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescPortuguese[num9]);
+							int descIndex = Random.Range(0, commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("moonTijuanaMexicoSaveDesp" + j, commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					mooncommentPlayernameLabel[j].text = PlayerPrefs.GetString("moonTijuanaMexicoSaveName" + j) + " Says :";
@@ -291,47 +291,47 @@ public partial class GameManager : MonoBehaviour
 					}
 					else if (PlayerPrefs.GetString("moonKathmanduNepalSaveName" + j) == string.Empty)
 					{
-						int num = Random.Range(0, commentPlayerNames.Length);
-						PlayerPrefs.SetString("moonKathmanduNepalSaveName" + j, commentPlayerNames[num]);
+						int nameIndex = Random.Range(0, commentPlayerNames.Length);
+						PlayerPrefs.SetString("moonKathmanduNepalSaveName" + j, commentPlayerNames[nameIndex]);
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int num2 = Random.Range(0, commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescEnglish[num2]);
+							int descIndex = Random.Range(0, commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescEnglish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int num3 = Random.Range(0, commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescSpanish[num3]);
+							int descIndex = Random.Range(0, commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescSpanish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int num4 = Random.Range(0, commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescGerman[num4]);
+							int descIndex = Random.Range(0, commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescGerman[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int num5 = Random.Range(0, commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescFrench[num5]);
+							int descIndex = Random.Range(0, commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescFrench[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int num6 = Random.Range(0, commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescChinese[num6]);
+							int descIndex = Random.Range(0, commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescChinese[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int num7 = Random.Range(0, commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescRussian[num7]);
+							int descIndex = Random.Range(0, commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int num8 = Random.Range(0, commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescPolish[num8]);
+							int descIndex = Random.Range(0, commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescPolish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt")
 						{
-							int num9 = Random.Range(0, commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescPortuguese[num9]);
+							int descIndex = Random.Range(0, commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("moonKathmanduNepalSaveDesp" + j, commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					mooncommentPlayernameLabel[j].text = PlayerPrefs.GetString("moonKathmanduNepalSaveName" + j) + " Says :";
@@ -402,47 +402,47 @@ public partial class GameManager : MonoBehaviour
 					}
 					else if (PlayerPrefs.GetString("moonKarachiPakistanSaveName" + j) == string.Empty)
 					{
-						int num = Random.Range(0, commentPlayerNames.Length);
-						PlayerPrefs.SetString("moonKarachiPakistanSaveName" + j, commentPlayerNames[num]);
+						int nameIndex = Random.Range(0, commentPlayerNames.Length);
+						PlayerPrefs.SetString("moonKarachiPakistanSaveName" + j, commentPlayerNames[nameIndex]);
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int num2 = Random.Range(0, commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescEnglish[num2]);
+							int descIndex = Random.Range(0, commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescEnglish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int num3 = Random.Range(0, commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescSpanish[num3]);
+							int descIndex = Random.Range(0, commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescSpanish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int num4 = Random.Range(0, commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescGerman[num4]);
+							int descIndex = Random.Range(0, commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescGerman[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int num5 = Random.Range(0, commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescFrench[num5]);
+							int descIndex = Random.Range(0, commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescFrench[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int num6 = Random.Range(0, commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescChinese[num6]);
+							int descIndex = Random.Range(0, commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescChinese[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int num7 = Random.Range(0, commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescRussian[num7]);
+							int descIndex = Random.Range(0, commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int num8 = Random.Range(0, commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescPolish[num8]);
+							int descIndex = Random.Range(0, commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescPolish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt")
 						{
-							int num9 = Random.Range(0, commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescPortuguese[num9]);
+							int descIndex = Random.Range(0, commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("moonKarachiPakistanSaveDesp" + j, commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					mooncommentPlayernameLabel[j].text = PlayerPrefs.GetString("moonKarachiPakistanSaveName" + j) + " Says :";
@@ -512,47 +512,47 @@ public partial class GameManager : MonoBehaviour
 					}
 					else if (PlayerPrefs.GetString("moonGranadaSpainSaveName" + j) == string.Empty)
 					{
-						int num = Random.Range(0, commentPlayerNames.Length);
-						PlayerPrefs.SetString("moonGranadaSpainSaveName" + j, commentPlayerNames[num]);
+						int nameIndex = Random.Range(0, commentPlayerNames.Length);
+						PlayerPrefs.SetString("moonGranadaSpainSaveName" + j, commentPlayerNames[nameIndex]);
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int num2 = Random.Range(0, commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescEnglish[num2]);
+							int descIndex = Random.Range(0, commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescEnglish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int num3 = Random.Range(0, commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescSpanish[num3]);
+							int descIndex = Random.Range(0, commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescSpanish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int num4 = Random.Range(0, commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescGerman[num4]);
+							int descIndex = Random.Range(0, commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescGerman[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int num5 = Random.Range(0, commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescFrench[num5]);
+							int descIndex = Random.Range(0, commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescFrench[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int num6 = Random.Range(0, commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescChinese[num6]);
+							int descIndex = Random.Range(0, commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescChinese[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int num7 = Random.Range(0, commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescRussian[num7]);
+							int descIndex = Random.Range(0, commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int num8 = Random.Range(0, commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescPolish[num8]);
+							int descIndex = Random.Range(0, commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescPolish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt")
 						{
-							int num9 = Random.Range(0, commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescPortuguese[num9]);
+							int descIndex = Random.Range(0, commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("moonGranadaSpainSaveDesp" + j, commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					mooncommentPlayernameLabel[j].text = PlayerPrefs.GetString("moonGranadaSpainSaveName" + j) + " Says :";

@@ -55,10 +55,10 @@ public partial class GameManager : MonoBehaviour
 					else if (PlayerPrefs.GetString("moonPhuketThailandSaveName" + i) == string.Empty)
 					{
 						// UnityEngine.Random.Range with int arguments excludes the upper bound, so
-						// l always indexes inside commentPlayerNames. An empty array throws on the
+						// nameIndex always indexes inside commentPlayerNames. An empty array throws on the
 						// indexing.
-						int l = UnityEngine.Random.Range(0, commentPlayerNames.Length);
-						PlayerPrefs.SetString("moonPhuketThailandSaveName" + i, commentPlayerNames[l]);
+						int nameIndex = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+						PlayerPrefs.SetString("moonPhuketThailandSaveName" + i, commentPlayerNames[nameIndex]);
 
 						// The review text is picked from the array for the current I2 language
 						// code. These checks are independent ifs, not else-ifs, and at most one
@@ -66,43 +66,43 @@ public partial class GameManager : MonoBehaviour
 						// usually empty, while the name is still filled in.
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescEnglish[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescEnglish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescSpanish[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescSpanish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescGerman[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescGerman[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescFrench[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescFrench[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescChinese[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescChinese[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescRussian[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescPolish[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescPolish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescPortuguese[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("moonPhuketThailandSaveDesp" + i, commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					// Labels are written for all 20 slots, including slots beyond the count whose
@@ -192,50 +192,50 @@ public partial class GameManager : MonoBehaviour
 					}
 					else if (PlayerPrefs.GetString("moonCairoEgyptSaveName" + i) == string.Empty)
 					{
-						int l = UnityEngine.Random.Range(0, commentPlayerNames.Length);
-						PlayerPrefs.SetString("moonCairoEgyptSaveName" + i, commentPlayerNames[l]);
+						int nameIndex = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+						PlayerPrefs.SetString("moonCairoEgyptSaveName" + i, commentPlayerNames[nameIndex]);
 
 						// Only the eight listed language codes get a text; any other leaves the
 						// Desp key untouched.
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescEnglish[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescEnglish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescSpanish[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescSpanish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescGerman[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescGerman[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescFrench[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescFrench[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescChinese[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescChinese[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescRussian[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescPolish[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescPolish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescPortuguese[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("moonCairoEgyptSaveDesp" + i, commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					mooncommentPlayernameLabel[i].text = PlayerPrefs.GetString("moonCairoEgyptSaveName" + i) + " Says :";
@@ -318,47 +318,47 @@ public partial class GameManager : MonoBehaviour
 					}
 					else if (PlayerPrefs.GetString("moonCavitePhillipinesSaveName" + i) == string.Empty)
 					{
-						int l = UnityEngine.Random.Range(0, commentPlayerNames.Length);
-						PlayerPrefs.SetString("moonCavitePhillipinesSaveName" + i, commentPlayerNames[l]);
+						int nameIndex = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+						PlayerPrefs.SetString("moonCavitePhillipinesSaveName" + i, commentPlayerNames[nameIndex]);
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescEnglish[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescEnglish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescSpanish[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescSpanish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescGerman[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescGerman[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescFrench[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescFrench[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescChinese[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescChinese[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescRussian[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescPolish[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescPolish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescPortuguese[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("moonCavitePhillipinesSaveDesp" + i, commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					mooncommentPlayernameLabel[i].text = PlayerPrefs.GetString("moonCavitePhillipinesSaveName" + i) + " Says :";
@@ -437,47 +437,47 @@ public partial class GameManager : MonoBehaviour
 					}
 					else if (PlayerPrefs.GetString("moonCaracasVenezuelaSaveName" + i) == string.Empty)
 					{
-						int l = UnityEngine.Random.Range(0, commentPlayerNames.Length);
-						PlayerPrefs.SetString("moonCaracasVenezuelaSaveName" + i, commentPlayerNames[l]);
+						int nameIndex = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+						PlayerPrefs.SetString("moonCaracasVenezuelaSaveName" + i, commentPlayerNames[nameIndex]);
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescEnglish[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescEnglish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescSpanish[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescSpanish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescGerman[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescGerman[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescFrench[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescFrench[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescChinese[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescChinese[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescRussian[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescPolish[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescPolish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescPortuguese[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("moonCaracasVenezuelaSaveDesp" + i, commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					mooncommentPlayernameLabel[i].text = PlayerPrefs.GetString("moonCaracasVenezuelaSaveName" + i) + " Says :";
@@ -554,47 +554,47 @@ public partial class GameManager : MonoBehaviour
 					}
 					else if (PlayerPrefs.GetString("moonTunisTunisiaSaveName" + i) == string.Empty)
 					{
-						int l = UnityEngine.Random.Range(0, commentPlayerNames.Length);
-						PlayerPrefs.SetString("moonTunisTunisiaSaveName" + i, commentPlayerNames[l]);
+						int nameIndex = UnityEngine.Random.Range(0, commentPlayerNames.Length);
+						PlayerPrefs.SetString("moonTunisTunisiaSaveName" + i, commentPlayerNames[nameIndex]);
 						if (LocalizationManager.CurrentLanguageCode == "en")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
-							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescEnglish[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescEnglish.Length);
+							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescEnglish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "es")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
-							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescSpanish[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescSpanish.Length);
+							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescSpanish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "de")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
-							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescGerman[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescGerman.Length);
+							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescGerman[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "fr")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
-							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescFrench[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescFrench.Length);
+							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescFrench[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "zh")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
-							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescChinese[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescChinese.Length);
+							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescChinese[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "ru")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
-							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescRussian[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescRussian.Length);
+							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescRussian[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pl")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
-							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescPolish[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPolish.Length);
+							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescPolish[descIndex]);
 						}
 						if (LocalizationManager.CurrentLanguageCode == "pt")
 						{
-							int l1 = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
-							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescPortuguese[l1]);
+							int descIndex = UnityEngine.Random.Range(0, commentPlayerDescPortuguese.Length);
+							PlayerPrefs.SetString("moonTunisTunisiaSaveDesp" + i, commentPlayerDescPortuguese[descIndex]);
 						}
 					}
 					mooncommentPlayernameLabel[i].text = PlayerPrefs.GetString("moonTunisTunisiaSaveName" + i) + " Says :";
