@@ -908,18 +908,18 @@ public partial class GameManager : MonoBehaviour
             myObject1.transform.parent = myobjectpos2.transform;
             myObject1.transform.localScale = new Vector3(1f, 1f, 1f);
         }
-        // The int overload of Random.Range excludes its upper bound, so num is always 1 to 50.
-        int num = UnityEngine.Random.Range(1, 51);
+        // The int overload of Random.Range excludes its upper bound, so reward is always 1 to 50.
+        int reward = UnityEngine.Random.Range(1, 51);
 
         // The reward goes through PlayerPrefs and is parsed back, so "likeDislikComment" always
         // holds the last reward.
-        PlayerPrefs.SetString("likeDislikComment", num.ToString());
+        PlayerPrefs.SetString("likeDislikComment", reward.ToString());
         // Adds the 1 to 50 reward to the stored score using BigInteger, so the total can grow past
         // the long range. Both keys must hold plain decimal integer text, or Parse throws a
         // FormatException and nothing is saved.
-        BigInteger temp = BigInteger.Parse(PlayerPrefs.GetString("likeDislikComment")) + BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+        BigInteger newScore = BigInteger.Parse(PlayerPrefs.GetString("likeDislikComment")) + BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
 
-        PlayerPrefs.SetString("gamescore", temp.ToString());
+        PlayerPrefs.SetString("gamescore", newScore.ToString());
         // The string length decides the format: up to six characters (at most 999999) uses
         // CalculationBelow, longer uses Calculations. Example: 999990 plus 50 gives 1000040, seven
         // characters, so it switches to Calculations.

@@ -427,8 +427,8 @@ public partial class GameManager : MonoBehaviour
 			if (moonMoscowRussiaTimer >= 30) {
 				// The saved count starts from 0 when the key is missing, because GetInt returns 0
 				// by default.
-				int num = PlayerPrefs.GetInt ("moonMoscowRussiaCount") + 1;
-				PlayerPrefs.SetInt ("moonMoscowRussiaCount", num);
+				int count = PlayerPrefs.GetInt ("moonMoscowRussiaCount") + 1;
+				PlayerPrefs.SetInt ("moonMoscowRussiaCount", count);
 
 				// The repeating call is stopped after one video. Nothing here restarts it, so
 				// another count needs the invoke to be started again.
@@ -451,8 +451,8 @@ public partial class GameManager : MonoBehaviour
 
 			moonSanJoseCostaRicaTimer++;
 			if (moonSanJoseCostaRicaTimer >= 30) {
-				int num = PlayerPrefs.GetInt ("moonSanJoseCostaRicaCount") + 1;
-				PlayerPrefs.SetInt ("moonSanJoseCostaRicaCount", num);
+				int count = PlayerPrefs.GetInt ("moonSanJoseCostaRicaCount") + 1;
+				PlayerPrefs.SetInt ("moonSanJoseCostaRicaCount", count);
 
 				CancelInvoke ("moonSanJoseCostaRica");
 				moonvideosVLDBool [1] = false;
@@ -469,8 +469,8 @@ public partial class GameManager : MonoBehaviour
 
 			moonLondonUnitedKingdomTimer++;
 			if (moonLondonUnitedKingdomTimer >= 30) {
-				int num = PlayerPrefs.GetInt ("moonLondonUnitedKingdomCount") + 1;
-				PlayerPrefs.SetInt ("moonLondonUnitedKingdomCount", num);
+				int count = PlayerPrefs.GetInt ("moonLondonUnitedKingdomCount") + 1;
+				PlayerPrefs.SetInt ("moonLondonUnitedKingdomCount", count);
 
 				CancelInvoke ("moonLondonUnitedKingdom");
 				moonvideosVLDBool [2] = false;
@@ -487,8 +487,8 @@ public partial class GameManager : MonoBehaviour
 
 			moonHavanaCubaTimer++;
 			if (moonHavanaCubaTimer >= 30) {
-				int num = PlayerPrefs.GetInt ("moonHavanaCubaCount") + 1;
-				PlayerPrefs.SetInt ("moonHavanaCubaCount", num);
+				int count = PlayerPrefs.GetInt ("moonHavanaCubaCount") + 1;
+				PlayerPrefs.SetInt ("moonHavanaCubaCount", count);
 
 				CancelInvoke ("moonHavanaCuba");
 				moonvideosVLDBool [3] = false;
@@ -505,8 +505,8 @@ public partial class GameManager : MonoBehaviour
 
 			moonAthensGreeceTimer++;
 			if (moonAthensGreeceTimer >= 30) {
-				int num = PlayerPrefs.GetInt ("moonAthensGreeceCount") + 1;
-				PlayerPrefs.SetInt ("moonAthensGreeceCount", num);
+				int count = PlayerPrefs.GetInt ("moonAthensGreeceCount") + 1;
+				PlayerPrefs.SetInt ("moonAthensGreeceCount", count);
 
 				CancelInvoke ("moonAthensGreece");
 				moonvideosVLDBool [4] = false;
@@ -523,8 +523,8 @@ public partial class GameManager : MonoBehaviour
 
 			moonTokyoJapanTimer++;
 			if (moonTokyoJapanTimer >= 30) {
-				int num = PlayerPrefs.GetInt ("moonTokyoJapanCount") + 1;
-				PlayerPrefs.SetInt ("moonTokyoJapanCount", num);
+				int count = PlayerPrefs.GetInt ("moonTokyoJapanCount") + 1;
+				PlayerPrefs.SetInt ("moonTokyoJapanCount", count);
 
 				CancelInvoke ("moonTokyoJapan");
 				moonvideosVLDBool [5] = false;
@@ -541,8 +541,8 @@ public partial class GameManager : MonoBehaviour
 
 			moonSanFranciscoUSATimer++;
 			if (moonSanFranciscoUSATimer >= 30) {
-				int num = PlayerPrefs.GetInt ("moonSanFranciscoUSACount") + 1;
-				PlayerPrefs.SetInt ("moonSanFranciscoUSACount", num);
+				int count = PlayerPrefs.GetInt ("moonSanFranciscoUSACount") + 1;
+				PlayerPrefs.SetInt ("moonSanFranciscoUSACount", count);
 
 				CancelInvoke ("moonSanFranciscoUSA");
 
@@ -560,8 +560,8 @@ public partial class GameManager : MonoBehaviour
 
 			moonVancouverCanadaTimer++;
 			if (moonVancouverCanadaTimer >= 30) {
-				int num = PlayerPrefs.GetInt ("moonVancouverCanadaCount") + 1;
-				PlayerPrefs.SetInt ("moonVancouverCanadaCount", num);
+				int count = PlayerPrefs.GetInt ("moonVancouverCanadaCount") + 1;
+				PlayerPrefs.SetInt ("moonVancouverCanadaCount", count);
 
 				CancelInvoke ("moonVancouverCanada");
 				moonvideosVLDBool [7] = false;
@@ -578,8 +578,8 @@ public partial class GameManager : MonoBehaviour
 
 			moonKingstonJamaicaTimer++;
 			if (moonKingstonJamaicaTimer >= 30) {
-				int num = PlayerPrefs.GetInt ("moonKingstonJamaicaCount") + 1;
-				PlayerPrefs.SetInt ("moonKingstonJamaicaCount", num);
+				int count = PlayerPrefs.GetInt ("moonKingstonJamaicaCount") + 1;
+				PlayerPrefs.SetInt ("moonKingstonJamaicaCount", count);
 
 				CancelInvoke ("moonKingstonJamaica");
 				moonvideosVLDBool [8] = false;
@@ -596,8 +596,8 @@ public partial class GameManager : MonoBehaviour
 
 			moonDublinIrelandTimer++;
 			if (moonDublinIrelandTimer >= 30) {
-				int num = PlayerPrefs.GetInt ("moonDublinIrelandCount") + 1;
-				PlayerPrefs.SetInt ("moonDublinIrelandCount", num);
+				int count = PlayerPrefs.GetInt ("moonDublinIrelandCount") + 1;
+				PlayerPrefs.SetInt ("moonDublinIrelandCount", count);
 
 				CancelInvoke ("moonDublinIreland");
 				moonvideosVLDBool [9] = false;
@@ -614,8 +614,8 @@ public partial class GameManager : MonoBehaviour
 
 			moonBronxNewYorkTimer++;
 			if (moonBronxNewYorkTimer >= 30) {
-				int num = PlayerPrefs.GetInt ("moonBronxNewYorkCount") + 1;
-				PlayerPrefs.SetInt ("moonBronxNewYorkCount", num);
+				int count = PlayerPrefs.GetInt ("moonBronxNewYorkCount") + 1;
+				PlayerPrefs.SetInt ("moonBronxNewYorkCount", count);
 
 				CancelInvoke ("moonBronxNewYork");
 
@@ -633,8 +633,8 @@ public partial class GameManager : MonoBehaviour
 
 			moonNewDelhiIndiaTimer++;
 			if (moonNewDelhiIndiaTimer >= 30) {
-				int num = PlayerPrefs.GetInt ("moonNewDelhiIndiaCount") + 1;
-				PlayerPrefs.SetInt ("moonNewDelhiIndiaCount", num);
+				int count = PlayerPrefs.GetInt ("moonNewDelhiIndiaCount") + 1;
+				PlayerPrefs.SetInt ("moonNewDelhiIndiaCount", count);
 
 				CancelInvoke ("moonNewDelhiIndia");
 
@@ -652,8 +652,8 @@ public partial class GameManager : MonoBehaviour
 
 			moonBerlinGermanyTimer++;
 			if (moonBerlinGermanyTimer >= 30) {
-				int num = PlayerPrefs.GetInt ("moonBerlinGermanyCount") + 1;
-				PlayerPrefs.SetInt ("moonBerlinGermanyCount", num);
+				int count = PlayerPrefs.GetInt ("moonBerlinGermanyCount") + 1;
+				PlayerPrefs.SetInt ("moonBerlinGermanyCount", count);
 
 				CancelInvoke ("moonBerlinGermany");
 
@@ -671,8 +671,8 @@ public partial class GameManager : MonoBehaviour
 
 			moonBaliIndonesiaTimer++;
 			if (moonBaliIndonesiaTimer >= 30) {
-				int num = PlayerPrefs.GetInt ("moonBaliIndonesiaCount") + 1;
-				PlayerPrefs.SetInt ("moonBaliIndonesiaCount", num);
+				int count = PlayerPrefs.GetInt ("moonBaliIndonesiaCount") + 1;
+				PlayerPrefs.SetInt ("moonBaliIndonesiaCount", count);
 
 				CancelInvoke ("moonBaliIndonesia");
 
@@ -692,8 +692,8 @@ public partial class GameManager : MonoBehaviour
 			// Indices 14 to 16 use a threshold of 20 ticks instead of 30, so these cities produce
 			// videos sooner than the others.
 			if (moonChristianiaDenmarkTimer >= 20) {
-				int num = PlayerPrefs.GetInt ("moonChristianiaDenmarkCount") + 1;
-				PlayerPrefs.SetInt ("moonChristianiaDenmarkCount", num);
+				int count = PlayerPrefs.GetInt ("moonChristianiaDenmarkCount") + 1;
+				PlayerPrefs.SetInt ("moonChristianiaDenmarkCount", count);
 
 				CancelInvoke ("moonChristianiaDenmark");
 
@@ -712,8 +712,8 @@ public partial class GameManager : MonoBehaviour
 			moonTarijaBoliviaTimer++;
 			// Same 20-tick threshold as index 14.
 			if (moonTarijaBoliviaTimer >= 20) {
-				int num = PlayerPrefs.GetInt ("moonTarijaBoliviaCount") + 1;
-				PlayerPrefs.SetInt ("moonTarijaBoliviaCount", num);
+				int count = PlayerPrefs.GetInt ("moonTarijaBoliviaCount") + 1;
+				PlayerPrefs.SetInt ("moonTarijaBoliviaCount", count);
 
 				CancelInvoke ("moonTarijaBolivia");
 
@@ -732,8 +732,8 @@ public partial class GameManager : MonoBehaviour
 			moonHelsinkiFinlandTimer++;
 			// Same 20-tick threshold as index 14.
 			if (moonHelsinkiFinlandTimer >= 20) {
-				int num = PlayerPrefs.GetInt ("moonHelsinkiFinlandCount") + 1;
-				PlayerPrefs.SetInt ("moonHelsinkiFinlandCount", num);
+				int count = PlayerPrefs.GetInt ("moonHelsinkiFinlandCount") + 1;
+				PlayerPrefs.SetInt ("moonHelsinkiFinlandCount", count);
 
 				CancelInvoke ("moonHelsinkiFinland");
 

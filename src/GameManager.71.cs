@@ -20,7 +20,7 @@ public partial class GameManager : MonoBehaviour
 			moonDhakaBangladeshTimer++;
 			if(moonDhakaBangladeshTimer >= 20)
 			{
-				int f=PlayerPrefs.GetInt("moonDhakaBangladeshCount")+1; PlayerPrefs.SetInt("moonDhakaBangladeshCount", f);				
+				int count=PlayerPrefs.GetInt("moonDhakaBangladeshCount")+1; PlayerPrefs.SetInt("moonDhakaBangladeshCount", count);				
 				// CancelInvoke matches by method name, so renaming this method without changing
 				// the string would leave the repeat running.
 				CancelInvoke("moonDhakaBangladesh"); moonvideosVLDBool[17] = false;
@@ -41,7 +41,7 @@ public partial class GameManager : MonoBehaviour
 			moonRomeItalyTimer++;
 			if(moonRomeItalyTimer >= 20)
 			{
-				int f=PlayerPrefs.GetInt("moonRomeItalyCount")+1; PlayerPrefs.SetInt("moonRomeItalyCount", f);				
+				int count=PlayerPrefs.GetInt("moonRomeItalyCount")+1; PlayerPrefs.SetInt("moonRomeItalyCount", count);				
 				CancelInvoke("moonRomeItaly"); moonvideosVLDBool[18] = false;
 				moonRomeItalyTimer = 0; moonTerritoryNotifyObjects[18].SetActive(true);
 			}
@@ -55,7 +55,7 @@ public partial class GameManager : MonoBehaviour
 			moonTijuanaMexicoTimer++;
 			if(moonTijuanaMexicoTimer >= 20)
 			{
-				int f=PlayerPrefs.GetInt("moonTijuanaMexicoCount")+1; PlayerPrefs.SetInt("moonTijuanaMexicoCount", f);				
+				int count=PlayerPrefs.GetInt("moonTijuanaMexicoCount")+1; PlayerPrefs.SetInt("moonTijuanaMexicoCount", count);				
 				CancelInvoke("moonTijuanaMexico"); moonvideosVLDBool[19] = false;
 				moonTijuanaMexicoTimer = 0; moonTerritoryNotifyObjects[19].SetActive(true);
 			}
@@ -69,7 +69,7 @@ public partial class GameManager : MonoBehaviour
 			moonKathmanduNepalTimer++;
 			if(moonKathmanduNepalTimer >= 20)
 			{
-				int f=PlayerPrefs.GetInt("moonKathmanduNepalCount")+1; PlayerPrefs.SetInt("moonKathmanduNepalCount", f);				
+				int count=PlayerPrefs.GetInt("moonKathmanduNepalCount")+1; PlayerPrefs.SetInt("moonKathmanduNepalCount", count);				
 				CancelInvoke("moonKathmanduNepal"); moonvideosVLDBool[20] = false;
 				moonKathmanduNepalTimer = 0; moonTerritoryNotifyObjects[20].SetActive(true);
 			}
@@ -83,7 +83,7 @@ public partial class GameManager : MonoBehaviour
 			moonKarachiPakistanTimer++;
 			if(moonKarachiPakistanTimer >= 20)
 			{
-				int f=PlayerPrefs.GetInt("moonKarachiPakistanCount")+1; PlayerPrefs.SetInt("moonKarachiPakistanCount", f);				
+				int count=PlayerPrefs.GetInt("moonKarachiPakistanCount")+1; PlayerPrefs.SetInt("moonKarachiPakistanCount", count);				
 				CancelInvoke("moonKarachiPakistan"); moonvideosVLDBool[21] = false;
 				moonKarachiPakistanTimer = 0; moonTerritoryNotifyObjects[21].SetActive(true);
 			}
@@ -97,7 +97,7 @@ public partial class GameManager : MonoBehaviour
 			moonGranadaSpainTimer++;
 			if(moonGranadaSpainTimer >= 20)
 			{
-				int f=PlayerPrefs.GetInt("moonGranadaSpainCount")+1; PlayerPrefs.SetInt("moonGranadaSpainCount", f);				
+				int count=PlayerPrefs.GetInt("moonGranadaSpainCount")+1; PlayerPrefs.SetInt("moonGranadaSpainCount", count);				
 				CancelInvoke("moonGranadaSpain"); moonvideosVLDBool[22] = false;
 				moonGranadaSpainTimer = 0; moonTerritoryNotifyObjects[22].SetActive(true);
 			}
@@ -111,7 +111,7 @@ public partial class GameManager : MonoBehaviour
 			moonPhuketThailandTimer++;
 			if(moonPhuketThailandTimer >= 20)
 			{
-				int f=PlayerPrefs.GetInt("moonPhuketThailandCount")+1; PlayerPrefs.SetInt("moonPhuketThailandCount", f);				
+				int count=PlayerPrefs.GetInt("moonPhuketThailandCount")+1; PlayerPrefs.SetInt("moonPhuketThailandCount", count);				
 				CancelInvoke("moonPhuketThailand"); moonvideosVLDBool[23] = false;
 				moonPhuketThailandTimer = 0; moonTerritoryNotifyObjects[23].SetActive(true);
 			}
@@ -125,7 +125,7 @@ public partial class GameManager : MonoBehaviour
 			moonCairoEgyptTimer++;
 			if(moonCairoEgyptTimer >= 20)
 			{
-				int f=PlayerPrefs.GetInt("moonCairoEgyptCount")+1; PlayerPrefs.SetInt("moonCairoEgyptCount", f);				
+				int count=PlayerPrefs.GetInt("moonCairoEgyptCount")+1; PlayerPrefs.SetInt("moonCairoEgyptCount", count);				
 				CancelInvoke("moonCairoEgypt"); moonvideosVLDBool[24] = false;
 				moonCairoEgyptTimer = 0; moonTerritoryNotifyObjects[24].SetActive(true);
 			}
@@ -139,7 +139,7 @@ public partial class GameManager : MonoBehaviour
 			moonCavitePhillipinesTimer++;
 			if(moonCavitePhillipinesTimer >= 20)
 			{
-				int f=PlayerPrefs.GetInt("moonCavitePhillipinesCount")+1; PlayerPrefs.SetInt("moonCavitePhillipinesCount", f);				
+				int count=PlayerPrefs.GetInt("moonCavitePhillipinesCount")+1; PlayerPrefs.SetInt("moonCavitePhillipinesCount", count);				
 				CancelInvoke("moonCavitePhillipines"); moonvideosVLDBool[25] = false;
 				moonCavitePhillipinesTimer = 0; moonTerritoryNotifyObjects[25].SetActive(true);
 			}
@@ -153,7 +153,7 @@ public partial class GameManager : MonoBehaviour
 			moonCaracasVenezuelaTimer++;
 			if(moonCaracasVenezuelaTimer >= 20)
 			{
-				int f=PlayerPrefs.GetInt("moonCaracasVenezuelaCount")+1; PlayerPrefs.SetInt("moonCaracasVenezuelaCount", f);				
+				int count=PlayerPrefs.GetInt("moonCaracasVenezuelaCount")+1; PlayerPrefs.SetInt("moonCaracasVenezuelaCount", count);				
 				CancelInvoke("moonCaracasVenezuela"); moonvideosVLDBool[26] = false;
 				moonCaracasVenezuelaTimer = 0; moonTerritoryNotifyObjects[26].SetActive(true);
 			}
@@ -167,7 +167,7 @@ public partial class GameManager : MonoBehaviour
 			moonTunisTunisiaTimer++;
 			if(moonTunisTunisiaTimer >= 20)
 			{
-				int f=PlayerPrefs.GetInt("moonTunisTunisiaCount")+1; PlayerPrefs.SetInt("moonTunisTunisiaCount", f);				
+				int count=PlayerPrefs.GetInt("moonTunisTunisiaCount")+1; PlayerPrefs.SetInt("moonTunisTunisiaCount", count);				
 				CancelInvoke("moonTunisTunisia"); moonvideosVLDBool[27] = false;
 				moonTunisTunisiaTimer = 0; moonTerritoryNotifyObjects[27].SetActive(true);
 			}
@@ -181,7 +181,7 @@ public partial class GameManager : MonoBehaviour
 			moonMogadishuSomaliaTimer++;
 			if(moonMogadishuSomaliaTimer >= 20)
 			{
-				int f=PlayerPrefs.GetInt("moonMogadishuSomaliaCount")+1; PlayerPrefs.SetInt("moonMogadishuSomaliaCount", f);				
+				int count=PlayerPrefs.GetInt("moonMogadishuSomaliaCount")+1; PlayerPrefs.SetInt("moonMogadishuSomaliaCount", count);				
 				CancelInvoke("moonMogadishuSomalia"); moonvideosVLDBool[28] = false;
 				moonMogadishuSomaliaTimer = 0; moonTerritoryNotifyObjects[28].SetActive(true);
 			}
@@ -204,15 +204,15 @@ public partial class GameManager : MonoBehaviour
 		}
 		
 		// The int overload of Random.Range excludes the upper bound, so each tap adds 1 to 50.
-		int me=UnityEngine.Random.Range(1,51);
-		PlayerPrefs.SetString("moonlikeDislikComment", me.ToString());
+		int reward=UnityEngine.Random.Range(1,51);
+		PlayerPrefs.SetString("moonlikeDislikComment", reward.ToString());
 		
 		// The tap's random amount makes a round trip through the "moonlikeDislikComment" string
 		// before being added. "moonscore" is kept as a decimal string so it can grow past the int
 		// range of PlayerPrefs. BigInteger.Parse throws if that key holds no number yet, so it
 		// must be seeded before the first tap.
-		BigInteger a1=BigInteger.Parse(PlayerPrefs.GetString("moonlikeDislikComment")); BigInteger a2=BigInteger.Parse(PlayerPrefs.GetString("moonscore"));	BigInteger a3=a1+a2;
-		PlayerPrefs.SetString ("moonscore", a3.ToString());
+		BigInteger rewardValue=BigInteger.Parse(PlayerPrefs.GetString("moonlikeDislikComment")); BigInteger moonScore=BigInteger.Parse(PlayerPrefs.GetString("moonscore"));	BigInteger newMoonScore=rewardValue+moonScore;
+		PlayerPrefs.SetString ("moonscore", newMoonScore.ToString());
 		
 		// Scores of up to six digits, up to 999999, go through CalculationBelow, and longer ones
 		// go through Calculations. The check counts characters of the saved string, so a leading
