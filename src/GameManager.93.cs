@@ -294,8 +294,8 @@ public partial class GameManager : MonoBehaviour
 						if (PlayerPrefs.GetInt("magicdoublebalanceAd") == 0){
                             // Kept local instead of in tempmynumber17, so the popup shows no
                             // earned amount for the doubling.
-                            BigInteger mynumber17 = (BigInteger.Parse("2") * (BigInteger.Parse(PlayerPrefs.GetString("gamescore"))));
-                            PlayerPrefs.SetString("gamescore", mynumber17.ToString());
+                            BigInteger doubledScore = (BigInteger.Parse("2") * (BigInteger.Parse(PlayerPrefs.GetString("gamescore"))));
+                            PlayerPrefs.SetString("gamescore", doubledScore.ToString());
 
                             if (PlayerPrefs.GetString("gamescore").Length <= 6){
                                 gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));

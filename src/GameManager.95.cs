@@ -16,19 +16,19 @@ public partial class GameManager : MonoBehaviour {
 			farm.SetActive(false);
 			collectFarmmynumber3 = BigInteger.Zero;
 			if (PlayerPrefs.GetInt("bongBarValue1") > 0) {
-				BigInteger collectFarmmyAmount1;
+				BigInteger farmBonusProduct;
 				// Bonus is a whole-number percent from bongPercentageValue1, applied to the stored
 				// earnings; for example 1234 earned at 15 gives 18510 / 100 = 185, with integer
 				// division dropping the fraction.
-				collectFarmmyAmount1 = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")),BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue1").ToString ()));
-				collectFarmmynumber3 = BigInteger.Divide (collectFarmmyAmount1,BigInteger.Parse ("100"));
+				farmBonusProduct = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")),BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue1").ToString ()));
+				collectFarmmynumber3 = BigInteger.Divide (farmBonusProduct,BigInteger.Parse ("100"));
 			}
-			BigInteger gamescore1;
+			BigInteger farmTotal;
 			// earnedvalue is added twice on purpose, so the ad doubles the farm's earnings on top
 			// of the bonus: score 1000, earned 1234, bonus 185 gives 1000 + 1234 + 185 + 1234 =
 			// 3653.
-			gamescore1 = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) + BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")) + collectFarmmynumber3 + BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue"));
-			PlayerPrefs.SetString ("gamescore", gamescore1.ToString ());
+			farmTotal = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) + BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")) + collectFarmmynumber3 + BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue"));
+			PlayerPrefs.SetString ("gamescore", farmTotal.ToString ());
 
 			// Scores of up to six digits go through CalculationBelow and longer ones through
 			// Calculations, so the label switches format at one million.
@@ -48,47 +48,47 @@ public partial class GameManager : MonoBehaviour {
 			watchAdpopup.SetActive (true);
 			// This recomputes the amount just credited so the popup shows the same figure that was
 			// added to the score.
-			BigInteger h = BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")) + collectFarmmynumber3 + BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue"));
+			BigInteger payout = BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")) + collectFarmmynumber3 + BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue"));
 			// Only these language codes set the text; for any other code the label keeps its
 			// previous contents.
 			if (LocalizationManager.CurrentLanguageCode == "en") {
-				watchAdpopupLabel.text = "you earned $ " + Calculations (h.ToString ());
+				watchAdpopupLabel.text = "you earned $ " + Calculations (payout.ToString ());
 			}
 			if (LocalizationManager.CurrentLanguageCode == "es") {
-				watchAdpopupLabel.text = "usted ganó $ " + Calculations (h.ToString ());
+				watchAdpopupLabel.text = "usted ganó $ " + Calculations (payout.ToString ());
 			}
 			if (LocalizationManager.CurrentLanguageCode == "de") {
-				watchAdpopupLabel.text = "Sie verdient $ " + Calculations (h.ToString ());
+				watchAdpopupLabel.text = "Sie verdient $ " + Calculations (payout.ToString ());
 			}
 			if (LocalizationManager.CurrentLanguageCode == "fr") {
-				watchAdpopupLabel.text = "tu as gagné $ " + Calculations (h.ToString ());
+				watchAdpopupLabel.text = "tu as gagné $ " + Calculations (payout.ToString ());
 			}
 			if (LocalizationManager.CurrentLanguageCode == "zh") {
-				watchAdpopupLabel.text = "你赚取了 $ " + Calculations (h.ToString ());
+				watchAdpopupLabel.text = "你赚取了 $ " + Calculations (payout.ToString ());
 			}
 			if (LocalizationManager.CurrentLanguageCode == "ru") {
-				watchAdpopupLabel.text = "Вы заработали $ " + Calculations (h.ToString ());
+				watchAdpopupLabel.text = "Вы заработали $ " + Calculations (payout.ToString ());
 			}
 			if (LocalizationManager.CurrentLanguageCode == "pl") {
-				watchAdpopupLabel.text = "zarobiłeś $ " + Calculations (h.ToString ());
+				watchAdpopupLabel.text = "zarobiłeś $ " + Calculations (payout.ToString ());
 			}
 			if (LocalizationManager.CurrentLanguageCode == "pt") {
-				watchAdpopupLabel.text = "você ganhou $ " + Calculations (h.ToString ());
+				watchAdpopupLabel.text = "você ganhou $ " + Calculations (payout.ToString ());
 			}
 			if (LocalizationManager.CurrentLanguageCode == "nl") {
-				watchAdpopupLabel.text = "je hebt verdiend $ " + Calculations (h.ToString ());
+				watchAdpopupLabel.text = "je hebt verdiend $ " + Calculations (payout.ToString ());
 			}
 			if (LocalizationManager.CurrentLanguageCode == "it") {
-				watchAdpopupLabel.text = "hai guadagnato $ " + Calculations (h.ToString ());
+				watchAdpopupLabel.text = "hai guadagnato $ " + Calculations (payout.ToString ());
 			}
 			if (LocalizationManager.CurrentLanguageCode == "ko") {
-				watchAdpopupLabel.text = "당신은 적립 $ " + Calculations (h.ToString ());
+				watchAdpopupLabel.text = "당신은 적립 $ " + Calculations (payout.ToString ());
 			}
 			if (LocalizationManager.CurrentLanguageCode == "tr") {
-				watchAdpopupLabel.text = "kazandın $ " + Calculations (h.ToString ());
+				watchAdpopupLabel.text = "kazandın $ " + Calculations (payout.ToString ());
 			}
 			if (LocalizationManager.CurrentLanguageCode == "ar") {
-				watchAdpopupLabel.text = "لقد حصلت على $ " + Calculations (h.ToString ());
+				watchAdpopupLabel.text = "لقد حصلت على $ " + Calculations (payout.ToString ());
 			}
 			// The farm is cleared only after every sum above has read earnedvalue; moving these
 			// resets earlier would make the payout zero.
@@ -169,27 +169,27 @@ public partial class GameManager : MonoBehaviour {
 				fbicards [5].spriteName = "1";
 				fbiRedBtn.SetActive (true);
 				fbiGreenBtn.SetActive (true);
-				BigInteger totalMoney;
-				totalMoney = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")), BigInteger.Parse ("35"));
-				BigInteger totalMoney1;
-				totalMoney1 = BigInteger.Divide (totalMoney, BigInteger.Parse ("100"));
+				BigInteger creditsProduct;
+				creditsProduct = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")), BigInteger.Parse ("35"));
+				BigInteger creditsPenalty;
+				creditsPenalty = BigInteger.Divide (creditsProduct, BigInteger.Parse ("100"));
 
 
-				BigInteger territoryMoney;
-				territoryMoney = BigInteger.Multiply (BigInteger.Parse (territorytotal), BigInteger.Parse ("35"));
-				BigInteger territoryMoney1;
-				territoryMoney1 = BigInteger.Divide (territoryMoney, BigInteger.Parse ("100"));
-
-
-
-				BigInteger totalSubscriberCount;
-				totalSubscriberCount = BigInteger.Multiply (BigInteger.Parse (totalterritory), BigInteger.Parse ("35"));
-				BigInteger totalSubscriberCount1;
-				totalSubscriberCount1 = BigInteger.Divide (totalSubscriberCount, BigInteger.Parse ("100"));
+				BigInteger perSecProduct;
+				perSecProduct = BigInteger.Multiply (BigInteger.Parse (territorytotal), BigInteger.Parse ("35"));
+				BigInteger perSecPenalty;
+				perSecPenalty = BigInteger.Divide (perSecProduct, BigInteger.Parse ("100"));
 
 
 
-				redLabel.text = "[FFFF00]PAY PENALTY[-] \n\nCREDITS -" + Calculations (totalMoney1.ToString()) + "\n\nMONEY /SEC -" + Calculations (territoryMoney1.ToString()) + "\n\nTOTAL SUBSCRIBERS   -" + Calculations (totalSubscriberCount1.ToString()) + " SUBSCRIBERS ";
+				BigInteger subscribersProduct;
+				subscribersProduct = BigInteger.Multiply (BigInteger.Parse (totalterritory), BigInteger.Parse ("35"));
+				BigInteger subscribersPenalty;
+				subscribersPenalty = BigInteger.Divide (subscribersProduct, BigInteger.Parse ("100"));
+
+
+
+				redLabel.text = "[FFFF00]PAY PENALTY[-] \n\nCREDITS -" + Calculations (creditsPenalty.ToString()) + "\n\nMONEY /SEC -" + Calculations (perSecPenalty.ToString()) + "\n\nTOTAL SUBSCRIBERS   -" + Calculations (subscribersPenalty.ToString()) + " SUBSCRIBERS ";
 				// The wildcard price in the label goes with the card: 5 for card 1, 2 for card 4
 				// and 3 for card 5.
 				greenLabel.text = "Pay 5 Wildcard";
@@ -203,25 +203,25 @@ public partial class GameManager : MonoBehaviour {
 				fbicards [5].spriteName = "4";
 				fbiRedBtn.SetActive (true);
 				fbiGreenBtn.SetActive (true);
-				BigInteger totalMoney;
-				totalMoney = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")), BigInteger.Parse ("10"));
-				BigInteger totalMoney1;
-				totalMoney1 = BigInteger.Divide (totalMoney, BigInteger.Parse ("100"));
+				BigInteger creditsProduct;
+				creditsProduct = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")), BigInteger.Parse ("10"));
+				BigInteger creditsPenalty;
+				creditsPenalty = BigInteger.Divide (creditsProduct, BigInteger.Parse ("100"));
 
 
-				BigInteger territoryMoney;
-				territoryMoney = BigInteger.Multiply (BigInteger.Parse (territorytotal), BigInteger.Parse ("10"));
-				BigInteger territoryMoney1;
-				territoryMoney1 = BigInteger.Divide (territoryMoney, BigInteger.Parse ("100"));
+				BigInteger perSecProduct;
+				perSecProduct = BigInteger.Multiply (BigInteger.Parse (territorytotal), BigInteger.Parse ("10"));
+				BigInteger perSecPenalty;
+				perSecPenalty = BigInteger.Divide (perSecProduct, BigInteger.Parse ("100"));
 
 
 
-				BigInteger totalSubscriberCount;
-				totalSubscriberCount = BigInteger.Multiply (BigInteger.Parse (totalterritory), BigInteger.Parse ("10"));
-				BigInteger totalSubscriberCount1;
-				totalSubscriberCount1 = BigInteger.Divide (totalSubscriberCount, BigInteger.Parse ("100"));
+				BigInteger subscribersProduct;
+				subscribersProduct = BigInteger.Multiply (BigInteger.Parse (totalterritory), BigInteger.Parse ("10"));
+				BigInteger subscribersPenalty;
+				subscribersPenalty = BigInteger.Divide (subscribersProduct, BigInteger.Parse ("100"));
 
-				redLabel.text = "[FFFF00]PAY PENALTY[-] \n\nCREDITS -" + Calculations (totalMoney1.ToString()) + "\n\nMONEY /SEC -" + Calculations (territoryMoney1.ToString()) + "\n\nTOTAL SUBSCRIBERS   -" + Calculations (totalSubscriberCount1.ToString()) + " SUBSCRIBERS ";
+				redLabel.text = "[FFFF00]PAY PENALTY[-] \n\nCREDITS -" + Calculations (creditsPenalty.ToString()) + "\n\nMONEY /SEC -" + Calculations (perSecPenalty.ToString()) + "\n\nTOTAL SUBSCRIBERS   -" + Calculations (subscribersPenalty.ToString()) + " SUBSCRIBERS ";
 				greenLabel.text = "Pay 2 Wildcard";
 				wildcardLabel.text = "X " + PlayerPrefs.GetInt ("wildcards");
 				PlayerPrefs.SetInt ("trackfbi4", 1);
@@ -231,25 +231,25 @@ public partial class GameManager : MonoBehaviour {
 				fbicards [5].spriteName = "5";
 				fbiRedBtn.SetActive (true);
 				fbiGreenBtn.SetActive (true);
-				BigInteger totalMoney;
-				totalMoney = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")), BigInteger.Parse ("20"));
-				BigInteger totalMoney1;
-				totalMoney1 = BigInteger.Divide (totalMoney, BigInteger.Parse ("100"));
+				BigInteger creditsProduct;
+				creditsProduct = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")), BigInteger.Parse ("20"));
+				BigInteger creditsPenalty;
+				creditsPenalty = BigInteger.Divide (creditsProduct, BigInteger.Parse ("100"));
 
 
-				BigInteger territoryMoney;
-				territoryMoney = BigInteger.Multiply (BigInteger.Parse (territorytotal), BigInteger.Parse ("20"));
-				BigInteger territoryMoney1;
-				territoryMoney1 = BigInteger.Divide (territoryMoney, BigInteger.Parse ("100"));
+				BigInteger perSecProduct;
+				perSecProduct = BigInteger.Multiply (BigInteger.Parse (territorytotal), BigInteger.Parse ("20"));
+				BigInteger perSecPenalty;
+				perSecPenalty = BigInteger.Divide (perSecProduct, BigInteger.Parse ("100"));
 
 
 
-				BigInteger totalSubscriberCount;
-				totalSubscriberCount = BigInteger.Multiply (BigInteger.Parse (totalterritory), BigInteger.Parse ("20"));
-				BigInteger totalSubscriberCount1;
-				totalSubscriberCount1 = BigInteger.Divide (totalSubscriberCount, BigInteger.Parse ("100"));
+				BigInteger subscribersProduct;
+				subscribersProduct = BigInteger.Multiply (BigInteger.Parse (totalterritory), BigInteger.Parse ("20"));
+				BigInteger subscribersPenalty;
+				subscribersPenalty = BigInteger.Divide (subscribersProduct, BigInteger.Parse ("100"));
 
-				redLabel.text = "[FFFF00]PAY PENALTY[-] \n\nCREDITS -" + Calculations (totalMoney1.ToString()) + "\n\nMONEY /SEC -" + Calculations (territoryMoney1.ToString()) + "\n\nTOTAL SUBSCRIBERS   -" + Calculations (totalSubscriberCount1.ToString()) + " SUBSCRIBERS ";
+				redLabel.text = "[FFFF00]PAY PENALTY[-] \n\nCREDITS -" + Calculations (creditsPenalty.ToString()) + "\n\nMONEY /SEC -" + Calculations (perSecPenalty.ToString()) + "\n\nTOTAL SUBSCRIBERS   -" + Calculations (subscribersPenalty.ToString()) + " SUBSCRIBERS ";
 				greenLabel.text = "Pay 3 Wildcard";
 				wildcardLabel.text = "X " + PlayerPrefs.GetInt ("wildcards");
 				PlayerPrefs.SetInt ("trackfbi5", 1);
@@ -303,30 +303,30 @@ public partial class GameManager : MonoBehaviour {
 				// The red button is hidden because this card offers only the claim.
 				fbiRedBtn.SetActive (false);
 				fbiGreenBtn.SetActive (true);
-				BigInteger totalMoney;
-				totalMoney = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")), BigInteger.Parse ("50"));
-				BigInteger totalMoney1;
-				totalMoney1 = BigInteger.Divide (totalMoney, BigInteger.Parse ("100"));
+				BigInteger creditsProduct;
+				creditsProduct = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")), BigInteger.Parse ("50"));
+				BigInteger creditsBonus;
+				creditsBonus = BigInteger.Divide (creditsProduct, BigInteger.Parse ("100"));
 
 
-				BigInteger territoryMoney;
-				territoryMoney = BigInteger.Multiply (BigInteger.Parse (territorytotal), BigInteger.Parse ("50"));
-				BigInteger territoryMoney1;
-				territoryMoney1 = BigInteger.Divide (territoryMoney, BigInteger.Parse ("100"));
+				BigInteger perSecProduct;
+				perSecProduct = BigInteger.Multiply (BigInteger.Parse (territorytotal), BigInteger.Parse ("50"));
+				BigInteger perSecBonus;
+				perSecBonus = BigInteger.Divide (perSecProduct, BigInteger.Parse ("100"));
 
 
 
-				BigInteger totalSubscriberCount;
-				totalSubscriberCount = BigInteger.Multiply (BigInteger.Parse (totalterritory), BigInteger.Parse ("50"));
-				BigInteger totalSubscriberCount1;
-				totalSubscriberCount1 = BigInteger.Divide (totalSubscriberCount, BigInteger.Parse ("100"));
+				BigInteger subscribersProduct;
+				subscribersProduct = BigInteger.Multiply (BigInteger.Parse (totalterritory), BigInteger.Parse ("50"));
+				BigInteger subscribersBonus;
+				subscribersBonus = BigInteger.Divide (subscribersProduct, BigInteger.Parse ("100"));
 
 
-				redLabel.text = "Pay Penalty  " + Calculations (totalMoney1.ToString());
-				greenLabel.text = "[FFFF00]CLAIM 50% BONUS[-] \n\nCREDITS +" + Calculations (totalMoney1.ToString()) + "\n\nMONEY /SEC +" + Calculations (territoryMoney1.ToString()) + "\n\nTOTAL SUBSCRIBERS +" + Calculations (totalSubscriberCount1.ToString()) + " SUBSCRIBERS ";
+				redLabel.text = "Pay Penalty  " + Calculations (creditsBonus.ToString());
+				greenLabel.text = "[FFFF00]CLAIM 50% BONUS[-] \n\nCREDITS +" + Calculations (creditsBonus.ToString()) + "\n\nMONEY /SEC +" + Calculations (perSecBonus.ToString()) + "\n\nTOTAL SUBSCRIBERS +" + Calculations (subscribersBonus.ToString()) + " SUBSCRIBERS ";
 				// The same bonus text is written to both the green button and the claim popup so
 				// the two always match.
-				fbiclaimRewardlabel.text = "[FFFF00]CLAIM 50% BONUS[-] \n\nCREDITS +" + Calculations (totalMoney1.ToString()) + "\n\nMONEY /SEC +" + Calculations (territoryMoney1.ToString()) + "\n\nTOTAL SUBSCRIBERS +" + Calculations (totalSubscriberCount1.ToString()) + " SUBSCRIBERS ";
+				fbiclaimRewardlabel.text = "[FFFF00]CLAIM 50% BONUS[-] \n\nCREDITS +" + Calculations (creditsBonus.ToString()) + "\n\nMONEY /SEC +" + Calculations (perSecBonus.ToString()) + "\n\nTOTAL SUBSCRIBERS +" + Calculations (subscribersBonus.ToString()) + " SUBSCRIBERS ";
 				wildcardLabel.text = "X " + PlayerPrefs.GetInt ("wildcards");
 				PlayerPrefs.SetInt ("trackfbi2", 1);
 			}

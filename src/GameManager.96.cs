@@ -325,8 +325,8 @@ public partial class GameManager : MonoBehaviour
                 {
                     if (PlayerPrefs.GetInt("magicdoublebalanceAd") == 0)
                     {
-                        BigInteger gettemp = BigInteger.Parse("2") * BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
-                        PlayerPrefs.SetString("gamescore", gettemp.ToString());
+                        BigInteger doubledScore = BigInteger.Parse("2") * BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+                        PlayerPrefs.SetString("gamescore", doubledScore.ToString());
                         if (PlayerPrefs.GetString("gamescore").Length <= 6)
                         {
                             gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -1074,65 +1074,65 @@ public partial class GameManager : MonoBehaviour
             CommonlevelCalucation();
             levelCalucation();
             watchAdpopup.SetActive(true);
-            BigInteger tempmynumbervideos = BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + collectFarmmynumber3 + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue"));
+            BigInteger payout = BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + collectFarmmynumber3 + BigInteger.Parse(PlayerPrefs.GetString("earnedvalue"));
 
             if (I2.Loc.LocalizationManager.CurrentLanguageCode == "en")
             {
-                watchAdpopupLabel.text = "you earned $ " + Calculations(tempmynumbervideos.ToString());
+                watchAdpopupLabel.text = "you earned $ " + Calculations(payout.ToString());
 
             }
             if (I2.Loc.LocalizationManager.CurrentLanguageCode == "es")
             {
-                watchAdpopupLabel.text = "usted ganó $ " + Calculations(tempmynumbervideos.ToString());
+                watchAdpopupLabel.text = "usted ganó $ " + Calculations(payout.ToString());
             }
             if (I2.Loc.LocalizationManager.CurrentLanguageCode == "de")
             {
-                watchAdpopupLabel.text = "Sie verdient $ " + Calculations(tempmynumbervideos.ToString());
+                watchAdpopupLabel.text = "Sie verdient $ " + Calculations(payout.ToString());
             }
             if (I2.Loc.LocalizationManager.CurrentLanguageCode == "fr")
             {
-                watchAdpopupLabel.text = "tu as gagné $ " + Calculations(tempmynumbervideos.ToString());
+                watchAdpopupLabel.text = "tu as gagné $ " + Calculations(payout.ToString());
             }
             if (I2.Loc.LocalizationManager.CurrentLanguageCode == "zh")
             {
-                watchAdpopupLabel.text = "你赚取了 $ " + Calculations(tempmynumbervideos.ToString());
+                watchAdpopupLabel.text = "你赚取了 $ " + Calculations(payout.ToString());
             }
             if (I2.Loc.LocalizationManager.CurrentLanguageCode == "ru")
             {
-                watchAdpopupLabel.text = "Вы заработали $ " + Calculations(tempmynumbervideos.ToString());
+                watchAdpopupLabel.text = "Вы заработали $ " + Calculations(payout.ToString());
             }
             if (I2.Loc.LocalizationManager.CurrentLanguageCode == "pl")
             {
-                watchAdpopupLabel.text = "zarobiłeś $ " + Calculations(tempmynumbervideos.ToString());
+                watchAdpopupLabel.text = "zarobiłeś $ " + Calculations(payout.ToString());
             }
             if (I2.Loc.LocalizationManager.CurrentLanguageCode == "pt")
             {
-                watchAdpopupLabel.text = "você ganhou $ " + Calculations(tempmynumbervideos.ToString());
+                watchAdpopupLabel.text = "você ganhou $ " + Calculations(payout.ToString());
             }
 
             if (I2.Loc.LocalizationManager.CurrentLanguageCode == "nl")
             {
-                watchAdpopupLabel.text = "je hebt verdiend $ " + Calculations(tempmynumbervideos.ToString());
+                watchAdpopupLabel.text = "je hebt verdiend $ " + Calculations(payout.ToString());
             }
 
             if (I2.Loc.LocalizationManager.CurrentLanguageCode == "it")
             {
-                watchAdpopupLabel.text = "hai guadagnato $ " + Calculations(tempmynumbervideos.ToString());
+                watchAdpopupLabel.text = "hai guadagnato $ " + Calculations(payout.ToString());
             }
 
             if (I2.Loc.LocalizationManager.CurrentLanguageCode == "ko")
             {
-                watchAdpopupLabel.text = "당신은 적립 $ " + Calculations(tempmynumbervideos.ToString());
+                watchAdpopupLabel.text = "당신은 적립 $ " + Calculations(payout.ToString());
             }
 
             if (I2.Loc.LocalizationManager.CurrentLanguageCode == "tr")
             {
-                watchAdpopupLabel.text = "kazandın $ " + Calculations(tempmynumbervideos.ToString());
+                watchAdpopupLabel.text = "kazandın $ " + Calculations(payout.ToString());
             }
 
             if (I2.Loc.LocalizationManager.CurrentLanguageCode == "ar")
             {
-                watchAdpopupLabel.text = "لقد حصلت على $ " + Calculations(tempmynumbervideos.ToString());
+                watchAdpopupLabel.text = "لقد حصلت على $ " + Calculations(payout.ToString());
             }
 
 
