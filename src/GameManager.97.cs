@@ -608,209 +608,209 @@ public partial class GameManager : MonoBehaviour
         // marker is ever active after this method.
         if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn0") == 0)
         {
-            for (int j = 0; j < this.customizeShowAdObjects.Length; j++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[j].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[0].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn1") == 0)
         {
-            for (int k = 0; k < this.customizeShowAdObjects.Length; k++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[k].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[1].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn2") == 0)
         {
-            for (int l = 0; l < this.customizeShowAdObjects.Length; l++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[l].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[2].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn3") == 0)
         {
-            for (int m = 0; m < this.customizeShowAdObjects.Length; m++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[m].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[3].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn4") == 0)
         {
-            for (int n = 0; n < this.customizeShowAdObjects.Length; n++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[n].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[4].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn5") == 0)
         {
-            for (int num = 0; num < this.customizeShowAdObjects.Length; num++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[5].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn6") == 0)
         {
-            for (int num2 = 0; num2 < this.customizeShowAdObjects.Length; num2++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num2].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[6].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn7") == 0)
         {
-            for (int num3 = 0; num3 < this.customizeShowAdObjects.Length; num3++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num3].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[7].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn8") == 0)
         {
-            for (int num4 = 0; num4 < this.customizeShowAdObjects.Length; num4++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num4].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[8].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn9") == 0)
         {
-            for (int num5 = 0; num5 < this.customizeShowAdObjects.Length; num5++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num5].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[9].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn10") == 0)
         {
-            for (int num6 = 0; num6 < this.customizeShowAdObjects.Length; num6++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num6].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[10].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn11") == 0)
         {
-            for (int num7 = 0; num7 < this.customizeShowAdObjects.Length; num7++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num7].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[11].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn12") == 0)
         {
-            for (int num8 = 0; num8 < this.customizeShowAdObjects.Length; num8++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num8].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[12].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn13") == 0)
         {
-            for (int num9 = 0; num9 < this.customizeShowAdObjects.Length; num9++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num9].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[13].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn14") == 0)
         {
-            for (int num10 = 0; num10 < this.customizeShowAdObjects.Length; num10++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num10].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[14].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn15") == 0)
         {
-            for (int num11 = 0; num11 < this.customizeShowAdObjects.Length; num11++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num11].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[15].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn16") == 0)
         {
-            for (int num12 = 0; num12 < this.customizeShowAdObjects.Length; num12++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num12].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[16].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn17") == 0)
         {
-            for (int num13 = 0; num13 < this.customizeShowAdObjects.Length; num13++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num13].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[17].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn18") == 0)
         {
-            for (int num14 = 0; num14 < this.customizeShowAdObjects.Length; num14++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num14].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[18].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn19") == 0)
         {
-            for (int num15 = 0; num15 < this.customizeShowAdObjects.Length; num15++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num15].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[19].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn20") == 0)
         {
-            for (int num16 = 0; num16 < this.customizeShowAdObjects.Length; num16++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num16].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[20].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn21") == 0)
         {
-            for (int num17 = 0; num17 < this.customizeShowAdObjects.Length; num17++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num17].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[21].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn22") == 0)
         {
-            for (int num18 = 0; num18 < this.customizeShowAdObjects.Length; num18++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num18].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[22].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn23") == 0)
         {
-            for (int num19 = 0; num19 < this.customizeShowAdObjects.Length; num19++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num19].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[23].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn24") == 0)
         {
-            for (int num20 = 0; num20 < this.customizeShowAdObjects.Length; num20++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num20].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[24].SetActive(true);
         }
         else if (PlayerPrefs.GetInt("customizeShowAdBtn") == 1 && PlayerPrefs.GetInt("tempCustBtn25") == 0)
         {
-            for (int num21 = 0; num21 < this.customizeShowAdObjects.Length; num21++)
+            for (int i = 0; i < this.customizeShowAdObjects.Length; i++)
             {
-                this.customizeShowAdObjects[num21].SetActive(false);
+                this.customizeShowAdObjects[i].SetActive(false);
             }
             this.customizeShowAdObjects[25].SetActive(true);
         }
