@@ -376,8 +376,7 @@ public partial class GameManager : MonoBehaviour
                     // again.
                     if (adBufferTimer > 120)
                     {
-                        bool admobBool = AdMob.isInterstitialReady();
-                        if (admobBool)
+                        if (AdMob.isInterstitialReady())
                         {
                             AdMob.displayInterstitial();
                             adBufferTimer = 0;
@@ -480,8 +479,7 @@ public partial class GameManager : MonoBehaviour
             {
                 if (adBufferTimer > 120)
                 {
-                    bool admobBool = AdMob.isInterstitialReady();
-                    if (admobBool)
+                    if (AdMob.isInterstitialReady())
                     {
                         AdMob.displayInterstitial();
                         adBufferTimer = 0;
