@@ -203,8 +203,8 @@ public partial class GameManager : MonoBehaviour {
 				leaderboardScrollOnline.SetActive (true);
 
 
-				string rankbring=check.text;
-				tempvaluestrings=rankbring.Split(new char[] { ',' });
+				string rankListText=check.text;
+				tempvaluestrings=rankListText.Split(new char[] { ',' });
 				for (int i=0;i<tempvaluestrings.Length-1; i++) {
 						tempvaluestrings [i] = tempvaluestrings [i].Trim ();		
 
@@ -335,14 +335,14 @@ public partial class GameManager : MonoBehaviour {
 				if (BigInteger.Parse(PlayerPrefs.GetString("totalcapacity"))> BigInteger.Parse("0")&& BigInteger.Parse(PlayerPrefs.GetString("totalhrs"))> BigInteger.Parse("0") ) {
 
 
-						BigInteger sampto=  BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")),BigInteger.Parse("125") ); 
+						BigInteger indicatorProduct=  BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")),BigInteger.Parse("125") ); 
 
-						BigInteger temp= BigInteger.Divide (sampto, BigInteger.Parse (PlayerPrefs.GetString ("totalcapacity")));
-
-
+						BigInteger indicatorWidth= BigInteger.Divide (indicatorProduct, BigInteger.Parse (PlayerPrefs.GetString ("totalcapacity")));
 
 
-			 		 farmindicator.transform.localScale=new Vector3 (int.Parse(temp.ToString()), 1, 1);
+
+
+			 		 farmindicator.transform.localScale=new Vector3 (int.Parse(indicatorWidth.ToString()), 1, 1);
 
 			 		if(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue"))>=BigInteger.Parse(PlayerPrefs.GetString("totalcapacity"))){
 							farmindicator.transform.localScale=new Vector3 (125, 1, 1);
@@ -388,14 +388,14 @@ public partial class GameManager : MonoBehaviour {
 
 				if (PlayerPrefs.GetInt ("bongBarValue1") > 0) {
 
-					   BigInteger sampleTmep=	BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")),BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue1").ToString()));
+					   BigInteger farmBonusProduct=	BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")),BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue1").ToString()));
 
-						collectFarmmynumber3 =BigInteger.Divide(sampleTmep,BigInteger.Parse("100"));
+						collectFarmmynumber3 =BigInteger.Divide(farmBonusProduct,BigInteger.Parse("100"));
 				}
 					
 
-			    BigInteger tempmynumber1=BigInteger.Parse(PlayerPrefs.GetString("gamescore"))+BigInteger.Parse(PlayerPrefs.GetString("earnedvalue"))+collectFarmmynumber3;
-				PlayerPrefs.SetString ("gamescore",tempmynumber1.ToString());
+			    BigInteger farmTotal=BigInteger.Parse(PlayerPrefs.GetString("gamescore"))+BigInteger.Parse(PlayerPrefs.GetString("earnedvalue"))+collectFarmmynumber3;
+				PlayerPrefs.SetString ("gamescore",farmTotal.ToString());
 
 				tempmynumber64=BigInteger.Parse(PlayerPrefs.GetString("FBIscore"))+BigInteger.Parse(PlayerPrefs.GetString("earnedvalue"))+collectFarmmynumber3;
 				PlayerPrefs.SetString("FBIscore",tempmynumber64.ToString());
