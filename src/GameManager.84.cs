@@ -220,59 +220,59 @@ public partial class GameManager : MonoBehaviour
                         // Random.Range with int arguments never returns the upper bound, so the
                         // result is always a valid index into commentPlayerNames as long as the
                         // array has at least one entry.
-                        int countername = Random.Range(0, commentPlayerNames.Length);
+                        int nameIndex = Random.Range(0, commentPlayerNames.Length);
                         PlayerPrefs.SetString("moonMoscowRussiaSaveName" + i,
-                            commentPlayerNames[countername]);
+                            commentPlayerNames[nameIndex]);
                         // These are separate ifs, not else-ifs, but only one can match because the
                         // language code is a single value. For any language code not listed here,
                         // the slot gets a new name while its text keeps whatever was saved before.
                         if (LocalizationManager.CurrentLanguageCode == "en")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescEnglish.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescEnglish.Length);
                             PlayerPrefs.SetString("moonMoscowRussiaSaveDesp" + i,
-                                commentPlayerDescEnglish[counterdesc]);
+                                commentPlayerDescEnglish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "es")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescSpanish.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescSpanish.Length);
                             PlayerPrefs.SetString("moonMoscowRussiaSaveDesp" + i,
-                                commentPlayerDescSpanish[counterdesc]);
+                                commentPlayerDescSpanish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "de")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescGerman.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescGerman.Length);
                             PlayerPrefs.SetString("moonMoscowRussiaSaveDesp" + i,
-                                commentPlayerDescGerman[counterdesc]);
+                                commentPlayerDescGerman[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "fr")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescFrench.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescFrench.Length);
                             PlayerPrefs.SetString("moonMoscowRussiaSaveDesp" + i,
-                                commentPlayerDescFrench[counterdesc]);
+                                commentPlayerDescFrench[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "zh")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescChinese.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescChinese.Length);
                             PlayerPrefs.SetString("moonMoscowRussiaSaveDesp" + i,
-                                commentPlayerDescChinese[counterdesc]);
+                                commentPlayerDescChinese[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "ru")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescRussian.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescRussian.Length);
                             PlayerPrefs.SetString("moonMoscowRussiaSaveDesp" + i,
-                                commentPlayerDescRussian[counterdesc]);
+                                commentPlayerDescRussian[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pl")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescPolish.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescPolish.Length);
                             PlayerPrefs.SetString("moonMoscowRussiaSaveDesp" + i,
-                                commentPlayerDescPolish[counterdesc]);
+                                commentPlayerDescPolish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pt")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescPortuguese.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescPortuguese.Length);
                             PlayerPrefs.SetString("moonMoscowRussiaSaveDesp" + i,
-                                commentPlayerDescPortuguese[counterdesc]);
+                                commentPlayerDescPortuguese[descIndex]);
                         }
 
                     }
@@ -353,56 +353,56 @@ public partial class GameManager : MonoBehaviour
                     }
                     else if (PlayerPrefs.GetString("moonSanJoseCostaRicaSaveName" + i) == string.Empty)
                     {
-                        int countername = Random.Range(0, commentPlayerNames.Length);
+                        int nameIndex = Random.Range(0, commentPlayerNames.Length);
                         PlayerPrefs.SetString("moonSanJoseCostaRicaSaveName" + i,
-                            commentPlayerNames[countername]);
+                            commentPlayerNames[nameIndex]);
                         if (LocalizationManager.CurrentLanguageCode == "en")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescEnglish.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescEnglish.Length);
                             PlayerPrefs.SetString("moonSanJoseCostaRicaSaveDesp" + i,
-                                commentPlayerDescEnglish[counterdesc]);
+                                commentPlayerDescEnglish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "es")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescSpanish.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescSpanish.Length);
                             PlayerPrefs.SetString("moonSanJoseCostaRicaSaveDesp" + i,
-                                commentPlayerDescSpanish[counterdesc]);
+                                commentPlayerDescSpanish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "de")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescGerman.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescGerman.Length);
                             PlayerPrefs.SetString("moonSanJoseCostaRicaSaveDesp" + i,
-                                commentPlayerDescGerman[counterdesc]);
+                                commentPlayerDescGerman[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "fr")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescFrench.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescFrench.Length);
                             PlayerPrefs.SetString("moonSanJoseCostaRicaSaveDesp" + i,
-                                commentPlayerDescFrench[counterdesc]);
+                                commentPlayerDescFrench[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "zh")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescChinese.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescChinese.Length);
                             PlayerPrefs.SetString("moonSanJoseCostaRicaSaveDesp" + i,
-                                commentPlayerDescChinese[counterdesc]);
+                                commentPlayerDescChinese[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "ru")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescRussian.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescRussian.Length);
                             PlayerPrefs.SetString("moonSanJoseCostaRicaSaveDesp" + i,
-                                commentPlayerDescRussian[counterdesc]);
+                                commentPlayerDescRussian[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pl")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescPolish.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescPolish.Length);
                             PlayerPrefs.SetString("moonSanJoseCostaRicaSaveDesp" + i,
-                                commentPlayerDescPolish[counterdesc]);
+                                commentPlayerDescPolish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pt")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescPortuguese.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescPortuguese.Length);
                             PlayerPrefs.SetString("moonSanJoseCostaRicaSaveDesp" + i,
-                                commentPlayerDescPortuguese[counterdesc]);
+                                commentPlayerDescPortuguese[descIndex]);
                         }
 
                     }
@@ -478,56 +478,56 @@ public partial class GameManager : MonoBehaviour
                     }
                     else if (PlayerPrefs.GetString("moonLondonUnitedKingdomSaveName" + i) == string.Empty)
                     {
-                        int countername = Random.Range(0, commentPlayerNames.Length);
+                        int nameIndex = Random.Range(0, commentPlayerNames.Length);
                         PlayerPrefs.SetString("moonLondonUnitedKingdomSaveName" + i,
-                            commentPlayerNames[countername]);
+                            commentPlayerNames[nameIndex]);
                         if (LocalizationManager.CurrentLanguageCode == "en")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescEnglish.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescEnglish.Length);
                             PlayerPrefs.SetString("moonLondonUnitedKingdomSaveDesp" + i,
-                                commentPlayerDescEnglish[counterdesc]);
+                                commentPlayerDescEnglish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "es")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescSpanish.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescSpanish.Length);
                             PlayerPrefs.SetString("moonLondonUnitedKingdomSaveDesp" + i,
-                                commentPlayerDescSpanish[counterdesc]);
+                                commentPlayerDescSpanish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "de")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescGerman.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescGerman.Length);
                             PlayerPrefs.SetString("moonLondonUnitedKingdomSaveDesp" + i,
-                                commentPlayerDescGerman[counterdesc]);
+                                commentPlayerDescGerman[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "fr")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescFrench.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescFrench.Length);
                             PlayerPrefs.SetString("moonLondonUnitedKingdomSaveDesp" + i,
-                                commentPlayerDescFrench[counterdesc]);
+                                commentPlayerDescFrench[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "zh")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescChinese.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescChinese.Length);
                             PlayerPrefs.SetString("moonLondonUnitedKingdomSaveDesp" + i,
-                                commentPlayerDescChinese[counterdesc]);
+                                commentPlayerDescChinese[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "ru")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescRussian.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescRussian.Length);
                             PlayerPrefs.SetString("moonLondonUnitedKingdomSaveDesp" + i,
-                                commentPlayerDescRussian[counterdesc]);
+                                commentPlayerDescRussian[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pl")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescPolish.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescPolish.Length);
                             PlayerPrefs.SetString("moonLondonUnitedKingdomSaveDesp" + i,
-                                commentPlayerDescPolish[counterdesc]);
+                                commentPlayerDescPolish[descIndex]);
                         }
                         if (LocalizationManager.CurrentLanguageCode == "pt")
                         {
-                            int counterdesc = Random.Range(0, commentPlayerDescPortuguese.Length);
+                            int descIndex = Random.Range(0, commentPlayerDescPortuguese.Length);
                             PlayerPrefs.SetString("moonLondonUnitedKingdomSaveDesp" + i,
-                                commentPlayerDescPortuguese[counterdesc]);
+                                commentPlayerDescPortuguese[descIndex]);
                         }
 
                     }

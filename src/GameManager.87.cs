@@ -17,8 +17,8 @@ public partial class GameManager : MonoBehaviour {
 			{				
                 // The count is copied into the TotalCount key when the panel opens; this snapshot
                 // is what clears the new-review state for the territory.
-                int totalcout = PlayerPrefs.GetInt("moonBaliIndonesiaCount");
-                PlayerPrefs.SetInt("moonBaliIndonesiaTotalCount", totalcout);
+                int totalCount = PlayerPrefs.GetInt("moonBaliIndonesiaCount");
+                PlayerPrefs.SetInt("moonBaliIndonesiaTotalCount", totalCount);
 
                 // Hides the new-review marker on the map; the stats path checks this object's
                 // activeSelf, so it must be cleared here and not earlier.
@@ -181,8 +181,8 @@ public partial class GameManager : MonoBehaviour {
 		{			
 			if (mooncommentsBool[14] == false)
 			{				
-                int totalcout = PlayerPrefs.GetInt("moonChristianiaDenmarkCount");
-                PlayerPrefs.SetInt("moonChristianiaDenmarkTotalCount", totalcout);
+                int totalCount = PlayerPrefs.GetInt("moonChristianiaDenmarkCount");
+                PlayerPrefs.SetInt("moonChristianiaDenmarkTotalCount", totalCount);
 
 				moonTerritoryNotifyObjects[14].SetActive(false);
 				ymax = 0;
@@ -307,8 +307,8 @@ public partial class GameManager : MonoBehaviour {
 		{			
 			if (mooncommentsBool[15] == false)
 			{				
-                int totalcout = PlayerPrefs.GetInt("moonTarijaBoliviaCount");
-                PlayerPrefs.SetInt("moonTarijaBoliviaTotalCount", totalcout);
+                int totalCount = PlayerPrefs.GetInt("moonTarijaBoliviaCount");
+                PlayerPrefs.SetInt("moonTarijaBoliviaTotalCount", totalCount);
 
 				moonTerritoryNotifyObjects[15].SetActive(false);
 				ymax = 0;
@@ -432,8 +432,8 @@ public partial class GameManager : MonoBehaviour {
 		{			
 			if (mooncommentsBool[16] == false)
 			{				
-                int totalcout = PlayerPrefs.GetInt("moonHelsinkiFinlandCount");
-                PlayerPrefs.SetInt("moonHelsinkiFinlandTotalCount", totalcout);
+                int totalCount = PlayerPrefs.GetInt("moonHelsinkiFinlandCount");
+                PlayerPrefs.SetInt("moonHelsinkiFinlandTotalCount", totalCount);
 
 				moonTerritoryNotifyObjects[16].SetActive(false);
 				ymax = 0;
@@ -557,8 +557,8 @@ public partial class GameManager : MonoBehaviour {
 		{			
 			if (mooncommentsBool[17] == false)
 			{				
-                int totalcout = PlayerPrefs.GetInt("moonDhakaBangladeshCount");
-                PlayerPrefs.SetInt("moonDhakaBangladeshTotalCount", totalcout);
+                int totalCount = PlayerPrefs.GetInt("moonDhakaBangladeshCount");
+                PlayerPrefs.SetInt("moonDhakaBangladeshTotalCount", totalCount);
 
 				moonTerritoryNotifyObjects[17].SetActive(false);
 				ymax = 0;
