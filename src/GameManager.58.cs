@@ -46,8 +46,8 @@ public partial class GameManager : MonoBehaviour
                 }
                 PlayerPrefs.SetInt("moonmainonlyonelevel2", 1);
                 // The "moontempCustBtnK" key is a separate once-only guard for the reward. K
-                // counts only the levels with a guarded reward, so it runs two behind the level
-                // number from level 5 on (level 5 uses K = 2). Levels 4, 12 and 17 call the reward
+                // counts only the levels with a guarded reward, so from level 5 on it runs three or
+                // more behind the level number (level 5 uses K = 2). Levels 4, 12 and 17 call the reward
                 // without a guard and use no K.
                 if (PlayerPrefs.GetInt("moontempCustBtn0") == 0)
                 {

@@ -262,7 +262,7 @@ public partial class GameManager : MonoBehaviour
             PlayerPrefs.SetString("MoscowRussiaSaveName18", string.Empty);
             PlayerPrefs.SetString("MoscowRussiaSaveDesp18", string.Empty);
             // Runs after both strings are emptied, so it sees slot 18 already cleared. The city's
-            // Count key is not lowered here, so the guard above stays true on a second click.
+            // Count key is not lowered here; commonCommentlike lowers it by one.
             commonCommentlike();
         }
         else if (commentsBool[1] == true && PlayerPrefs.GetInt("SanJoseCostaRicaCount") > 0)

@@ -192,8 +192,8 @@ public partial class GameManager : MonoBehaviour
 					// 20 is read as well. If slot j is empty and j+1 is not, the entry moves up
 					// one place and j+1 is cleared. For example, with slot 0 empty and slot 1
 					// holding a comment, that comment moves to 0 and slot 1 becomes empty. Slot 1
-					// is then refilled or takes slot 2's comment on the next step. A gap moves
-					// down by one slot per open and is not closed in a single call.
+					// is then refilled or takes slot 2's comment on the next step, so no slot
+					// from 0 to 19 is left empty after the pass.
 					for(int j = 0;j < 20; j++) {
 						if((PlayerPrefs.GetString("MoscowRussiaSaveName" + (j+1)) != string.Empty) && (PlayerPrefs.GetString("MoscowRussiaSaveName" + (j)) == string.Empty)) {
 							PlayerPrefs.SetString("MoscowRussiaSaveName" + (j) , PlayerPrefs.GetString("MoscowRussiaSaveName" + (j+1)));
@@ -296,8 +296,7 @@ public partial class GameManager : MonoBehaviour
 						ymax += 1;
 					}
 					
-					// One-pass shift and fill of slots 0 to 19, as for Moscow. A gap moves down by
-					// one slot per open.
+					// One-pass shift and fill of slots 0 to 19, as for Moscow.
 					for(int j = 0;j < 20; j++) {
 						if((PlayerPrefs.GetString("SanJoseCostaRicaSaveName" + (j+1)) != string.Empty) && (PlayerPrefs.GetString("SanJoseCostaRicaSaveName" + (j)) == string.Empty)) {
 							PlayerPrefs.SetString("SanJoseCostaRicaSaveName" + (j) , PlayerPrefs.GetString("SanJoseCostaRicaSaveName" + (j+1)));

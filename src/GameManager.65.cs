@@ -44,8 +44,8 @@ public partial class GameManager : MonoBehaviour
 					// Single pass over slots 0 to 19 that closes gaps. When slot i is empty and
 					// slot i+1 is filled, the entry moves down one slot and i+1 is cleared, so the
 					// next iteration sees that hole. Example: slots [empty, A, B, empty] become
-					// [A, B, then a random entry in slot 2]. Slot 20 is read as i+1 but never
-					// written. Every PlayerPrefs key for the territory therefore runs from
+					// [A, B, then a random entry in slot 2]. Slot 20 is read as i+1 and only ever
+					// cleared. Every PlayerPrefs key for the territory therefore runs from
 					// SaveName0 to SaveName20.
 					if(PlayerPrefs.GetString("HavanaCubaSaveName"+(i+1))!=string.Empty && PlayerPrefs.GetString("HavanaCubaSaveName"+i)==string.Empty)
 					{

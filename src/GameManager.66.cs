@@ -40,7 +40,7 @@ public partial class GameManager : MonoBehaviour
                     // is cleared. Because the loop then checks that cleared slot against the one
                     // after it, a run of filled slots following a gap slides down one step in a
                     // single pass. For example, with {0:"", 1:A, 2:B}, A moves to 0, then B moves
-                    // to 1, and slot 2 is left empty.
+                    // to 1, and slot 2 then takes the next entry or a random one.
                     if (PlayerPrefs.GetString("KingstonJamaicaSaveName" + (i + 1).ToString()) != string.Empty &&
                         PlayerPrefs.GetString("KingstonJamaicaSaveName" + i.ToString()) == string.Empty)
                     {

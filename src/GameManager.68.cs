@@ -34,8 +34,8 @@ public partial class GameManager : MonoBehaviour
 				for (int i = 0; i < 20; i++) {
 					// One pass can only close gaps of a single slot. An entry moves down one place
 					// per pass, so with slots 0 and 1 empty and slot 2 filled, slot 2 ends up in
-					// slot 1 and slot 0 gets a new random comment. Full compaction can take
-					// several openings.
+					// slot 1 and slot 0 gets a new random comment. Slots still empty get random
+					// comments, so none is left empty after the pass.
 					if (PlayerPrefs.GetString ("RomeItalySaveName" + (i + 1)) != string.Empty && PlayerPrefs.GetString ("RomeItalySaveName" + (i)) == string.Empty) {
 						PlayerPrefs.SetString ("RomeItalySaveName" + (i), PlayerPrefs.GetString ("RomeItalySaveName" + (i + 1)));
 						PlayerPrefs.SetString ("RomeItalySaveDesp" + (i), PlayerPrefs.GetString ("RomeItalySaveDesp" + (i + 1)));

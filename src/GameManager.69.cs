@@ -41,8 +41,7 @@ public partial class GameManager : MonoBehaviour
 					// This compacts the saved reviews one slot at a time. If slot j is empty and
 					// slot j+1 holds a name, the pair moves down into j and j+1 is cleared. A
 					// single pass only closes gaps one slot wide. With names at 0 and 3, the pass
-					// leaves names at 0 and 2, and the next call to this method moves them
-					// further.
+					// moves the name at 3 to 2 and gives slots 1 and 3 random names.
 					if (PlayerPrefs.GetString("PhuketThailandSaveName" + (j + 1)) != string.Empty && PlayerPrefs.GetString("PhuketThailandSaveName" + j) == string.Empty)
 					{
 						// Name and text move together so that index j still pairs a name with its

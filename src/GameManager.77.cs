@@ -44,8 +44,8 @@ public partial class GameManager : MonoBehaviour
             PlayerPrefs.SetInt("mooncommentClicked8", 1);
 
             mooncommonLikeDislike();
-            // Clears slot 8 for this city only. The other slots and the city's count key are not
-            // written by this method.
+            // Clears slot 8 for this city only. The other slots are not written here, and the
+            // city's count key is lowered only by mooncommonCommentlike.
             PlayerPrefs.SetString("moonSanJoseCostaRicaSaveName8", string.Empty);
             PlayerPrefs.SetString("moonSanJoseCostaRicaSaveDesp8", string.Empty);
             mooncommonCommentlike();

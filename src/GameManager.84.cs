@@ -17,8 +17,8 @@ public partial class GameManager : MonoBehaviour
         moonReviewTab.SetActive(true);
         moonStatsObject.SetActive(false);
         moonstatsReviewNotify.SetActive(false);
-        // These flags are only read here, never cleared. A flag stays set after the window for its
-        // territory closes.
+        // These flags are only read here. moonterritoryCommentPopUPClose clears them when the
+        // window closes.
         if (mooncommentsOldNewBool[0]) moonMoscowRussiaOldNewClick();
         if (mooncommentsOldNewBool[1]) moonSanJoseCostaRicaOldNewClick();
         if (mooncommentsOldNewBool[2]) moonLondonUnitedKingdomOldNewClick();
@@ -199,8 +199,8 @@ public partial class GameManager : MonoBehaviour
                 // checked on the next pass.
                 for (int i=0; i< 20; i++)
                 {
-                    // At i = 19 this reads slot 20 as well. That key is never written here, so it
-                    // stays empty unless it is set elsewhere.
+                    // At i = 19 this reads slot 20 as well. That key is only ever cleared here, so
+                    // it stays empty unless it is set elsewhere.
                     if(PlayerPrefs.GetString("moonMoscowRussiaSaveName" + (i + 1)) != string.Empty 
                         && PlayerPrefs.GetString("moonMoscowRussiaSaveName" + i) == string.Empty)
                     {

@@ -41,7 +41,7 @@ public partial class GameManager : MonoBehaviour {
 					// Compaction step: if slot i is empty but slot i+1 holds a review, the review
 					// moves down one slot and i+1 is cleared. A single pass only closes one-slot
 					// gaps moving upward, so a run of two empty slots leaves the later review one
-					// slot short of index i until the next opening.
+					// slot short of index i; the slot left empty gets a random review below.
 					if (PlayerPrefs.GetString ("moonBaliIndonesiaSaveName" + (i + 1)) != string.Empty && PlayerPrefs.GetString ("moonBaliIndonesiaSaveName" + i)  == string.Empty) {
 						
 						PlayerPrefs.SetString ("moonBaliIndonesiaSaveName" + i, PlayerPrefs.GetString ("moonBaliIndonesiaSaveName" + (i + 1)));

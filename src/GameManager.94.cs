@@ -16,23 +16,6 @@ public partial class GameManager : MonoBehaviour
 
 
 
-    /// <summary>
-    /// Reset to 0 after a customize video finishes or is skipped, but not after one fails.
-    /// </summary>
-
-
-    /// <summary>
-    /// Every entry is hidden after a finished customize video. A null entry would throw there.
-    /// </summary>
-
-    /// <summary>
-    /// Indexed directly from 0 to 23 by the unlock chain, so it must hold at least 24 labels.
-    /// </summary>
-
-    /// <summary>
-    /// Only one of these flags is meant to be true at a time. Each ad entry point clears all of
-    /// them before setting its own.
-    /// </summary>
 
     public void watchAdpopupClose()
     {
