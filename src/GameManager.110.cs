@@ -3,13 +3,6 @@ using UnityEngine.Analytics;
 using System.Numerics;
 public partial class GameManager : MonoBehaviour {
     /// <summary>
-    /// Scratch value shared by every purchase handler. Each step overwrites it before use, so it
-    /// carries nothing between calls.
-    /// </summary>
-    /// <summary>
-    /// Purchase handlers index slots 0 to 28, so this array needs at least 29 elements.
-    /// </summary>
-    /// <summary>
     /// Runs repeatedly until it cancels itself. It finishes only once touchonlycount reaches 320.
     /// Until then it keeps counting and never stops on its own, however large the counter gets.
     /// </summary>
@@ -33,7 +26,7 @@ public partial class GameManager : MonoBehaviour {
                 if (PlayerPrefs.GetInt("completedmission34") == 0 && PlayerPrefs.GetInt("completedmission33") == 1 && PlayerPrefs.GetInt("completedmission32") == 1 && PlayerPrefs.GetInt("completedmission31") == 1 && PlayerPrefs.GetInt("completedmission30") == 1 && PlayerPrefs.GetInt("completedmission29") == 1 && PlayerPrefs.GetInt("completedmission28") == 1 && PlayerPrefs.GetInt("completedmission27") == 1 && PlayerPrefs.GetInt("completedmission26") == 1 && PlayerPrefs.GetInt("completedmission25") == 1 && PlayerPrefs.GetInt("completedmission24") == 1 && PlayerPrefs.GetInt("completedmission23") == 1 && PlayerPrefs.GetInt("completedmission22") == 1 && PlayerPrefs.GetInt("completedmission21") == 1 && PlayerPrefs.GetInt("completedmission20") == 1 && PlayerPrefs.GetInt("completedmission19") == 1 && PlayerPrefs.GetInt("completedmission18") == 1 && PlayerPrefs.GetInt("completedmission17") == 1 && PlayerPrefs.GetInt("completedmission16") == 1 && PlayerPrefs.GetInt("completedmission15") == 1 && PlayerPrefs.GetInt("completedmission14") == 1 && PlayerPrefs.GetInt("completedmission13") == 1 && PlayerPrefs.GetInt("completedmission12") == 1 && PlayerPrefs.GetInt("completedmission11") == 1 && PlayerPrefs.GetInt("completedmission10") == 1 && PlayerPrefs.GetInt("completedmission9") == 1 && PlayerPrefs.GetInt("completedmission8") == 1 && PlayerPrefs.GetInt("completedmission7") == 1 && PlayerPrefs.GetInt("completedmission6") == 1 && PlayerPrefs.GetInt("completedmission5") == 1 && PlayerPrefs.GetInt("completedmission4") == 1 && PlayerPrefs.GetInt("completedmission3") == 1 && PlayerPrefs.GetInt("completedmission2") == 1 && PlayerPrefs.GetInt("completedmission1") == 1)
                 {
                     missionPopup.SetActive(true);
-                    // mission34task3 is the popup text. It is declared just below this method.
+                    // mission34task3 is the popup text.
                     missionPopupLabel.text = mission34task3;
                     StartCoroutine(missionPopupClose(3f));
                 }
@@ -44,9 +37,6 @@ public partial class GameManager : MonoBehaviour {
             else { CancelInvoke("commonmissionthirty"); missionClickBool[14] = false; }
         }
     }
-    /// <summary>
-    /// Text shown in the mission popup for the tapping task.
-    /// </summary>
     /// <summary>
     /// Buys one level of operation 0. Every handler below follows this order: check cash, pay,
     /// raise level, log analytics, add the current benefit to a total, then raise the benefit and

@@ -6,7 +6,7 @@ using UnityEngine.Analytics;
 public partial class GameManager : MonoBehaviour
 {
     /// <summary>
-    /// Buys one level of operations slot 21, the only action here that spends "moonscore". Every
+    /// Buys one level of operations slot 21, paid for with "moonscore". Every
     /// value is kept in PlayerPrefs as a decimal BigInteger string, so each step parses, computes
     /// and writes the result back as a string.
     /// </summary>

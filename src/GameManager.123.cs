@@ -805,7 +805,7 @@ public partial class GameManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Buys the next of three levels for reputation slot 7, as ThrusterClick does for slot 6.
+    /// Buys the next of three levels for reputation slot 7, as ThrusterClick does for slot 5.
     /// The saved "CandymanClick" value is the step: 0, 1 or 2 picks the purchase. Level 1 doubles
     /// the price, level 2 raises it 2.5 times, and level 3 marks the slot done and unlocks slot 8.
     /// </summary>
@@ -1170,7 +1170,7 @@ public partial class GameManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Buys the next of three levels for reputation slot 8, as ThrusterClick does for slot 7.
+    /// Buys the next of three levels for reputation slot 8, as ThrusterClick does for slot 5.
     /// The saved "PusherClick" value is the step: 0, 1 or 2 picks the purchase. Level 1 doubles
     /// the price, level 2 raises it 2.5 times, and level 3 marks the slot done and unlocks slot 9.
     /// </summary>
@@ -1537,7 +1537,7 @@ public partial class GameManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Buys the next of three levels for reputation slot 9, as ThrusterClick does for slot 8.
+    /// Buys the next of three levels for reputation slot 9, as ThrusterClick does for slot 5.
     /// The saved "BagmanClick" value is the step: 0, 1 or 2 picks the purchase. Level 1 doubles
     /// the price, level 2 raises it 2.5 times, and level 3 marks the slot done and unlocks slot 10.
     /// </summary>

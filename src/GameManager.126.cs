@@ -4,9 +4,6 @@ using System.Numerics;
 using UnityEngine.Advertisements;
 public partial class GameManager : MonoBehaviour
 {
-	/// <summary>
-	/// Holds the cash left after the latest purchase.
-	/// </summary>
 
 
 
@@ -14,9 +11,6 @@ public partial class GameManager : MonoBehaviour
 	
 
 
-	/// <summary>
-	/// Copy of the saved "tatalreput" value, refreshed at each level.
-	/// </summary>
 
 	/// <summary>
 	/// Buys the next level of reputation slot 12. The purchase count is stored under

@@ -7,7 +7,7 @@ public partial class GameManager : MonoBehaviour
 {
 
     /// <summary>
-    /// Each call buys one level of territory 27, moving the saved "DrugLordClick" stage from 0 to
+    /// Each call buys one level of reputation rank 27, moving the saved "DrugLordClick" stage from 0 to
     /// 1, 1 to 2, or 2 to 3. At stage 3 no branch matches, so further clicks do nothing. A purchase
     /// happens only when gamescore is at least reputationPrice27. Otherwise the store popup opens
     /// and no saved value changes.
@@ -323,7 +323,7 @@ public partial class GameManager : MonoBehaviour
             else if (PlayerPrefs.GetInt("DrugLordClick") == 2)
             {
 
-                // Stage 2 buys the last level and unlocks territory 28.
+                // Stage 2 buys the last level and unlocks rank 28.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore"))
                     >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice27")))
                 {
@@ -424,7 +424,7 @@ public partial class GameManager : MonoBehaviour
                     {
                         reputationTransperntBox[i].gameObject.SetActive(false);
                     }
-                    // After the final level the visible box moves to index 28, the territory
+                    // After the final level the visible box moves to index 28, the rank
                     // unlocked below.
                     reputationTransperntBox[28].gameObject.SetActive(true);
 
@@ -433,7 +433,7 @@ public partial class GameManager : MonoBehaviour
 
 
                     PlayerPrefs.SetInt("DrugLordClick", 3);
-                    // Saving the unlock flag for territory 28 makes its own purchase method
+                    // Saving the unlock flag for rank 28 makes its own purchase method
                     // usable, since that method checks this flag.
                     PlayerPrefs.SetInt("reputationlock28", 1);
                     updateExtra();
@@ -449,7 +449,7 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("reputationPrice28", newPrice.ToString());
                     reputationPrice[28].text = Calculations(PlayerPrefs.GetString("reputationPrice28").ToString());
 
-                    // Territory 28 starts with this benefit text, and its label follows the same
+                    // Rank 28 starts with this benefit text, and its label follows the same
                     // tier suffix rules.
                     PlayerPrefs.SetString("reputationBenifit28", "10ae");
                     if (PlayerPrefs.GetInt("bongBarValue0") == 4)
@@ -504,7 +504,7 @@ public partial class GameManager : MonoBehaviour
                     {
                         reputationBenifit[28].text = PlayerPrefs.GetString("reputationBenifit28").ToString();
                     }
-                    // The lock is hidden and the benefit label is shown, so territory 28 appears
+                    // The lock is hidden and the benefit label is shown, so rank 28 appears
                     // purchasable.
                     reputationLock[28].gameObject.SetActive(false);
                     reputationBenifit[28].gameObject.SetActive(true);

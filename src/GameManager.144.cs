@@ -7,7 +7,7 @@ public partial class GameManager : MonoBehaviour
 {
 
     /// <summary>
-    /// Buys the next level of the first moon tier. The step is kept in the "moonJunkieClick" pref
+    /// Buys the next level of moon tier 1. The step is kept in the "moonJunkieClick" pref
     /// (0, 1, 2, then 3 once finished), so each click runs one branch only; at 3 or any other value
     /// nothing happens.
     /// </summary>
