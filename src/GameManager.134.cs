@@ -46,7 +46,7 @@ public partial class GameManager : MonoBehaviour
 						PlayerPrefs.SetInt("R21.earth.lvl_1", 1);
 					}
 					// Level 1 doubles the price, for example 1000 becomes 2000.
-					PlayerPrefs.SetString("reputationPrice20", (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice20")) * (System.Numerics.BigInteger)2).ToString());
+					PlayerPrefs.SetString("reputationPrice20", (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice20")) * 2).ToString());
 					(reputationPrice[20]).text = Calculations(PlayerPrefs.GetString("reputationPrice20").ToString());
 					// The benefit text is a fixed string for each level. The label then adds a
 					// bonus chosen by "bongBarValue0".

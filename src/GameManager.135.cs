@@ -56,7 +56,7 @@ public partial class GameManager : MonoBehaviour
                     }
                     // Level 1 doubles the price, for example 100 becomes 200, and the new price is
                     // what level 2 is charged.
-                    BigInteger DoblePrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21")) * (BigInteger)2;
+                    BigInteger DoblePrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21")) * 2;
                     PlayerPrefs.SetString("reputationPrice21", DoblePrice.ToString());
                     reputationPrice[21].text = Calculations(PlayerPrefs.GetString("reputationPrice21"));
                     // The benefit is saved before the label is built, because the branches below
