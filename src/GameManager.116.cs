@@ -579,7 +579,7 @@ public partial class GameManager : MonoBehaviour {
             "160000000000000000000000000000000", "900000000000000000000000000000000",
             "18000000000000000000000000000000000"
         };
-        for (int i = 0; i < 29; i++)
+        for (int i = 0; i < reputationClickKey.Length; i++)
         {
             int clicks = PlayerPrefs.GetInt(reputationClickKey[i]);
             if (clicks >= (i == 0 ? 2 : 3))
