@@ -23,8 +23,8 @@ public partial class GameManager : MonoBehaviour
             // by 100. BigInteger division drops the remainder, so score 7 gives 1050 / 100 = 10,
             // and score 1000 gives 1500. Dividing first would lose small scores: 7 / 100 = 0, then
             // 0 * 150 = 0. gamescore must hold an integer string, or Parse throws.
-            BigInteger gamescorePerSecond11 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("150"));
-            BigInteger coin11 = BigInteger.Divide(gamescorePerSecond11, BigInteger.Parse("100"));
+            BigInteger scoreTimes150Task1 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("150"));
+            BigInteger coin11 = BigInteger.Divide(scoreTimes150Task1, BigInteger.Parse("100"));
             // The price is stored as a string because a BigInteger can exceed the int range of
             // PlayerPrefs.SetInt.
             PlayerPrefs.SetString("missionrewardtext1", coin11.ToString());
@@ -33,15 +33,15 @@ public partial class GameManager : MonoBehaviour
             missionPriceLabel[0].text = "Skip for\n$ " + Calculations(PlayerPrefs.GetString("missionrewardtext1"));
 
             // Same formula on the same score, so all three missions get the same skip price.
-            BigInteger gamescorePerSecond12 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("150"));
-            BigInteger coin12 = BigInteger.Divide(gamescorePerSecond12, BigInteger.Parse("100"));
+            BigInteger scoreTimes150Task2 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("150"));
+            BigInteger coin12 = BigInteger.Divide(scoreTimes150Task2, BigInteger.Parse("100"));
             PlayerPrefs.SetString("missionrewardtext2", coin12.ToString());
             missionPriceLabel[1].text = "Skip for\n$ " + Calculations(PlayerPrefs.GetString("missionrewardtext2"));
 
             // Third slot. missionPriceLabel must have at least three entries, or the index below
             // throws.
-            BigInteger gamescorePerSecond13 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("150"));
-            BigInteger coin13 = BigInteger.Divide(gamescorePerSecond13, BigInteger.Parse("100"));
+            BigInteger scoreTimes150Task3 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("150"));
+            BigInteger coin13 = BigInteger.Divide(scoreTimes150Task3, BigInteger.Parse("100"));
             PlayerPrefs.SetString("missionrewardtext3", coin13.ToString());
             missionPriceLabel[2].text = "Skip for\n$ " + Calculations(PlayerPrefs.GetString("missionrewardtext3"));
             // The missions icon is shown only from this point, once the prices exist.

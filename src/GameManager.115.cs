@@ -49,8 +49,8 @@ public partial class GameManager : MonoBehaviour
             // The current benefit is added to total capacity before the benefit grows, so the
             // player gets the value the label showed before the click. This step must come before
             // the benefit increase below, or each buy would pay out one step too much.
-            BigInteger moonoperationsBenifitoperator = BigInteger.Parse(PlayerPrefs.GetString("moontotalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit21"));
-            PlayerPrefs.SetString("moontotalcapacity", moonoperationsBenifitoperator.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("moontotalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit21"));
+            PlayerPrefs.SetString("moontotalcapacity", newTotal.ToString());
 
 
 
@@ -121,8 +121,8 @@ public partial class GameManager : MonoBehaviour
 
             // The benefit is added to total hours before it grows, so the player gets the benefit
             // value that was shown before the click.
-            BigInteger moonoperationsBenifitoperator = BigInteger.Parse(PlayerPrefs.GetString("moontotalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit22"));
-            PlayerPrefs.SetString("moontotalhrs", moonoperationsBenifitoperator.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("moontotalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit22"));
+            PlayerPrefs.SetString("moontotalhrs", newTotal.ToString());
 
             // The benefit grows by a fixed 3000000000000000000000 on each buy, while the price
             // below doubles.
@@ -179,8 +179,8 @@ public partial class GameManager : MonoBehaviour
 
             // The capacity is raised by the current benefit first, and the benefit then grows by a
             // fixed 8800000000000000000000.
-            BigInteger moonoperationsBenifitoperator = BigInteger.Parse(PlayerPrefs.GetString("moontotalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit23"));
-            PlayerPrefs.SetString("moontotalcapacity", moonoperationsBenifitoperator.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("moontotalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit23"));
+            PlayerPrefs.SetString("moontotalcapacity", newTotal.ToString());
 
             BigInteger moonoperationsBenifit23operator = BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit23")) + BigInteger.Parse("8800000000000000000000");
             PlayerPrefs.SetString("moonoperationsBenifit23", moonoperationsBenifit23operator.ToString());
@@ -235,8 +235,8 @@ public partial class GameManager : MonoBehaviour
 
             // The hours are raised by the current benefit first, and the benefit then grows by a
             // fixed 7770000000000000000000.
-            BigInteger moonoperationsBenifitoperator = BigInteger.Parse(PlayerPrefs.GetString("moontotalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit24"));
-            PlayerPrefs.SetString("moontotalhrs", moonoperationsBenifitoperator.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("moontotalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit24"));
+            PlayerPrefs.SetString("moontotalhrs", newTotal.ToString());
 
             BigInteger moonoperationsBenifit24operator = BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit24")) + BigInteger.Parse("7770000000000000000000");
             PlayerPrefs.SetString("moonoperationsBenifit24", moonoperationsBenifit24operator.ToString());
@@ -292,8 +292,8 @@ public partial class GameManager : MonoBehaviour
 
             // The capacity is raised by the current benefit first, and the benefit then grows by a
             // fixed 14000000000000000000000.
-            BigInteger moonoperationsBenifitoperator = BigInteger.Parse(PlayerPrefs.GetString("moontotalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit25"));
-            PlayerPrefs.SetString("moontotalcapacity", moonoperationsBenifitoperator.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("moontotalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit25"));
+            PlayerPrefs.SetString("moontotalcapacity", newTotal.ToString());
 
             BigInteger moonoperationsBenifit25operator = BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit25")) + BigInteger.Parse("14000000000000000000000");
             PlayerPrefs.SetString("moonoperationsBenifit25", moonoperationsBenifit25operator.ToString());
@@ -348,8 +348,8 @@ public partial class GameManager : MonoBehaviour
 
             // The hours are raised by the current benefit first, and the benefit then grows by a
             // fixed 200000000000000000000000.
-            BigInteger moonoperationsBenifitoperator = BigInteger.Parse(PlayerPrefs.GetString("moontotalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit26"));
-            PlayerPrefs.SetString("moontotalhrs", moonoperationsBenifitoperator.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("moontotalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit26"));
+            PlayerPrefs.SetString("moontotalhrs", newTotal.ToString());
 
             BigInteger moonoperationsBenifit26operator = BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit26")) + BigInteger.Parse("200000000000000000000000");
             PlayerPrefs.SetString("moonoperationsBenifit26", moonoperationsBenifit26operator.ToString());
@@ -403,8 +403,8 @@ public partial class GameManager : MonoBehaviour
 
             // The capacity is raised by the current benefit first, and the benefit then grows by a
             // fixed 400000000000000000000000.
-            BigInteger moonoperationsBenifitoperator = BigInteger.Parse(PlayerPrefs.GetString("moontotalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit27"));
-            PlayerPrefs.SetString("moontotalcapacity", moonoperationsBenifitoperator.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("moontotalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit27"));
+            PlayerPrefs.SetString("moontotalcapacity", newTotal.ToString());
 
             BigInteger moonoperationsBenifit27operator = BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit27")) + BigInteger.Parse("400000000000000000000000");
             PlayerPrefs.SetString("moonoperationsBenifit27", moonoperationsBenifit27operator.ToString());
@@ -479,8 +479,8 @@ public partial class GameManager : MonoBehaviour
 
             // The hours are raised by the current benefit first, and the benefit then grows by a
             // fixed 600000000000000000000000.
-            BigInteger moonoperationsBenifitoperator = BigInteger.Parse(PlayerPrefs.GetString("moontotalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit28"));
-            PlayerPrefs.SetString("moontotalhrs", moonoperationsBenifitoperator.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("moontotalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit28"));
+            PlayerPrefs.SetString("moontotalhrs", newTotal.ToString());
 
             BigInteger moonoperationsBenifit28operator = BigInteger.Parse(PlayerPrefs.GetString("moonoperationsBenifit28")) + BigInteger.Parse("600000000000000000000000");
             PlayerPrefs.SetString("moonoperationsBenifit28", moonoperationsBenifit28operator.ToString());

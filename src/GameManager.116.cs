@@ -443,17 +443,17 @@ public partial class GameManager : MonoBehaviour {
                 // "territoriesPriceBong", using integer division. For example, a base of 200 at
                 // 10% gives 200*10/100 = 20, leaving 180. The loop bound must match the length of
                 // territoriesPrice.
-                BigInteger virusHealth = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("territoriesPriceBong" + i)), BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue4").ToString()));
-                BigInteger Eventhealth = BigInteger.Divide(virusHealth, BigInteger.Parse("100"));
-                BigInteger healthMinus = BigInteger.Parse(PlayerPrefs.GetString("territoriesPriceBong" + i)) - Eventhealth;
+                BigInteger discountTimes100 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("territoriesPriceBong" + i)), BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue4").ToString()));
+                BigInteger discount = BigInteger.Divide(discountTimes100, BigInteger.Parse("100"));
+                BigInteger discountedBase = BigInteger.Parse(PlayerPrefs.GetString("territoriesPriceBong" + i)) - discount;
 
 
                 // The discounted base is doubled once per territory level: 180 at level 3 gives
                 // 180*8 = 1440. The base key is never rewritten, so each purchase works from the
                 // undiscounted base and the total percentage, and discounts never stack on each
                 // other. "territoriesLevel" must hold an integer string, or int.Parse throws.
-                BigInteger territotypri = healthMinus * BigInteger.Pow(BigInteger.Parse("2"), int.Parse(PlayerPrefs.GetString("territoriesLevel" + i)));
-                PlayerPrefs.SetString("territoriesPrice" + i, territotypri.ToString());
+                BigInteger newPrice = discountedBase * BigInteger.Pow(BigInteger.Parse("2"), int.Parse(PlayerPrefs.GetString("territoriesLevel" + i)));
+                PlayerPrefs.SetString("territoriesPrice" + i, newPrice.ToString());
                 territoriesPrice[i].text = Calculations(PlayerPrefs.GetString("territoriesPrice" + i));
             }
 
@@ -515,13 +515,13 @@ public partial class GameManager : MonoBehaviour {
                 // This is the same recomputation as track 4, but for the 29 operations, using
                 // "operationsPriceBong", "operationsLevel" and bongPercentageValue6.
                 // OperationsPrice must have at least 29 entries.
-                BigInteger virusHealth = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("operationsPriceBong" + i)), BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue6").ToString()));
-                BigInteger Eventhealth = BigInteger.Divide(virusHealth, BigInteger.Parse("100"));
-                BigInteger healthMinus = BigInteger.Parse(PlayerPrefs.GetString("operationsPriceBong" + i)) - Eventhealth;
+                BigInteger discountTimes100 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("operationsPriceBong" + i)), BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue6").ToString()));
+                BigInteger discount = BigInteger.Divide(discountTimes100, BigInteger.Parse("100"));
+                BigInteger discountedBase = BigInteger.Parse(PlayerPrefs.GetString("operationsPriceBong" + i)) - discount;
 
 
-                BigInteger territotypri = healthMinus * BigInteger.Pow(BigInteger.Parse("2"), int.Parse(PlayerPrefs.GetString("operationsLevel" + i)));
-                PlayerPrefs.SetString("operationsPrice" + i, territotypri.ToString());
+                BigInteger newPrice = discountedBase * BigInteger.Pow(BigInteger.Parse("2"), int.Parse(PlayerPrefs.GetString("operationsLevel" + i)));
+                PlayerPrefs.SetString("operationsPrice" + i, newPrice.ToString());
                 OperationsPrice[i].text = Calculations(PlayerPrefs.GetString("operationsPrice" + i));
             }
             bongMenu7Bool = false;

@@ -370,8 +370,8 @@ public partial class GameManager : MonoBehaviour
                     // Parsing and writing the price back rewrites the stored text in canonical
                     // form, so "007" becomes "7". It also throws if reputationPrice11 is missing
                     // or not numeric, after perk 10 has already been marked complete.
-                    BigInteger toInt = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice11"));
-                    PlayerPrefs.SetString("reputationPrice11", toInt.ToString());
+                    BigInteger nextTierPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice11"));
+                    PlayerPrefs.SetString("reputationPrice11", nextTierPrice.ToString());
                     reputationPrice[11].text = Calculations(PlayerPrefs.GetString("reputationPrice11"));
 
                     // The benefit for perk 11 starts at level 0, so the "Completed" checks below

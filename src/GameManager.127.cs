@@ -42,8 +42,8 @@ public partial class GameManager : MonoBehaviour {
 						PlayerPrefs.SetInt ("R14.earth.lvl_1", 1);
 					}
 					// After level 1 the price doubles, for example 5 becomes 10.
-					BigInteger aa = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice13")) * 2;
-					PlayerPrefs.SetString ("reputationPrice13", aa.ToString ());
+					BigInteger doubledPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice13")) * 2;
+					PlayerPrefs.SetString ("reputationPrice13", doubledPrice.ToString ());
 					reputationPrice [13].text = Calculations (PlayerPrefs.GetString ("reputationPrice13"));
 
 					PlayerPrefs.SetString ("reputationBenifit13", "20T");
@@ -120,9 +120,9 @@ public partial class GameManager : MonoBehaviour {
 
 					// Price grows by 2.5x through multiplying by 25 before dividing by 10, so the
 					// fraction is truncated only once. For example, 7 becomes 175 / 10 = 17.
-					BigInteger a = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice13")), BigInteger.Parse ("25"));
-					BigInteger aa = BigInteger.Divide (a, BigInteger.Parse ("10"));
-					PlayerPrefs.SetString ("reputationPrice13", aa.ToString ());
+					BigInteger priceTimes25 = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice13")), BigInteger.Parse ("25"));
+					BigInteger newPrice = BigInteger.Divide (priceTimes25, BigInteger.Parse ("10"));
+					PlayerPrefs.SetString ("reputationPrice13", newPrice.ToString ());
 					reputationPrice [13].text = Calculations (PlayerPrefs.GetString ("reputationPrice13"));
 					PlayerPrefs.SetString ("reputationBenifit13", "50T");
 	
@@ -268,8 +268,8 @@ public partial class GameManager : MonoBehaviour {
 
 					// This needs reputationPrice14 to be stored already as an integer string. The
 					// parse and write-back store it again in BigInteger's own format.
-					BigInteger aa = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice14"));
-					PlayerPrefs.SetString ("reputationPrice14", aa.ToString ());
+					BigInteger nextTierPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice14"));
+					PlayerPrefs.SetString ("reputationPrice14", nextTierPrice.ToString ());
 					reputationPrice [14].text = Calculations (PlayerPrefs.GetString ("reputationPrice14"));
 
 					PlayerPrefs.SetString ("reputationBenifit14", "100T");

@@ -234,8 +234,8 @@ public partial class GameManager : MonoBehaviour {
                     // Parsing and rewriting stores the tier 19 price in BigInteger's canonical
                     // form, so "0050" becomes "50". It throws FormatException if the saved text is
                     // not an integer, before the label reads it.
-                    BigInteger add = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice19"));
-                    PlayerPrefs.SetString ("reputationPrice19", add.ToString ());
+                    BigInteger nextTierPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice19"));
+                    PlayerPrefs.SetString ("reputationPrice19", nextTierPrice.ToString ());
                     reputationPrice [19].text = Calculations (PlayerPrefs.GetString ("reputationPrice19"));
                     PlayerPrefs.SetString ("reputationBenifit19", "10ab");
                     if (PlayerPrefs.GetInt ("bongBarValue0") == 4) {

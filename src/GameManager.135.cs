@@ -56,8 +56,8 @@ public partial class GameManager : MonoBehaviour
                     }
                     // Level 1 doubles the price, for example 100 becomes 200, and the new price is
                     // what level 2 is charged.
-                    BigInteger DoblePrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21")) * 2;
-                    PlayerPrefs.SetString("reputationPrice21", DoblePrice.ToString());
+                    BigInteger doubledPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21")) * 2;
+                    PlayerPrefs.SetString("reputationPrice21", doubledPrice.ToString());
                     reputationPrice[21].text = Calculations(PlayerPrefs.GetString("reputationPrice21"));
                     // The benefit is saved before the label is built, because the branches below
                     // read it back from PlayerPrefs.
@@ -209,9 +209,9 @@ public partial class GameManager : MonoBehaviour
                     // Level 2 price rises by 2.5 times. Multiplying by 25 before dividing by 10
                     // keeps the half step that a direct multiply could not hold. Integer division
                     // drops any remainder: 200 becomes 500, and 3 becomes 7 (75 / 10).
-                    BigInteger DoblePrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21")), BigInteger.Parse("25"));
-                    BigInteger tenth = BigInteger.Divide(DoblePrice, BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("reputationPrice21", tenth.ToString());
+                    BigInteger priceTimes25 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21")), BigInteger.Parse("25"));
+                    BigInteger newPrice = BigInteger.Divide(priceTimes25, BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("reputationPrice21", newPrice.ToString());
                     reputationPrice[21].text = Calculations(PlayerPrefs.GetString("reputationPrice21"));
                     PlayerPrefs.SetString("reputationBenifit21", "5ac");
                     if (PlayerPrefs.GetInt("bongBarValue0") == 4)

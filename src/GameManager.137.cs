@@ -54,8 +54,8 @@ public partial class GameManager : MonoBehaviour
                         PlayerPrefs.SetInt("R24.earth.lvl_1", 1);
                     }
                     //next resputation prize  
-                    BigInteger TempbongBar1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23")) * 2;
-                    PlayerPrefs.SetString("reputationPrice23",TempbongBar1.ToString());
+                    BigInteger doubledPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23")) * 2;
+                    PlayerPrefs.SetString("reputationPrice23",doubledPrice.ToString());
                     reputationPrice[23].text = Calculations(PlayerPrefs.GetString("reputationPrice23"));
 
                     //next reputation benefit 
@@ -421,8 +421,8 @@ public partial class GameManager : MonoBehaviour
 
 
                     //Next Level reputatuion Price
-                    BigInteger TempbongBar1 =  BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24"));
-                    PlayerPrefs.SetString("reputationPrice24", TempbongBar1.ToString());                  
+                    BigInteger nextTierPrice =  BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24"));
+                    PlayerPrefs.SetString("reputationPrice24", nextTierPrice.ToString());                  
                     reputationPrice[24].text = Calculations(PlayerPrefs.GetString("reputationPrice24"));
 
                     //Next Level Reputation Benifits

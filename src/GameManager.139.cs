@@ -35,8 +35,8 @@ public partial class GameManager : MonoBehaviour {
 					}
 
 					// The first upgrade doubles the price, e.g. 1000 becomes 2000.
-					BigInteger rep25_render_1 = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice25")) * 2;
-					PlayerPrefs.SetString ("reputationPrice25", rep25_render_1.ToString ());
+					BigInteger doubledPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice25")) * 2;
+					PlayerPrefs.SetString ("reputationPrice25", doubledPrice.ToString ());
 					reputationPrice [25].text = Calculations (PlayerPrefs.GetString ("reputationPrice25"));
 					PlayerPrefs.SetString ("reputationBenifit25", "20ad");
 					// bongBarValue0 values 1 to 4 add a 5, 10, 15 or 20 % suffix. Any other value
@@ -137,9 +137,9 @@ public partial class GameManager : MonoBehaviour {
 					// integer division, which truncates. For example, 2000 becomes 5000 and 1001
 					// becomes 2502. Multiplying first keeps the half units that dividing first
 					// would lose.
-					BigInteger rep25_render_2 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25")), BigInteger.Parse("25"));
-					BigInteger rep25_render_2_a = BigInteger.Divide(rep25_render_2, BigInteger.Parse("10"));
-					PlayerPrefs.SetString("reputationPrice25", rep25_render_2_a.ToString());
+					BigInteger priceTimes25 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25")), BigInteger.Parse("25"));
+					BigInteger newPrice = BigInteger.Divide(priceTimes25, BigInteger.Parse("10"));
+					PlayerPrefs.SetString("reputationPrice25", newPrice.ToString());
 					reputationPrice [25].text = Calculations (PlayerPrefs.GetString ("reputationPrice25"));
 					PlayerPrefs.SetString ("reputationBenifit25", "50ad");
 
@@ -257,8 +257,8 @@ public partial class GameManager : MonoBehaviour {
 					// Parsing and re-saving puts the stored price of item 26 into the canonical
 					// BigInteger form, e.g. "007" is saved as "7". It throws if the stored value
 					// is not an integer.
-					BigInteger rep26_render_2 = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice26"));
-					PlayerPrefs.SetString ("reputationPrice26", rep26_render_2.ToString ());
+					BigInteger nextTierPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice26"));
+					PlayerPrefs.SetString ("reputationPrice26", nextTierPrice.ToString ());
 					reputationPrice [26].text = Calculations (PlayerPrefs.GetString ("reputationPrice26"));
 					PlayerPrefs.SetString ("reputationBenifit26", "100ad");
 

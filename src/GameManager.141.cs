@@ -229,13 +229,13 @@ public partial class GameManager : MonoBehaviour
 
 
                     //double second=second*2.5; and third level=third*2.5
-                    BigInteger lvlConversion = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice27")), BigInteger.Parse("25"));
+                    BigInteger priceTimes25 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice27")), BigInteger.Parse("25"));
                     // Multiplying by 25 before dividing by 10 gives a ×2.5 step in integer maths,
                     // with the fraction truncated. For example, 2000 becomes 50000 / 10 = 5000,
                     // and 1001 becomes 25025 / 10 = 2502. Dividing first would lose more, since
                     // 1001 / 10 * 25 = 2500.
-                    BigInteger lvlConversion2 = BigInteger.Divide(lvlConversion, BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("reputationPrice27", lvlConversion2.ToString());
+                    BigInteger newPrice = BigInteger.Divide(priceTimes25, BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("reputationPrice27", newPrice.ToString());
 
                     reputationPrice[27].text = Calculations(PlayerPrefs.GetString("reputationPrice27").ToString());
 

@@ -158,8 +158,8 @@ public partial class GameManager : MonoBehaviour
 
                 // The second price rise is ×25 followed by ÷10, i.e. ×2.5 in integer arithmetic. A
                 // price of 200 becomes 500, and 3 becomes 7 because 75 ÷ 10 truncates.
-                System.Numerics.BigInteger zooming = System.Numerics.BigInteger.Multiply(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice0")), System.Numerics.BigInteger.Parse(25.ToString()));
-                System.Numerics.BigInteger COST = System.Numerics.BigInteger.Divide(zooming, System.Numerics.BigInteger.Parse(10.ToString()));
+                System.Numerics.BigInteger priceTimes25 = System.Numerics.BigInteger.Multiply(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice0")), System.Numerics.BigInteger.Parse(25.ToString()));
+                System.Numerics.BigInteger COST = System.Numerics.BigInteger.Divide(priceTimes25, System.Numerics.BigInteger.Parse(10.ToString()));
                 PlayerPrefs.SetString("moonreputationPrice0", COST.ToString());
                 moonreputationPriceOrg[0].text = Calculations(PlayerPrefs.GetString("moonreputationPrice0"));
 

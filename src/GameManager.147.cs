@@ -46,9 +46,9 @@ public partial class GameManager : MonoBehaviour
                     }
                     // Level 1 doubles the price for the next purchase, for example 5000 becomes
                     // 10000.
-                    BigInteger abc = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice4")) * 2;
+                    BigInteger doubledPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice4")) * 2;
 
-                    PlayerPrefs.SetString("moonreputationPrice4", abc.ToString());
+                    PlayerPrefs.SetString("moonreputationPrice4", doubledPrice.ToString());
                     moonreputationPriceOrg[4].text = Calculations(PlayerPrefs.GetString("moonreputationPrice4"));
                     // The benefit is saved as display text, not a number. The bonus suffix below
                     // is only added when the label is built, so the saved string stays the bare

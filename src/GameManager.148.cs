@@ -46,8 +46,8 @@ public partial class GameManager : MonoBehaviour
                         PlayerPrefs.SetInt("R6.moon.lvl_1", 1);
                     }
                     // After level 1 the price doubles. Example: a price of 50000 becomes 100000.
-                    BigInteger b = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice5")) * 2;
-                    PlayerPrefs.SetString("moonreputationPrice5", b.ToString());
+                    BigInteger doubledPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice5")) * 2;
+                    PlayerPrefs.SetString("moonreputationPrice5", doubledPrice.ToString());
                     moonreputationPriceOrg[5].text = Calculations(PlayerPrefs.GetString("moonreputationPrice5"));
                     // The bonus string is stored without any percentage, and only the label gets
                     // the " + N % " suffix. Re-reading the stored text keeps the suffix from being

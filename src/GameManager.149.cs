@@ -40,8 +40,8 @@ public partial class GameManager : MonoBehaviour {
                     // later purchases or sessions.
                     if (PlayerPrefs.GetInt("R7.moon.lvl_1") == 0) { Analytics.CustomEvent("R7.moon.lvl_1"); PlayerPrefs.SetInt("R7.moon.lvl_1", 1); }
                     // The price doubles for the next level. For example, 1000 becomes 2000.
-                    BigInteger moonmultiPly = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice6")) * 2;
-                    PlayerPrefs.SetString("moonreputationPrice6", moonmultiPly.ToString());
+                    BigInteger doubledPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice6")) * 2;
+                    PlayerPrefs.SetString("moonreputationPrice6", doubledPrice.ToString());
                     moonreputationPriceOrg[6].text = Calculations(PlayerPrefs.GetString("moonreputationPrice6"));
                     // The base income text is saved first. The label below adds the bonus suffix
                     // only for display, so the suffix never reaches PlayerPrefs.
@@ -116,8 +116,8 @@ public partial class GameManager : MonoBehaviour {
                     // divided by 10. BigInteger division truncates, so 2000 becomes 5000 and 1001
                     // becomes 2502.
                     BigInteger tempValue = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice6")), BigInteger.Parse("25"));
-                    BigInteger moonmultiPly = BigInteger.Divide(tempValue, BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("moonreputationPrice6", moonmultiPly.ToString());
+                    BigInteger newPrice = BigInteger.Divide(tempValue, BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("moonreputationPrice6", newPrice.ToString());
                     moonreputationPriceOrg[6].text = Calculations(PlayerPrefs.GetString("moonreputationPrice6"));
                     // Base income for level 2. Bonus display follows the same tier rules as level
                     // 1.
@@ -227,8 +227,8 @@ public partial class GameManager : MonoBehaviour {
                     // Slot 7's price is kept as already saved. This requires
                     // "moonreputationPrice7" to hold an integer string at this point, or Parse
                     // throws.
-                    BigInteger mutiply = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice7"));
-                    PlayerPrefs.SetString("moonreputationPrice7", mutiply.ToString());
+                    BigInteger nextTierPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice7"));
+                    PlayerPrefs.SetString("moonreputationPrice7", nextTierPrice.ToString());
                     moonreputationPriceOrg[7].text = Calculations(PlayerPrefs.GetString("moonreputationPrice7"));
                     // Starting income text for slot 7. It gets the same bonus-tier suffix as slot
                     // 6.
