@@ -32,7 +32,7 @@ public partial class GameManager : MonoBehaviour
             // the displayed price come from the same value.
             missionPriceLabel[0].text = "Skip for\n$ " + Calculations(PlayerPrefs.GetString("missionrewardtext1"));
 
-            // Same formula on the same score, so all three missions get the same skip price.
+            // Same formula on the same score, so all three tasks get the same skip price.
             BigInteger scoreTimes150Task2 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("150"));
             BigInteger coin12 = BigInteger.Divide(scoreTimes150Task2, BigInteger.Parse("100"));
             PlayerPrefs.SetString("missionrewardtext2", coin12.ToString());
