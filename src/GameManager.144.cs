@@ -332,8 +332,7 @@ public partial class GameManager : MonoBehaviour
                     // refreshed. "moonreputationPrice2" must already hold a number or Parse
                     // throws.
                     BigInteger reputationLevelNextPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice2"));
-                    BigInteger nextLevelPrice = reputationLevelNextPrice;
-                    PlayerPrefs.SetString("moonreputationPrice2", nextLevelPrice.ToString());
+                    PlayerPrefs.SetString("moonreputationPrice2", reputationLevelNextPrice.ToString());
                     moonreputationPriceOrg[2].text = Calculations(PlayerPrefs.GetString("moonreputationPrice2"));
 
                     PlayerPrefs.SetString("moonreputationBenifit2", "120");
