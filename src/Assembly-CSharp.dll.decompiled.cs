@@ -13,17 +13,14 @@ public partial class GameManager : MonoBehaviour
 	/// </summary>
 	public void moonDrugLordClick()
 	{
-		bool flag = PlayerPrefs.GetInt("moonreputationLockOrg27") == 1;
-		if (flag)
+		if (PlayerPrefs.GetInt("moonreputationLockOrg27") == 1)
 		{
-			bool flag2 = PlayerPrefs.GetInt("moonDrugLordClick") == 0;
-			if (flag2)
+			if (PlayerPrefs.GetInt("moonDrugLordClick") == 0)
 			{
 				// BigInteger.Parse throws on a non-numeric string. The price stored after the last
 				// level is "-", which is never parsed here because the state is 3 by then and no
 				// branch reads it. Keep that write after the state reaches 3.
-				bool flag3 = BigInteger.Parse(PlayerPrefs.GetString("moonscore")) >= BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice27"));
-				if (flag3)
+				if (BigInteger.Parse(PlayerPrefs.GetString("moonscore")) >= BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice27")))
 				{
 					// Score minus price cannot go negative, because the comparison above already
 					// required score >= price.
@@ -32,8 +29,7 @@ public partial class GameManager : MonoBehaviour
 					// Scores of up to six digits go to CalculationBelow and longer ones to
 					// Calculations. For example, "999999" uses CalculationBelow and "1000000" uses
 					// Calculations.
-					bool flag4 = PlayerPrefs.GetString("moonscore").Length <= 6;
-					if (flag4)
+					if (PlayerPrefs.GetString("moonscore").Length <= 6)
 					{
 						this.moonScoreLabel.text = "M " + this.CalculationBelow(PlayerPrefs.GetString("moonscore"));
 					}
@@ -47,8 +43,7 @@ public partial class GameManager : MonoBehaviour
 					this.moonreputationLevelOrg[27].text = PlayerPrefs.GetString("moonreputationLevel27");
 					// The stored flag makes this analytics event fire once per key, even if the
 					// level is bought again after a state reset.
-					bool flag5 = PlayerPrefs.GetInt("R28.moon.lvl_1") == 0;
-					if (flag5)
+					if (PlayerPrefs.GetInt("R28.moon.lvl_1") == 0)
 					{
 						Analytics.CustomEvent("R28.moon.lvl_1");
 						PlayerPrefs.SetInt("R28.moon.lvl_1", 1);
@@ -64,11 +59,9 @@ public partial class GameManager : MonoBehaviour
 					// A "moonbongBarValue0" of 1, 2, 3 or 4 appends a bonus of 5, 10, 15 or 20
 					// percent to the label. Any other value, including 0, shows the plain benefit.
 					// A "Completed" benefit always shows as just "Completed", with no bonus.
-					bool flag6 = PlayerPrefs.GetInt("moonbongBarValue0") == 4;
-					if (flag6)
+					if (PlayerPrefs.GetInt("moonbongBarValue0") == 4)
 					{
-						bool flag7 = PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed");
-						if (flag7)
+						if (PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed"))
 						{
 							this.moonreputationBenifitOrg[27].text = "Completed";
 						}
@@ -79,11 +72,9 @@ public partial class GameManager : MonoBehaviour
 					}
 					else
 					{
-						bool flag8 = PlayerPrefs.GetInt("moonbongBarValue0") == 3;
-						if (flag8)
+						if (PlayerPrefs.GetInt("moonbongBarValue0") == 3)
 						{
-							bool flag9 = PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed");
-							if (flag9)
+							if (PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed"))
 							{
 								this.moonreputationBenifitOrg[27].text = "Completed";
 							}
@@ -94,11 +85,9 @@ public partial class GameManager : MonoBehaviour
 						}
 						else
 						{
-							bool flag10 = PlayerPrefs.GetInt("moonbongBarValue0") == 2;
-							if (flag10)
+							if (PlayerPrefs.GetInt("moonbongBarValue0") == 2)
 							{
-								bool flag11 = PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed");
-								if (flag11)
+								if (PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed"))
 								{
 									this.moonreputationBenifitOrg[27].text = "Completed";
 								}
@@ -109,11 +98,9 @@ public partial class GameManager : MonoBehaviour
 							}
 							else
 							{
-								bool flag12 = PlayerPrefs.GetInt("moonbongBarValue0") == 1;
-								if (flag12)
+								if (PlayerPrefs.GetInt("moonbongBarValue0") == 1)
 								{
-									bool flag13 = PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed");
-									if (flag13)
+									if (PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed"))
 									{
 										this.moonreputationBenifitOrg[27].text = "Completed";
 									}
@@ -159,16 +146,13 @@ public partial class GameManager : MonoBehaviour
 			{
 				// This is the second level, with the same pattern as the first but a different
 				// price step, benefit and total.
-				bool flag14 = PlayerPrefs.GetInt("moonDrugLordClick") == 1;
-				if (flag14)
+				if (PlayerPrefs.GetInt("moonDrugLordClick") == 1)
 				{
-					bool flag15 = BigInteger.Parse(PlayerPrefs.GetString("moonscore")) >= BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice27"));
-					if (flag15)
+					if (BigInteger.Parse(PlayerPrefs.GetString("moonscore")) >= BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice27")))
 					{
 						this.mynumber = BigInteger.Parse(PlayerPrefs.GetString("moonscore")) - BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice27"));
 						PlayerPrefs.SetString("moonscore", this.mynumber.ToString());
-						bool flag16 = PlayerPrefs.GetString("moonscore").Length <= 6;
-						if (flag16)
+						if (PlayerPrefs.GetString("moonscore").Length <= 6)
 						{
 							this.moonScoreLabel.text = "M " + this.CalculationBelow(PlayerPrefs.GetString("moonscore"));
 						}
@@ -178,8 +162,7 @@ public partial class GameManager : MonoBehaviour
 						}
 						PlayerPrefs.SetString("moonreputationLevel27", "2");
 						this.moonreputationLevelOrg[27].text = PlayerPrefs.GetString("moonreputationLevel27");
-						bool flag17 = PlayerPrefs.GetInt("R28.moon.lvl_2") == 0;
-						if (flag17)
+						if (PlayerPrefs.GetInt("R28.moon.lvl_2") == 0)
 						{
 							Analytics.CustomEvent("R28.moon.lvl_2");
 							PlayerPrefs.SetInt("R28.moon.lvl_2", 1);
@@ -193,11 +176,9 @@ public partial class GameManager : MonoBehaviour
 						this.moonreputationPriceOrg[27].text = this.Calculations(PlayerPrefs.GetString("moonreputationPrice27"));
 						// The level 2 benefit text replaces the level 1 text.
 						PlayerPrefs.SetString("moonreputationBenifit27", "6AE");
-						bool flag18 = PlayerPrefs.GetInt("moonbongBarValue0") == 4;
-						if (flag18)
+						if (PlayerPrefs.GetInt("moonbongBarValue0") == 4)
 						{
-							bool flag19 = PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed");
-							if (flag19)
+							if (PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed"))
 							{
 								this.moonreputationBenifitOrg[27].text = "Completed";
 							}
@@ -208,11 +189,9 @@ public partial class GameManager : MonoBehaviour
 						}
 						else
 						{
-							bool flag20 = PlayerPrefs.GetInt("moonbongBarValue0") == 3;
-							if (flag20)
+							if (PlayerPrefs.GetInt("moonbongBarValue0") == 3)
 							{
-								bool flag21 = PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed");
-								if (flag21)
+								if (PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed"))
 								{
 									this.moonreputationBenifitOrg[27].text = "Completed";
 								}
@@ -223,11 +202,9 @@ public partial class GameManager : MonoBehaviour
 							}
 							else
 							{
-								bool flag22 = PlayerPrefs.GetInt("moonbongBarValue0") == 2;
-								if (flag22)
+								if (PlayerPrefs.GetInt("moonbongBarValue0") == 2)
 								{
-									bool flag23 = PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed");
-									if (flag23)
+									if (PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed"))
 									{
 										this.moonreputationBenifitOrg[27].text = "Completed";
 									}
@@ -238,11 +215,9 @@ public partial class GameManager : MonoBehaviour
 								}
 								else
 								{
-									bool flag24 = PlayerPrefs.GetInt("moonbongBarValue0") == 1;
-									if (flag24)
+									if (PlayerPrefs.GetInt("moonbongBarValue0") == 1)
 									{
-										bool flag25 = PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed");
-										if (flag25)
+										if (PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed"))
 										{
 											this.moonreputationBenifitOrg[27].text = "Completed";
 										}
@@ -278,16 +253,13 @@ public partial class GameManager : MonoBehaviour
 				{
 					// This is the final level of rank 27. It closes this rank and opens rank 28 in
 					// the same tap.
-					bool flag26 = PlayerPrefs.GetInt("moonDrugLordClick") == 2;
-					if (flag26)
+					if (PlayerPrefs.GetInt("moonDrugLordClick") == 2)
 					{
-						bool flag27 = BigInteger.Parse(PlayerPrefs.GetString("moonscore")) >= BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice27"));
-						if (flag27)
+						if (BigInteger.Parse(PlayerPrefs.GetString("moonscore")) >= BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice27")))
 						{
 							this.mynumber = BigInteger.Parse(PlayerPrefs.GetString("moonscore")) - BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice27"));
 							PlayerPrefs.SetString("moonscore", this.mynumber.ToString());
-							bool flag28 = PlayerPrefs.GetString("moonscore").Length <= 6;
-							if (flag28)
+							if (PlayerPrefs.GetString("moonscore").Length <= 6)
 							{
 								this.moonScoreLabel.text = "M " + this.CalculationBelow(PlayerPrefs.GetString("moonscore"));
 							}
@@ -297,8 +269,7 @@ public partial class GameManager : MonoBehaviour
 							}
 							PlayerPrefs.SetString("moonreputationLevel27", "3");
 							this.moonreputationLevelOrg[27].text = PlayerPrefs.GetString("moonreputationLevel27");
-							bool flag29 = PlayerPrefs.GetInt("R28.moon.lvl_3") == 0;
-							if (flag29)
+							if (PlayerPrefs.GetInt("R28.moon.lvl_3") == 0)
 							{
 								Analytics.CustomEvent("R28.moon.lvl_3");
 								PlayerPrefs.SetInt("R28.moon.lvl_3", 1);
@@ -310,11 +281,9 @@ public partial class GameManager : MonoBehaviour
 							// Setting the benefit to "Completed" makes every bonus branch below
 							// show just "Completed".
 							PlayerPrefs.SetString("moonreputationBenifit27", "Completed");
-							bool flag30 = PlayerPrefs.GetInt("moonbongBarValue0") == 4;
-							if (flag30)
+							if (PlayerPrefs.GetInt("moonbongBarValue0") == 4)
 							{
-								bool flag31 = PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed");
-								if (flag31)
+								if (PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed"))
 								{
 									this.moonreputationBenifitOrg[27].text = "Completed";
 								}
@@ -325,11 +294,9 @@ public partial class GameManager : MonoBehaviour
 							}
 							else
 							{
-								bool flag32 = PlayerPrefs.GetInt("moonbongBarValue0") == 3;
-								if (flag32)
+								if (PlayerPrefs.GetInt("moonbongBarValue0") == 3)
 								{
-									bool flag33 = PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed");
-									if (flag33)
+									if (PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed"))
 									{
 										this.moonreputationBenifitOrg[27].text = "Completed";
 									}
@@ -340,11 +307,9 @@ public partial class GameManager : MonoBehaviour
 								}
 								else
 								{
-									bool flag34 = PlayerPrefs.GetInt("moonbongBarValue0") == 2;
-									if (flag34)
+									if (PlayerPrefs.GetInt("moonbongBarValue0") == 2)
 									{
-										bool flag35 = PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed");
-										if (flag35)
+										if (PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed"))
 										{
 											this.moonreputationBenifitOrg[27].text = "Completed";
 										}
@@ -355,11 +320,9 @@ public partial class GameManager : MonoBehaviour
 									}
 									else
 									{
-										bool flag36 = PlayerPrefs.GetInt("moonbongBarValue0") == 1;
-										if (flag36)
+										if (PlayerPrefs.GetInt("moonbongBarValue0") == 1)
 										{
-											bool flag37 = PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed");
-											if (flag37)
+											if (PlayerPrefs.GetString("moonreputationBenifit27").Contains("Completed"))
 											{
 												this.moonreputationBenifitOrg[27].text = "Completed";
 											}
@@ -403,11 +366,9 @@ public partial class GameManager : MonoBehaviour
 							// This is rank 28's level-0 benefit, shown with the same bonus rules
 							// as rank 27.
 							PlayerPrefs.SetString("moonreputationBenifit28", "12AE");
-							bool flag38 = PlayerPrefs.GetInt("moonbongBarValue0") == 4;
-							if (flag38)
+							if (PlayerPrefs.GetInt("moonbongBarValue0") == 4)
 							{
-								bool flag39 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-								if (flag39)
+								if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 								{
 									this.moonreputationBenifitOrg[28].text = "Completed";
 								}
@@ -418,11 +379,9 @@ public partial class GameManager : MonoBehaviour
 							}
 							else
 							{
-								bool flag40 = PlayerPrefs.GetInt("moonbongBarValue0") == 3;
-								if (flag40)
+								if (PlayerPrefs.GetInt("moonbongBarValue0") == 3)
 								{
-									bool flag41 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-									if (flag41)
+									if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 									{
 										this.moonreputationBenifitOrg[28].text = "Completed";
 									}
@@ -433,11 +392,9 @@ public partial class GameManager : MonoBehaviour
 								}
 								else
 								{
-									bool flag42 = PlayerPrefs.GetInt("moonbongBarValue0") == 2;
-									if (flag42)
+									if (PlayerPrefs.GetInt("moonbongBarValue0") == 2)
 									{
-										bool flag43 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-										if (flag43)
+										if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 										{
 											this.moonreputationBenifitOrg[28].text = "Completed";
 										}
@@ -448,11 +405,9 @@ public partial class GameManager : MonoBehaviour
 									}
 									else
 									{
-										bool flag44 = PlayerPrefs.GetInt("moonbongBarValue0") == 1;
-										if (flag44)
+										if (PlayerPrefs.GetInt("moonbongBarValue0") == 1)
 										{
-											bool flag45 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-											if (flag45)
+											if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 											{
 												this.moonreputationBenifitOrg[28].text = "Completed";
 											}
@@ -491,23 +446,19 @@ public partial class GameManager : MonoBehaviour
 	/// </summary>
 	public void moonDrugBaronClick()
 	{
-		bool flag = PlayerPrefs.GetInt("moonreputationLockOrg28") == 1;
-		if (flag)
+		if (PlayerPrefs.GetInt("moonreputationLockOrg28") == 1)
 		{
-			bool flag2 = PlayerPrefs.GetInt("moonDrugBaronClick") == 0;
-			if (flag2)
+			if (PlayerPrefs.GetInt("moonDrugBaronClick") == 0)
 			{
 				// This must run only while the price is numeric. After level 3 the price is "-"
 				// and the state is 3, so this path is not reached.
-				bool flag3 = BigInteger.Parse(PlayerPrefs.GetString("moonscore")) >= BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice28"));
-				if (flag3)
+				if (BigInteger.Parse(PlayerPrefs.GetString("moonscore")) >= BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice28")))
 				{
 					this.mynumber = BigInteger.Parse(PlayerPrefs.GetString("moonscore")) - BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice28"));
 					PlayerPrefs.SetString("moonscore", this.mynumber.ToString());
 					// The formatting threshold here is the same as for rank 27: six digits or
 					// fewer go to CalculationBelow.
-					bool flag4 = PlayerPrefs.GetString("moonscore").Length <= 6;
-					if (flag4)
+					if (PlayerPrefs.GetString("moonscore").Length <= 6)
 					{
 						this.moonScoreLabel.text = "M " + this.CalculationBelow(PlayerPrefs.GetString("moonscore"));
 					}
@@ -519,8 +470,7 @@ public partial class GameManager : MonoBehaviour
 					this.moonreputationLevelOrg[28].text = PlayerPrefs.GetString("moonreputationLevel28");
 					// Rank 28's analytics keys use the "R29" prefix. Each key fires once, guarded
 					// by its own stored flag.
-					bool flag5 = PlayerPrefs.GetInt("R29.moon.lvl_1") == 0;
-					if (flag5)
+					if (PlayerPrefs.GetInt("R29.moon.lvl_1") == 0)
 					{
 						Analytics.CustomEvent("R29.moon.lvl_1");
 						PlayerPrefs.SetInt("R29.moon.lvl_1", 1);
@@ -531,11 +481,9 @@ public partial class GameManager : MonoBehaviour
 					this.moonreputationPriceOrg[28].text = this.Calculations(PlayerPrefs.GetString("moonreputationPrice28"));
 					// The level 1 benefit text for rank 28.
 					PlayerPrefs.SetString("moonreputationBenifit28", "24AE");
-					bool flag6 = PlayerPrefs.GetInt("moonbongBarValue0") == 4;
-					if (flag6)
+					if (PlayerPrefs.GetInt("moonbongBarValue0") == 4)
 					{
-						bool flag7 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-						if (flag7)
+						if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 						{
 							this.moonreputationBenifitOrg[28].text = "Completed";
 						}
@@ -546,11 +494,9 @@ public partial class GameManager : MonoBehaviour
 					}
 					else
 					{
-						bool flag8 = PlayerPrefs.GetInt("moonbongBarValue0") == 3;
-						if (flag8)
+						if (PlayerPrefs.GetInt("moonbongBarValue0") == 3)
 						{
-							bool flag9 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-							if (flag9)
+							if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 							{
 								this.moonreputationBenifitOrg[28].text = "Completed";
 							}
@@ -561,11 +507,9 @@ public partial class GameManager : MonoBehaviour
 						}
 						else
 						{
-							bool flag10 = PlayerPrefs.GetInt("moonbongBarValue0") == 2;
-							if (flag10)
+							if (PlayerPrefs.GetInt("moonbongBarValue0") == 2)
 							{
-								bool flag11 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-								if (flag11)
+								if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 								{
 									this.moonreputationBenifitOrg[28].text = "Completed";
 								}
@@ -576,11 +520,9 @@ public partial class GameManager : MonoBehaviour
 							}
 							else
 							{
-								bool flag12 = PlayerPrefs.GetInt("moonbongBarValue0") == 1;
-								if (flag12)
+								if (PlayerPrefs.GetInt("moonbongBarValue0") == 1)
 								{
-									bool flag13 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-									if (flag13)
+									if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 									{
 										this.moonreputationBenifitOrg[28].text = "Completed";
 									}
@@ -615,16 +557,13 @@ public partial class GameManager : MonoBehaviour
 			}
 			else
 			{
-				bool flag14 = PlayerPrefs.GetInt("moonDrugBaronClick") == 1;
-				if (flag14)
+				if (PlayerPrefs.GetInt("moonDrugBaronClick") == 1)
 				{
-					bool flag15 = BigInteger.Parse(PlayerPrefs.GetString("moonscore")) >= BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice28"));
-					if (flag15)
+					if (BigInteger.Parse(PlayerPrefs.GetString("moonscore")) >= BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice28")))
 					{
 						this.mynumber = BigInteger.Parse(PlayerPrefs.GetString("moonscore")) - BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice28"));
 						PlayerPrefs.SetString("moonscore", this.mynumber.ToString());
-						bool flag16 = PlayerPrefs.GetString("moonscore").Length <= 6;
-						if (flag16)
+						if (PlayerPrefs.GetString("moonscore").Length <= 6)
 						{
 							this.moonScoreLabel.text = "M " + this.CalculationBelow(PlayerPrefs.GetString("moonscore"));
 						}
@@ -634,8 +573,7 @@ public partial class GameManager : MonoBehaviour
 						}
 						PlayerPrefs.SetString("moonreputationLevel28", "2");
 						this.moonreputationLevelOrg[28].text = PlayerPrefs.GetString("moonreputationLevel28");
-						bool flag17 = PlayerPrefs.GetInt("R29.moon.lvl_2") == 0;
-						if (flag17)
+						if (PlayerPrefs.GetInt("R29.moon.lvl_2") == 0)
 						{
 							Analytics.CustomEvent("R29.moon.lvl_2");
 							PlayerPrefs.SetInt("R29.moon.lvl_2", 1);
@@ -647,11 +585,9 @@ public partial class GameManager : MonoBehaviour
 						PlayerPrefs.SetString("moonreputationPrice28", value2.ToString());
 						this.moonreputationPriceOrg[28].text = this.Calculations(PlayerPrefs.GetString("moonreputationPrice28"));
 						PlayerPrefs.SetString("moonreputationBenifit28", "60AE");
-						bool flag18 = PlayerPrefs.GetInt("moonbongBarValue0") == 4;
-						if (flag18)
+						if (PlayerPrefs.GetInt("moonbongBarValue0") == 4)
 						{
-							bool flag19 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-							if (flag19)
+							if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 							{
 								this.moonreputationBenifitOrg[28].text = "Completed";
 							}
@@ -662,11 +598,9 @@ public partial class GameManager : MonoBehaviour
 						}
 						else
 						{
-							bool flag20 = PlayerPrefs.GetInt("moonbongBarValue0") == 3;
-							if (flag20)
+							if (PlayerPrefs.GetInt("moonbongBarValue0") == 3)
 							{
-								bool flag21 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-								if (flag21)
+								if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 								{
 									this.moonreputationBenifitOrg[28].text = "Completed";
 								}
@@ -677,11 +611,9 @@ public partial class GameManager : MonoBehaviour
 							}
 							else
 							{
-								bool flag22 = PlayerPrefs.GetInt("moonbongBarValue0") == 2;
-								if (flag22)
+								if (PlayerPrefs.GetInt("moonbongBarValue0") == 2)
 								{
-									bool flag23 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-									if (flag23)
+									if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 									{
 										this.moonreputationBenifitOrg[28].text = "Completed";
 									}
@@ -692,11 +624,9 @@ public partial class GameManager : MonoBehaviour
 								}
 								else
 								{
-									bool flag24 = PlayerPrefs.GetInt("moonbongBarValue0") == 1;
-									if (flag24)
+									if (PlayerPrefs.GetInt("moonbongBarValue0") == 1)
 									{
-										bool flag25 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-										if (flag25)
+										if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 										{
 											this.moonreputationBenifitOrg[28].text = "Completed";
 										}
@@ -731,16 +661,13 @@ public partial class GameManager : MonoBehaviour
 				{
 					// This is the final level of the final rank, and it may unlock the next
 					// planet.
-					bool flag26 = PlayerPrefs.GetInt("moonDrugBaronClick") == 2;
-					if (flag26)
+					if (PlayerPrefs.GetInt("moonDrugBaronClick") == 2)
 					{
-						bool flag27 = BigInteger.Parse(PlayerPrefs.GetString("moonscore")) >= BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice28"));
-						if (flag27)
+						if (BigInteger.Parse(PlayerPrefs.GetString("moonscore")) >= BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice28")))
 						{
 							this.mynumber = BigInteger.Parse(PlayerPrefs.GetString("moonscore")) - BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice28"));
 							PlayerPrefs.SetString("moonscore", this.mynumber.ToString());
-							bool flag28 = PlayerPrefs.GetString("moonscore").Length <= 6;
-							if (flag28)
+							if (PlayerPrefs.GetString("moonscore").Length <= 6)
 							{
 								this.moonScoreLabel.text = "M " + this.CalculationBelow(PlayerPrefs.GetString("moonscore"));
 							}
@@ -752,8 +679,7 @@ public partial class GameManager : MonoBehaviour
 							// The separate "Unlock…" key is the one that the next-planet check
 							// reads for this track. The level key is for display.
 							PlayerPrefs.SetString("UnlockmoonreputationLevel28", "3");
-							bool flag29 = PlayerPrefs.GetInt("R29.moon.lvl_3") == 0;
-							if (flag29)
+							if (PlayerPrefs.GetInt("R29.moon.lvl_3") == 0)
 							{
 								Analytics.CustomEvent("R29.moon.lvl_3");
 								PlayerPrefs.SetInt("R29.moon.lvl_3", 1);
@@ -762,8 +688,7 @@ public partial class GameManager : MonoBehaviour
 							// territories and operations) have reached level 3 and the one-time
 							// flag is still 0. The last track to finish triggers it, so the same
 							// check must exist wherever the other two tracks complete.
-							bool flag30 = BigInteger.Parse(PlayerPrefs.GetString("UnlockmoonreputationLevel28")) >= 3L && BigInteger.Parse(PlayerPrefs.GetString("UnlockmoonterritoriesLevel28")) >= 3L && BigInteger.Parse(PlayerPrefs.GetString("UnlockmoonoperationsLevel28")) >= 3L && PlayerPrefs.GetInt("unlockNextPlanetOnce") == 0;
-							if (flag30)
+							if (BigInteger.Parse(PlayerPrefs.GetString("UnlockmoonreputationLevel28")) >= 3L && BigInteger.Parse(PlayerPrefs.GetString("UnlockmoonterritoriesLevel28")) >= 3L && BigInteger.Parse(PlayerPrefs.GetString("UnlockmoonoperationsLevel28")) >= 3L && PlayerPrefs.GetInt("unlockNextPlanetOnce") == 0)
 							{
 								this.unlockNextPlanet.SetActive(true);
 								// The flag stops the unlock popup from showing again, whichever
@@ -778,11 +703,9 @@ public partial class GameManager : MonoBehaviour
 							PlayerPrefs.SetString("moonreputationPrice28", "-");
 							this.moonreputationPriceOrg[28].text = PlayerPrefs.GetString("moonreputationPrice28");
 							PlayerPrefs.SetString("moonreputationBenifit28", "Completed");
-							bool flag31 = PlayerPrefs.GetInt("moonbongBarValue0") == 4;
-							if (flag31)
+							if (PlayerPrefs.GetInt("moonbongBarValue0") == 4)
 							{
-								bool flag32 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-								if (flag32)
+								if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 								{
 									this.moonreputationBenifitOrg[28].text = "Completed";
 								}
@@ -793,11 +716,9 @@ public partial class GameManager : MonoBehaviour
 							}
 							else
 							{
-								bool flag33 = PlayerPrefs.GetInt("moonbongBarValue0") == 3;
-								if (flag33)
+								if (PlayerPrefs.GetInt("moonbongBarValue0") == 3)
 								{
-									bool flag34 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-									if (flag34)
+									if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 									{
 										this.moonreputationBenifitOrg[28].text = "Completed";
 									}
@@ -808,11 +729,9 @@ public partial class GameManager : MonoBehaviour
 								}
 								else
 								{
-									bool flag35 = PlayerPrefs.GetInt("moonbongBarValue0") == 2;
-									if (flag35)
+									if (PlayerPrefs.GetInt("moonbongBarValue0") == 2)
 									{
-										bool flag36 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-										if (flag36)
+										if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 										{
 											this.moonreputationBenifitOrg[28].text = "Completed";
 										}
@@ -823,11 +742,9 @@ public partial class GameManager : MonoBehaviour
 									}
 									else
 									{
-										bool flag37 = PlayerPrefs.GetInt("moonbongBarValue0") == 1;
-										if (flag37)
+										if (PlayerPrefs.GetInt("moonbongBarValue0") == 1)
 										{
-											bool flag38 = PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed");
-											if (flag38)
+											if (PlayerPrefs.GetString("moonreputationBenifit28").Contains("Completed"))
 											{
 												this.moonreputationBenifitOrg[28].text = "Completed";
 											}
