@@ -52,8 +52,8 @@ public partial class GameManager : MonoBehaviour
 			// The level is kept as a decimal string like every other value here. Each of these
 			// keys must already hold a parsable integer, or BigInteger.Parse throws before
 			// anything below is saved.
-			BigInteger moontemp14 = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel14")) + BigInteger.Parse("1");
-			PlayerPrefs.SetString("moonterritoriesLevel14", moontemp14.ToString());
+			BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel14")) + BigInteger.Parse("1");
+			PlayerPrefs.SetString("moonterritoriesLevel14", newLevel.ToString());
 			moonterritoriesLevel[14].text = PlayerPrefs.GetString("moonterritoriesLevel14");
 
 			// The event name includes the new level, and a PlayerPrefs flag under the same name
@@ -67,8 +67,8 @@ public partial class GameManager : MonoBehaviour
 
 			// The income per second grows by the benefit as it stood before this upgrade, not by
 			// the raised value written further down.
-			BigInteger moontemp5 = BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit14"));
-			PlayerPrefs.SetString("moonterritorytotal", moontemp5.ToString());
+			BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit14"));
+			PlayerPrefs.SetString("moonterritorytotal", newTotal.ToString());
 			moonterritoryLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonterritorytotal")) + "/Sec";
 
 			// This marks the territory as owned by this player once it has been bought at least
@@ -80,26 +80,26 @@ public partial class GameManager : MonoBehaviour
 			// update below. For example, with a benefit of 100, the total gains 100, views gain
 			// 500, likes gain 300 and dislikes gain 200. Only then does the benefit become
 			// 13330000100.
-			BigInteger moontemphjk = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews14")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit14")) * 5;
-			PlayerPrefs.SetString("moonterritoriesBenifitViews14", moontemphjk.ToString());
+			BigInteger newViews = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews14")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit14")) * 5;
+			PlayerPrefs.SetString("moonterritoriesBenifitViews14", newViews.ToString());
 
-			BigInteger hjkjklk = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes14")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit14")) * 3;
-			PlayerPrefs.SetString("moonterritoriesBenifitLikes14", hjkjklk.ToString());
+			BigInteger newLikes = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes14")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit14")) * 3;
+			PlayerPrefs.SetString("moonterritoriesBenifitLikes14", newLikes.ToString());
 
-			BigInteger tem65gh = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes14")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit14")) * 2;
-			PlayerPrefs.SetString("moonterritoriesBenifitDisLikes14", tem65gh.ToString());
+			BigInteger newDislikes = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes14")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit14")) * 2;
+			PlayerPrefs.SetString("moonterritoriesBenifitDisLikes14", newDislikes.ToString());
 
 			// This is a fixed step per upgrade for territory 14, so the benefit grows in a
 			// straight line while the price below doubles.
-			BigInteger moontemphxtyj = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit14")) + BigInteger.Parse("13330000000");
-			PlayerPrefs.SetString("moonterritoriesBenifit14", moontemphxtyj.ToString());
+			BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit14")) + BigInteger.Parse("13330000000");
+			PlayerPrefs.SetString("moonterritoriesBenifit14", newBenefit.ToString());
 
 			moonterritoriesBenifit[14].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit14"));
 
 			// The price doubles on every purchase, so 1000 becomes 2000 and then 4000. BigInteger
 			// keeps this from overflowing however high the level goes.
-			BigInteger moontempxgfu = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice14")) * BigInteger.Parse("2");
-			PlayerPrefs.SetString("moonterritoriesPrice14", moontempxgfu.ToString());
+			BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice14")) * BigInteger.Parse("2");
+			PlayerPrefs.SetString("moonterritoriesPrice14", newPrice.ToString());
 			moonterritoriesPrice[14].text = Calculations(PlayerPrefs.GetString("moonterritoriesPrice14"));
 
 			// The territories tab opens automatically only on the first purchase of this
@@ -206,8 +206,8 @@ public partial class GameManager : MonoBehaviour
 				moonScoreLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonscore"));
 			}
 
-			BigInteger moontemp14 = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel15")) + BigInteger.Parse("1");
-			PlayerPrefs.SetString("moonterritoriesLevel15", moontemp14.ToString());
+			BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel15")) + BigInteger.Parse("1");
+			PlayerPrefs.SetString("moonterritoriesLevel15", newLevel.ToString());
 			moonterritoriesLevel[15].text = PlayerPrefs.GetString("moonterritoriesLevel15");
 
 			if (PlayerPrefs.GetInt("T16.moon.lvl_" + PlayerPrefs.GetString("moonterritoriesLevel15")) == 0)
@@ -216,31 +216,31 @@ public partial class GameManager : MonoBehaviour
 				PlayerPrefs.SetInt("T16.moon.lvl_" + PlayerPrefs.GetString("moonterritoriesLevel15"), 1);
 			}
 
-			BigInteger moontemp5 = BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit15"));
-			PlayerPrefs.SetString("moonterritorytotal", moontemp5.ToString());
+			BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit15"));
+			PlayerPrefs.SetString("moonterritorytotal", newTotal.ToString());
 			moonterritoryLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonterritorytotal")) + "/Sec";
 
 			PlayerPrefs.SetString("moonterritoriesBenifitOldUser15", "1");
 
 			// The old benefit is used again here, as in slot 14. The new benefit is written only
 			// after views, likes and dislikes are added.
-			BigInteger moontemphjk = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews15")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit15")) * 5;
-			PlayerPrefs.SetString("moonterritoriesBenifitViews15", moontemphjk.ToString());
+			BigInteger newViews = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews15")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit15")) * 5;
+			PlayerPrefs.SetString("moonterritoriesBenifitViews15", newViews.ToString());
 
-			BigInteger hjkjklk = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes15")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit15")) * 3;
-			PlayerPrefs.SetString("moonterritoriesBenifitLikes15", hjkjklk.ToString());
+			BigInteger newLikes = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes15")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit15")) * 3;
+			PlayerPrefs.SetString("moonterritoriesBenifitLikes15", newLikes.ToString());
 
-			BigInteger tem65gh = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes15")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit15")) * 2;
-			PlayerPrefs.SetString("moonterritoriesBenifitDisLikes15", tem65gh.ToString());
+			BigInteger newDislikes = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes15")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit15")) * 2;
+			PlayerPrefs.SetString("moonterritoriesBenifitDisLikes15", newDislikes.ToString());
 
 			// The benefit step for territory 15 is 55550000000 per upgrade.
-			BigInteger moontemphxtyj = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit15")) + BigInteger.Parse("55550000000");
-			PlayerPrefs.SetString("moonterritoriesBenifit15", moontemphxtyj.ToString());
+			BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit15")) + BigInteger.Parse("55550000000");
+			PlayerPrefs.SetString("moonterritoriesBenifit15", newBenefit.ToString());
 
 			moonterritoriesBenifit[15].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit15"));
 
-			BigInteger moontempxgfu = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice15")) * BigInteger.Parse("2");
-			PlayerPrefs.SetString("moonterritoriesPrice15", moontempxgfu.ToString());
+			BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice15")) * BigInteger.Parse("2");
+			PlayerPrefs.SetString("moonterritoriesPrice15", newPrice.ToString());
 			moonterritoriesPrice[15].text = Calculations(PlayerPrefs.GetString("moonterritoriesPrice15"));
 
 			if (PlayerPrefs.GetInt("moonTeritoryTabFirstLaunch15") == 0) {
@@ -328,8 +328,8 @@ public partial class GameManager : MonoBehaviour
 				moonScoreLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonscore"));
 			}
 
-			BigInteger moontemp13 = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel16")) + BigInteger.Parse("1");
-			PlayerPrefs.SetString("moonterritoriesLevel16", moontemp13.ToString());
+			BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel16")) + BigInteger.Parse("1");
+			PlayerPrefs.SetString("moonterritoriesLevel16", newLevel.ToString());
 			moonterritoriesLevel[16].text = PlayerPrefs.GetString("moonterritoriesLevel16");
 
 			if (PlayerPrefs.GetInt("T17.moon.lvl_" + PlayerPrefs.GetString("moonterritoriesLevel16")) == 0)
@@ -338,30 +338,30 @@ public partial class GameManager : MonoBehaviour
 				PlayerPrefs.SetInt("T17.moon.lvl_" + PlayerPrefs.GetString("moonterritoriesLevel16"), 1);
 			}
 
-			BigInteger moontemp5 = BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit16"));
-			PlayerPrefs.SetString("moonterritorytotal", moontemp5.ToString());
+			BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit16"));
+			PlayerPrefs.SetString("moonterritorytotal", newTotal.ToString());
 			moonterritoryLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonterritorytotal")) + "/Sec";
 
 			PlayerPrefs.SetString("moonterritoriesBenifitOldUser16", "1");
 
 			// The old benefit is used before it is raised below.
-			BigInteger moontemphjk = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews16")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit16")) * 5;
-			PlayerPrefs.SetString("moonterritoriesBenifitViews16", moontemphjk.ToString());
+			BigInteger newViews = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews16")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit16")) * 5;
+			PlayerPrefs.SetString("moonterritoriesBenifitViews16", newViews.ToString());
 
-			BigInteger hjkjklk = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes16")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit16")) * 3;
-			PlayerPrefs.SetString("moonterritoriesBenifitLikes16", hjkjklk.ToString());
+			BigInteger newLikes = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes16")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit16")) * 3;
+			PlayerPrefs.SetString("moonterritoriesBenifitLikes16", newLikes.ToString());
 
-			BigInteger tem65gh = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes16")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit16")) * 2;
-			PlayerPrefs.SetString("moonterritoriesBenifitDisLikes16", tem65gh.ToString());
+			BigInteger newDislikes = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes16")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit16")) * 2;
+			PlayerPrefs.SetString("moonterritoriesBenifitDisLikes16", newDislikes.ToString());
 
 			// The benefit step for territory 16 is 122220000000 per upgrade.
-			BigInteger moontemphxtyj = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit16")) + BigInteger.Parse("122220000000");
-			PlayerPrefs.SetString("moonterritoriesBenifit16", moontemphxtyj.ToString());
+			BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit16")) + BigInteger.Parse("122220000000");
+			PlayerPrefs.SetString("moonterritoriesBenifit16", newBenefit.ToString());
 
 			moonterritoriesBenifit[16].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit16"));
 
-			BigInteger moontempxgfu = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice16")) * BigInteger.Parse("2");
-			PlayerPrefs.SetString("moonterritoriesPrice16", moontempxgfu.ToString());
+			BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice16")) * BigInteger.Parse("2");
+			PlayerPrefs.SetString("moonterritoriesPrice16", newPrice.ToString());
 			moonterritoriesPrice[16].text = Calculations(PlayerPrefs.GetString("moonterritoriesPrice16"));
 
 			if (PlayerPrefs.GetInt("moonTeritoryTabFirstLaunch16") == 0) {
@@ -448,8 +448,8 @@ public partial class GameManager : MonoBehaviour
 				moonScoreLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonscore"));
 			}
 
-			BigInteger moontemp13 = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel17")) + BigInteger.Parse("1");
-			PlayerPrefs.SetString("moonterritoriesLevel17", moontemp13.ToString());
+			BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel17")) + BigInteger.Parse("1");
+			PlayerPrefs.SetString("moonterritoriesLevel17", newLevel.ToString());
 			moonterritoriesLevel[17].text = PlayerPrefs.GetString("moonterritoriesLevel17");
 
 			if (PlayerPrefs.GetInt("T18.moon.lvl_" + PlayerPrefs.GetString("moonterritoriesLevel17")) == 0)
@@ -458,30 +458,30 @@ public partial class GameManager : MonoBehaviour
 				PlayerPrefs.SetInt("T18.moon.lvl_" + PlayerPrefs.GetString("moonterritoriesLevel17"), 1);
 			}
 
-			BigInteger moontemp5 = BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit17"));
-			PlayerPrefs.SetString("moonterritorytotal", moontemp5.ToString());
+			BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit17"));
+			PlayerPrefs.SetString("moonterritorytotal", newTotal.ToString());
 			moonterritoryLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonterritorytotal")) + "/Sec";
 
 			PlayerPrefs.SetString("moonterritoriesBenifitOldUser17", "1");
 
 			// The old benefit is used before it is raised below.
-			BigInteger moontemphjk = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews17")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit17")) * 5;
-			PlayerPrefs.SetString("moonterritoriesBenifitViews17", moontemphjk.ToString());
+			BigInteger newViews = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews17")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit17")) * 5;
+			PlayerPrefs.SetString("moonterritoriesBenifitViews17", newViews.ToString());
 
-			BigInteger hjkjklk = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes17")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit17")) * 3;
-			PlayerPrefs.SetString("moonterritoriesBenifitLikes17", hjkjklk.ToString());
+			BigInteger newLikes = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes17")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit17")) * 3;
+			PlayerPrefs.SetString("moonterritoriesBenifitLikes17", newLikes.ToString());
 
-			BigInteger tem65gh = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes17")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit17")) * 2;
-			PlayerPrefs.SetString("moonterritoriesBenifitDisLikes17", tem65gh.ToString());
+			BigInteger newDislikes = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes17")) + BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit17")) * 2;
+			PlayerPrefs.SetString("moonterritoriesBenifitDisLikes17", newDislikes.ToString());
 
 			// The benefit step for territory 17 is 13050000000000 per upgrade.
-			BigInteger moontemphxtyj = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit17")) + BigInteger.Parse("13050000000000");
-			PlayerPrefs.SetString("moonterritoriesBenifit17", moontemphxtyj.ToString());
+			BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit17")) + BigInteger.Parse("13050000000000");
+			PlayerPrefs.SetString("moonterritoriesBenifit17", newBenefit.ToString());
 
 			moonterritoriesBenifit[17].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit17"));
 
-			BigInteger moontempxgfu = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice17")) * BigInteger.Parse("2");
-			PlayerPrefs.SetString("moonterritoriesPrice17", moontempxgfu.ToString());
+			BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice17")) * BigInteger.Parse("2");
+			PlayerPrefs.SetString("moonterritoriesPrice17", newPrice.ToString());
 			moonterritoriesPrice[17].text = Calculations(PlayerPrefs.GetString("moonterritoriesPrice17"));
 
 			if (PlayerPrefs.GetInt("moonTeritoryTabFirstLaunch17") == 0) {
