@@ -122,8 +122,8 @@ public partial class GameManager : MonoBehaviour
 
 				// Every highlight is cleared first so that only the first entry is marked when the
 				// popup opens.
-				for (int jk = 0; jk < moonnewGamePopupPageZeroTransperent.Length; jk++) {
-					moonnewGamePopupPageZeroTransperent [jk].gameObject.SetActive (false);
+				for (int j = 0; j < moonnewGamePopupPageZeroTransperent.Length; j++) {
+					moonnewGamePopupPageZeroTransperent [j].gameObject.SetActive (false);
 				}
 
 				moonnewGamePopupPageZeroTransperent [0].gameObject.SetActive (true);
@@ -134,8 +134,8 @@ public partial class GameManager : MonoBehaviour
 				moontempNewGamePlatformName = "COLLECTION VIDEOS";
 				moontempNewGamePlatformIcon = "icon_collection_videos";
 
-				for (int jk = 0; jk < moonnewGamePopupTitleLabel.Length; jk++) {
-					moonnewGamePopupTitleLabel [jk].text = string.Empty;
+				for (int j = 0; j < moonnewGamePopupTitleLabel.Length; j++) {
+					moonnewGamePopupTitleLabel [j].text = string.Empty;
 				}
 
 				// The popup, VLD flags and both countdown timers are switched on together for slot
@@ -257,8 +257,8 @@ public partial class GameManager : MonoBehaviour
 				moonnewGamePopupPages [3].SetActive (false);
 				moonnewGamePopupPages [4].SetActive (false);
 
-				for (int jk = 0; jk < moonnewGamePopupPageZeroTransperent.Length; jk++) {
-					moonnewGamePopupPageZeroTransperent [jk].gameObject.SetActive (false);
+				for (int j = 0; j < moonnewGamePopupPageZeroTransperent.Length; j++) {
+					moonnewGamePopupPageZeroTransperent [j].gameObject.SetActive (false);
 				}
 
 				moonnewGamePopupPageZeroTransperent [0].gameObject.SetActive (true);
@@ -269,8 +269,8 @@ public partial class GameManager : MonoBehaviour
 				moontempNewGamePlatformName = "COLLECTION VIDEOS";
 				moontempNewGamePlatformIcon = "icon_collection_videos";
 
-				for (int jk = 0; jk < moonnewGamePopupTitleLabel.Length; jk++) {
-					moonnewGamePopupTitleLabel [jk].text = string.Empty;
+				for (int j = 0; j < moonnewGamePopupTitleLabel.Length; j++) {
+					moonnewGamePopupTitleLabel [j].text = string.Empty;
 				}
 
 				moonnewGamePopupBool [15] = true;
@@ -378,8 +378,8 @@ public partial class GameManager : MonoBehaviour
 				moonnewGamePopupPages [3].SetActive (false);
 				moonnewGamePopupPages [4].SetActive (false);
 
-				for (int jk = 0; jk < moonnewGamePopupPageZeroTransperent.Length; jk++) {
-					moonnewGamePopupPageZeroTransperent [jk].gameObject.SetActive (false);
+				for (int j = 0; j < moonnewGamePopupPageZeroTransperent.Length; j++) {
+					moonnewGamePopupPageZeroTransperent [j].gameObject.SetActive (false);
 				}
 
 				moonnewGamePopupPageZeroTransperent [0].gameObject.SetActive (true);
@@ -390,8 +390,8 @@ public partial class GameManager : MonoBehaviour
 				moontempNewGamePlatformName = "COLLECTION VIDEOS";
 				moontempNewGamePlatformIcon = "icon_collection_videos";
 
-				for (int jk = 0; jk < moonnewGamePopupTitleLabel.Length; jk++) {
-					moonnewGamePopupTitleLabel [jk].text = string.Empty;
+				for (int j = 0; j < moonnewGamePopupTitleLabel.Length; j++) {
+					moonnewGamePopupTitleLabel [j].text = string.Empty;
 				}
 
 				moonnewGamePopupBool [16] = true;
@@ -498,8 +498,8 @@ public partial class GameManager : MonoBehaviour
 				moonnewGamePopupPages [3].SetActive (false);
 				moonnewGamePopupPages [4].SetActive (false);
 
-				for (int jk = 0; jk < moonnewGamePopupPageZeroTransperent.Length; jk++) {
-					moonnewGamePopupPageZeroTransperent [jk].gameObject.SetActive (false);
+				for (int j = 0; j < moonnewGamePopupPageZeroTransperent.Length; j++) {
+					moonnewGamePopupPageZeroTransperent [j].gameObject.SetActive (false);
 				}
 
 				moonnewGamePopupPageZeroTransperent [0].gameObject.SetActive (true);
@@ -510,8 +510,8 @@ public partial class GameManager : MonoBehaviour
 				moontempNewGamePlatformName = "COLLECTION VIDEOS";
 				moontempNewGamePlatformIcon = "icon_collection_videos";
 
-				for (int jk = 0; jk < moonnewGamePopupTitleLabel.Length; jk++) {
-					moonnewGamePopupTitleLabel [jk].text = string.Empty;
+				for (int j = 0; j < moonnewGamePopupTitleLabel.Length; j++) {
+					moonnewGamePopupTitleLabel [j].text = string.Empty;
 				}
 
 				moonnewGamePopupBool [17] = true;

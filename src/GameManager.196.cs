@@ -33,9 +33,9 @@ public partial class GameManager : MonoBehaviour
             // All overlays are hidden first and then only index 0 is shown, so exactly one stays
             // visible whatever an earlier visit left on. The array must hold at least one element
             // or the next line throws.
-            for (int hhh = 0; hhh < moonnewGamePopupPageZeroTransperent.Length; hhh++)
+            for (int i = 0; i < moonnewGamePopupPageZeroTransperent.Length; i++)
             {
-                moonnewGamePopupPageZeroTransperent[hhh].gameObject.SetActive(false);
+                moonnewGamePopupPageZeroTransperent[i].gameObject.SetActive(false);
             }
             // This has to come after the loop, or the loop would hide it again.
             moonnewGamePopupPageZeroTransperent[0].gameObject.SetActive(true);
@@ -47,9 +47,9 @@ public partial class GameManager : MonoBehaviour
             moontempNewGamePlatformIcon = "icon_collection_videos";
             // Clearing the titles keeps text typed for a previously opened icon from showing up in
             // this icon's popup.
-            for (int qqq = 0; qqq < moonnewGamePopupTitleLabel.Length; qqq++)
+            for (int i = 0; i < moonnewGamePopupTitleLabel.Length; i++)
             {
-                moonnewGamePopupTitleLabel[qqq].text = string.Empty;
+                moonnewGamePopupTitleLabel[i].text = string.Empty;
             }
             // The slot index equals the icon number, so moonnewGamePopupBool needs at least 29
             // entries. Slots set by earlier taps are not cleared here, so several can be true at
@@ -94,18 +94,18 @@ public partial class GameManager : MonoBehaviour
             moonnewGamePopupPages[2].SetActive(false);
             moonnewGamePopupPages[3].SetActive(false);
             moonnewGamePopupPages[4].SetActive(false);
-            for (int hhh = 0; hhh < moonnewGamePopupPageZeroTransperent.Length; hhh++)
+            for (int i = 0; i < moonnewGamePopupPageZeroTransperent.Length; i++)
             {
-                moonnewGamePopupPageZeroTransperent[hhh].gameObject.SetActive(false);
+                moonnewGamePopupPageZeroTransperent[i].gameObject.SetActive(false);
             }
             moonnewGamePopupPageZeroTransperent[0].gameObject.SetActive(true);
             moonnewGamePopupLabel[0].text = "VIDEO TYPE : COLLECTION VIDEOS";
             moonnewGamePopupTitleLabelUIn[0].value = string.Empty;
             moontempNewGamePlatformName = "COLLECTION VIDEOS";
             moontempNewGamePlatformIcon = "icon_collection_videos";
-            for (int qqq = 0; qqq < moonnewGamePopupTitleLabel.Length; qqq++)
+            for (int i = 0; i < moonnewGamePopupTitleLabel.Length; i++)
             {
-                moonnewGamePopupTitleLabel[qqq].text = string.Empty;
+                moonnewGamePopupTitleLabel[i].text = string.Empty;
             }
             // The index must match this icon's number (21), or another territory's slot gets
             // flagged.
@@ -136,18 +136,18 @@ public partial class GameManager : MonoBehaviour
             moonnewGamePopupPages[2].SetActive(false);
             moonnewGamePopupPages[3].SetActive(false);
             moonnewGamePopupPages[4].SetActive(false);
-            for (int hhh = 0; hhh < moonnewGamePopupPageZeroTransperent.Length; hhh++)
+            for (int i = 0; i < moonnewGamePopupPageZeroTransperent.Length; i++)
             {
-                moonnewGamePopupPageZeroTransperent[hhh].gameObject.SetActive(false);
+                moonnewGamePopupPageZeroTransperent[i].gameObject.SetActive(false);
             }
             moonnewGamePopupPageZeroTransperent[0].gameObject.SetActive(true);
             moonnewGamePopupLabel[0].text = "VIDEO TYPE : COLLECTION VIDEOS";
             moonnewGamePopupTitleLabelUIn[0].value = string.Empty;
             moontempNewGamePlatformName = "COLLECTION VIDEOS";
             moontempNewGamePlatformIcon = "icon_collection_videos";
-            for (int qqq = 0; qqq < moonnewGamePopupTitleLabel.Length; qqq++)
+            for (int i = 0; i < moonnewGamePopupTitleLabel.Length; i++)
             {
-                moonnewGamePopupTitleLabel[qqq].text = string.Empty;
+                moonnewGamePopupTitleLabel[i].text = string.Empty;
             }
             // The index must match this icon's number (22).
             moonnewGamePopupBool[22] = true;
@@ -176,18 +176,18 @@ public partial class GameManager : MonoBehaviour
             moonnewGamePopupPages[2].SetActive(false);
             moonnewGamePopupPages[3].SetActive(false);
             moonnewGamePopupPages[4].SetActive(false);
-            for (int hhh = 0; hhh < moonnewGamePopupPageZeroTransperent.Length; hhh++)
+            for (int i = 0; i < moonnewGamePopupPageZeroTransperent.Length; i++)
             {
-                moonnewGamePopupPageZeroTransperent[hhh].gameObject.SetActive(false);
+                moonnewGamePopupPageZeroTransperent[i].gameObject.SetActive(false);
             }
             moonnewGamePopupPageZeroTransperent[0].gameObject.SetActive(true);
             moonnewGamePopupLabel[0].text = "VIDEO TYPE : COLLECTION VIDEOS";
             moonnewGamePopupTitleLabelUIn[0].value = string.Empty;
             moontempNewGamePlatformName = "COLLECTION VIDEOS";
             moontempNewGamePlatformIcon = "icon_collection_videos";
-            for (int qqq = 0; qqq < moonnewGamePopupTitleLabel.Length; qqq++)
+            for (int i = 0; i < moonnewGamePopupTitleLabel.Length; i++)
             {
-                moonnewGamePopupTitleLabel[qqq].text = string.Empty;
+                moonnewGamePopupTitleLabel[i].text = string.Empty;
             }
             // The index must match this icon's number (23).
             moonnewGamePopupBool[23] = true;
@@ -216,18 +216,18 @@ public partial class GameManager : MonoBehaviour
             moonnewGamePopupPages[2].SetActive(false);
             moonnewGamePopupPages[3].SetActive(false);
             moonnewGamePopupPages[4].SetActive(false);
-            for (int hhh = 0; hhh < moonnewGamePopupPageZeroTransperent.Length; hhh++)
+            for (int i = 0; i < moonnewGamePopupPageZeroTransperent.Length; i++)
             {
-                moonnewGamePopupPageZeroTransperent[hhh].gameObject.SetActive(false);
+                moonnewGamePopupPageZeroTransperent[i].gameObject.SetActive(false);
             }
             moonnewGamePopupPageZeroTransperent[0].gameObject.SetActive(true);
             moonnewGamePopupLabel[0].text = "VIDEO TYPE : COLLECTION VIDEOS";
             moonnewGamePopupTitleLabelUIn[0].value = string.Empty;
             moontempNewGamePlatformName = "COLLECTION VIDEOS";
             moontempNewGamePlatformIcon = "icon_collection_videos";
-            for (int qqq = 0; qqq < moonnewGamePopupTitleLabel.Length; qqq++)
+            for (int i = 0; i < moonnewGamePopupTitleLabel.Length; i++)
             {
-                moonnewGamePopupTitleLabel[qqq].text = string.Empty;
+                moonnewGamePopupTitleLabel[i].text = string.Empty;
             }
             // The index must match this icon's number (24).
             moonnewGamePopupBool[24] = true;
@@ -256,18 +256,18 @@ public partial class GameManager : MonoBehaviour
             moonnewGamePopupPages[2].SetActive(false);
             moonnewGamePopupPages[3].SetActive(false);
             moonnewGamePopupPages[4].SetActive(false);
-            for (int hhh = 0; hhh < moonnewGamePopupPageZeroTransperent.Length; hhh++)
+            for (int i = 0; i < moonnewGamePopupPageZeroTransperent.Length; i++)
             {
-                moonnewGamePopupPageZeroTransperent[hhh].gameObject.SetActive(false);
+                moonnewGamePopupPageZeroTransperent[i].gameObject.SetActive(false);
             }
             moonnewGamePopupPageZeroTransperent[0].gameObject.SetActive(true);
             moonnewGamePopupLabel[0].text = "VIDEO TYPE : COLLECTION VIDEOS";
             moonnewGamePopupTitleLabelUIn[0].value = string.Empty;
             moontempNewGamePlatformName = "COLLECTION VIDEOS";
             moontempNewGamePlatformIcon = "icon_collection_videos";
-            for (int qqq = 0; qqq < moonnewGamePopupTitleLabel.Length; qqq++)
+            for (int i = 0; i < moonnewGamePopupTitleLabel.Length; i++)
             {
-                moonnewGamePopupTitleLabel[qqq].text = string.Empty;
+                moonnewGamePopupTitleLabel[i].text = string.Empty;
             }
             // The index must match this icon's number (25).
             moonnewGamePopupBool[25] = true;
@@ -296,18 +296,18 @@ public partial class GameManager : MonoBehaviour
             moonnewGamePopupPages[2].SetActive(false);
             moonnewGamePopupPages[3].SetActive(false);
             moonnewGamePopupPages[4].SetActive(false);
-            for (int hhh = 0; hhh < moonnewGamePopupPageZeroTransperent.Length; hhh++)
+            for (int i = 0; i < moonnewGamePopupPageZeroTransperent.Length; i++)
             {
-                moonnewGamePopupPageZeroTransperent[hhh].gameObject.SetActive(false);
+                moonnewGamePopupPageZeroTransperent[i].gameObject.SetActive(false);
             }
             moonnewGamePopupPageZeroTransperent[0].gameObject.SetActive(true);
             moonnewGamePopupLabel[0].text = "VIDEO TYPE : COLLECTION VIDEOS";
             moonnewGamePopupTitleLabelUIn[0].value = string.Empty;
             moontempNewGamePlatformName = "COLLECTION VIDEOS";
             moontempNewGamePlatformIcon = "icon_collection_videos";
-            for (int qqq = 0; qqq < moonnewGamePopupTitleLabel.Length; qqq++)
+            for (int i = 0; i < moonnewGamePopupTitleLabel.Length; i++)
             {
-                moonnewGamePopupTitleLabel[qqq].text = string.Empty;
+                moonnewGamePopupTitleLabel[i].text = string.Empty;
             }
             // The index must match this icon's number (26).
             moonnewGamePopupBool[26] = true;
@@ -336,18 +336,18 @@ public partial class GameManager : MonoBehaviour
             moonnewGamePopupPages[2].SetActive(false);
             moonnewGamePopupPages[3].SetActive(false);
             moonnewGamePopupPages[4].SetActive(false);
-            for (int hhh = 0; hhh < moonnewGamePopupPageZeroTransperent.Length; hhh++)
+            for (int i = 0; i < moonnewGamePopupPageZeroTransperent.Length; i++)
             {
-                moonnewGamePopupPageZeroTransperent[hhh].gameObject.SetActive(false);
+                moonnewGamePopupPageZeroTransperent[i].gameObject.SetActive(false);
             }
             moonnewGamePopupPageZeroTransperent[0].gameObject.SetActive(true);
             moonnewGamePopupLabel[0].text = "VIDEO TYPE : COLLECTION VIDEOS";
             moonnewGamePopupTitleLabelUIn[0].value = string.Empty;
             moontempNewGamePlatformName = "COLLECTION VIDEOS";
             moontempNewGamePlatformIcon = "icon_collection_videos";
-            for (int qqq = 0; qqq < moonnewGamePopupTitleLabel.Length; qqq++)
+            for (int i = 0; i < moonnewGamePopupTitleLabel.Length; i++)
             {
-                moonnewGamePopupTitleLabel[qqq].text = string.Empty;
+                moonnewGamePopupTitleLabel[i].text = string.Empty;
             }
             // The index must match this icon's number (27).
             moonnewGamePopupBool[27] = true;
@@ -377,18 +377,18 @@ public partial class GameManager : MonoBehaviour
             moonnewGamePopupPages[2].SetActive(false);
             moonnewGamePopupPages[3].SetActive(false);
             moonnewGamePopupPages[4].SetActive(false);
-            for (int hhh = 0; hhh < moonnewGamePopupPageZeroTransperent.Length; hhh++)
+            for (int i = 0; i < moonnewGamePopupPageZeroTransperent.Length; i++)
             {
-                moonnewGamePopupPageZeroTransperent[hhh].gameObject.SetActive(false);
+                moonnewGamePopupPageZeroTransperent[i].gameObject.SetActive(false);
             }
             moonnewGamePopupPageZeroTransperent[0].gameObject.SetActive(true);
             moonnewGamePopupLabel[0].text = "VIDEO TYPE : COLLECTION VIDEOS";
             moonnewGamePopupTitleLabelUIn[0].value = string.Empty;
             moontempNewGamePlatformName = "COLLECTION VIDEOS";
             moontempNewGamePlatformIcon = "icon_collection_videos";
-            for (int qqq = 0; qqq < moonnewGamePopupTitleLabel.Length; qqq++)
+            for (int i = 0; i < moonnewGamePopupTitleLabel.Length; i++)
             {
-                moonnewGamePopupTitleLabel[qqq].text = string.Empty;
+                moonnewGamePopupTitleLabel[i].text = string.Empty;
             }
             // The index must match this icon's number (28).
             moonnewGamePopupBool[28] = true;
