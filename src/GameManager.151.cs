@@ -62,8 +62,8 @@ public partial class GameManager : MonoBehaviour
 
                     // From level 1 the next price is double the current one, for example 1000
                     // becomes 2000.
-                    System.Numerics.BigInteger rintMooN = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice8")) * 2;
-                    PlayerPrefs.SetString("moonreputationPrice8", rintMooN.ToString());
+                    System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice8")) * 2;
+                    PlayerPrefs.SetString("moonreputationPrice8", newPrice.ToString());
                     moonreputationPriceOrg[8].text = Calculations(PlayerPrefs.GetString("moonreputationPrice8"));
 
                     // The income text is fixed per level rather than computed, so it has to be
@@ -182,11 +182,11 @@ public partial class GameManager : MonoBehaviour
                     // From level 2 the price is multiplied by 2.5 in integer arithmetic: ×25 then
                     // ÷10. For example 2000 becomes 5000, and 1001 becomes 2502 because the
                     // remainder is truncated.
-                    System.Numerics.BigInteger rintMooN = System.Numerics.BigInteger.Multiply(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice8")), System.Numerics.BigInteger.Parse("25"));
+                    System.Numerics.BigInteger scaledPrice = System.Numerics.BigInteger.Multiply(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice8")), System.Numerics.BigInteger.Parse("25"));
                     // The multiplication comes before the division so that the fraction is not
                     // lost first. Dividing first would turn 1001 into 100 × 25 = 2500.
-                    System.Numerics.BigInteger rintMooN1 = System.Numerics.BigInteger.Divide(rintMooN, System.Numerics.BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("moonreputationPrice8", rintMooN1.ToString());
+                    System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Divide(scaledPrice, System.Numerics.BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("moonreputationPrice8", newPrice.ToString());
                     moonreputationPriceOrg[8].text = Calculations(PlayerPrefs.GetString("moonreputationPrice8"));
 
                     PlayerPrefs.SetString("moonreputationBenifit8", "600M");
@@ -373,8 +373,8 @@ public partial class GameManager : MonoBehaviour
                     // Business 9's price is only parsed and written back. The key must already
                     // hold integer text, or this throws after level 3 has already been saved for
                     // business 8.
-                    System.Numerics.BigInteger rintMooN1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice9"));
-                    PlayerPrefs.SetString("moonreputationPrice9", rintMooN1.ToString());
+                    System.Numerics.BigInteger nextRankPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice9"));
+                    PlayerPrefs.SetString("moonreputationPrice9", nextRankPrice.ToString());
                     moonreputationPriceOrg[9].text = Calculations(PlayerPrefs.GetString("moonreputationPrice9"));
 
                     // Business 9's starting income is also a fixed text, shown with the same

@@ -182,14 +182,14 @@ public partial class GameManager : MonoBehaviour {
 
                     //-----New Reputation Price
 
-                    BigInteger joe = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice10")), BigInteger.Parse("25"));
+                    BigInteger scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice10")), BigInteger.Parse("25"));
                     // The new price is 2.5 times the old one, computed as times 25 then divided by
                     // 10. Integer division drops any remainder. For example, 7 becomes 175 / 10 =
                     // 17.
-                    BigInteger bill = BigInteger.Divide(joe, BigInteger.Parse("10"));
+                    BigInteger newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
 
                     // Level 3 is charged this value at the next click.
-                    PlayerPrefs.SetString("moonreputationPrice10", bill.ToString()); //Price
+                    PlayerPrefs.SetString("moonreputationPrice10", newPrice.ToString()); //Price
                     moonreputationPriceOrg[10].text = Calculations(PlayerPrefs.GetString("moonreputationPrice10"));
 
                     //-----New Reputation Benifit
@@ -398,10 +398,10 @@ public partial class GameManager : MonoBehaviour {
 
                     //-----New Reputation Price
 
-                    BigInteger geogging = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice11"));
+                    BigInteger nextRankPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice11"));
                     // The price is parsed and written back unchanged in value, so it is stored in
                     // BigInteger's own string form. For example, "0050" becomes "50".
-                    PlayerPrefs.SetString("moonreputationPrice11", geogging.ToString()); //Price
+                    PlayerPrefs.SetString("moonreputationPrice11", nextRankPrice.ToString()); //Price
                     // Business 11 keeps the starting price it already had stored. Only its format
                     // may change.
                     moonreputationPriceOrg[11].text = Calculations(PlayerPrefs.GetString("moonreputationPrice11"));

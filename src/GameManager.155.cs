@@ -59,8 +59,8 @@ public partial class GameManager : MonoBehaviour
 
                     // The stage 0 to 1 price step doubles the price. For example, a price of
                     // 500000000000 becomes 1000000000000.
-                    BigInteger b = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice12")) * 2;
-                    PlayerPrefs.SetString("moonreputationPrice12", b.ToString());
+                    BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice12")) * 2;
+                    PlayerPrefs.SetString("moonreputationPrice12", newPrice.ToString());
                     moonreputationPriceOrg[12].text = Calculations(PlayerPrefs.GetString("moonreputationPrice12"));
                     // The benefit text is a fixed display string per stage ("2.4T", "6T",
                     // "Completed"). It is saved first and then read back, so the label and the
@@ -169,9 +169,9 @@ public partial class GameManager : MonoBehaviour
                     // integer math, which is ×2.5 with the fraction dropped. For example,
                     // 1000000000000 becomes 2500000000000, and 3 would become 7. The
                     // multiplication comes first so that no precision is lost before the division.
-                    BigInteger multipliedRepPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice12")), BigInteger.Parse("25"));
-                    BigInteger b = BigInteger.Divide(multipliedRepPrice, BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("moonreputationPrice12", b.ToString());
+                    BigInteger scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice12")), BigInteger.Parse("25"));
+                    BigInteger newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("moonreputationPrice12", newPrice.ToString());
                     moonreputationPriceOrg[12].text = Calculations(PlayerPrefs.GetString("moonreputationPrice12"));
                     PlayerPrefs.SetString("moonreputationBenifit12", "6T");
                     if (PlayerPrefs.GetInt("moonbongBarValue0") == 4)
@@ -339,8 +339,8 @@ public partial class GameManager : MonoBehaviour
                     // The slot 13 price is parsed and written back unchanged. This requires
                     // "moonreputationPrice13" to already hold a numeric string, or Parse throws
                     // after slot 12 has already been marked complete.
-                    BigInteger b = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice13"));
-                    PlayerPrefs.SetString("moonreputationPrice13", b.ToString());
+                    BigInteger nextRankPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice13"));
+                    PlayerPrefs.SetString("moonreputationPrice13", nextRankPrice.ToString());
                     moonreputationPriceOrg[13].text = Calculations(PlayerPrefs.GetString("moonreputationPrice13"));
                     // Slot 13 receives its starting benefit text "12T". The same bonus suffix
                     // rules as slot 12 apply to it.

@@ -53,8 +53,8 @@ public partial class GameManager : MonoBehaviour
 
                     // The next price doubles after level 1. For example, a price of 5000000
                     // becomes 10000000.
-                    BigInteger TempNumber = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice13")) * 2;
-                    PlayerPrefs.SetString("moonreputationPrice13", TempNumber.ToString());
+                    BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice13")) * 2;
+                    PlayerPrefs.SetString("moonreputationPrice13", newPrice.ToString());
                     moonreputationPriceOrg[13].text = Calculations(PlayerPrefs.GetString("moonreputationPrice13"));
 
                     // The benefit text is saved first and then read back, so the "Completed" check
@@ -169,9 +169,9 @@ public partial class GameManager : MonoBehaviour
                     // After level 2 the price is multiplied by 25 and then divided by 10, which
                     // gives 2.5 times the old price with integer division truncating any fraction.
                     // For example, 10000000 becomes 25000000, and 3 becomes 7.
-                    BigInteger TempNumber = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice13")), BigInteger.Parse("25"));
-                    BigInteger TempNumberA = BigInteger.Divide(TempNumber, BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("moonreputationPrice13", TempNumberA.ToString());
+                    BigInteger scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice13")), BigInteger.Parse("25"));
+                    BigInteger newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("moonreputationPrice13", newPrice.ToString());
                     moonreputationPriceOrg[13].text = Calculations(PlayerPrefs.GetString("moonreputationPrice13"));
 
                     PlayerPrefs.SetString("moonreputationBenifit13", "60T");
@@ -352,8 +352,8 @@ public partial class GameManager : MonoBehaviour
                     // The price of upgrade 14 is parsed and written back unchanged, so it has to
                     // be already saved as a valid number. A missing or bad value throws here,
                     // after the level 3 purchase has already been saved.
-                    BigInteger TempNumber = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice14"));
-                    PlayerPrefs.SetString("moonreputationPrice14", TempNumber.ToString());
+                    BigInteger nextRankPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice14"));
+                    PlayerPrefs.SetString("moonreputationPrice14", nextRankPrice.ToString());
                     moonreputationPriceOrg[14].text = Calculations(PlayerPrefs.GetString("moonreputationPrice14"));
 
                     // This is the level 0 benefit of upgrade 14, and it is shown with the same

@@ -50,10 +50,10 @@ public partial class GameManager : MonoBehaviour
                         Analytics.CustomEvent("R15.moon.lvl_1");
                         PlayerPrefs.SetInt("R15.moon.lvl_1", 1);
                     }
-                    BigInteger text_1;
+                    BigInteger newPrice;
                     // The first purchase doubles the price, for example 1000 becomes 2000.
-                    text_1 = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice14")) * 2;
-                    PlayerPrefs.SetString("moonreputationPrice14", text_1.ToString());
+                    newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice14")) * 2;
+                    PlayerPrefs.SetString("moonreputationPrice14", newPrice.ToString());
                     moonreputationPriceOrg[14].text = Calculations(PlayerPrefs.GetString("moonreputationPrice14"));
                     // The benefit text is written before the bonus display below, which reads it
                     // back from PlayerPrefs.
@@ -164,9 +164,9 @@ public partial class GameManager : MonoBehaviour
                     }
                     // Multiplies by 25 and then divides by 10, raising the price by 2.5 times with
                     // integer truncation. For example 2000 becomes 5000, and 3 becomes 7.
-                    BigInteger text_1 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice14")), BigInteger.Parse("25"));
-                    BigInteger text_2 = BigInteger.Divide(text_1, BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("moonreputationPrice14", text_2.ToString());
+                    BigInteger scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice14")), BigInteger.Parse("25"));
+                    BigInteger newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("moonreputationPrice14", newPrice.ToString());
                     moonreputationPriceOrg[14].text = Calculations(PlayerPrefs.GetString("moonreputationPrice14"));
                     PlayerPrefs.SetString("moonreputationBenifit14", "600T");
 
@@ -339,11 +339,11 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("moonreputationLevel15", "0");
                     moonreputationLevelOrg[15].text = PlayerPrefs.GetString("moonreputationLevel15");
 
-                    BigInteger text_3;
+                    BigInteger nextRankPrice;
                     // Parses the stored slot 15 price and writes it back, which normalizes the
                     // text and throws if the key is not numeric. The price itself is unchanged.
-                    text_3 = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice15"));
-                    PlayerPrefs.SetString("moonreputationPrice15", text_3.ToString());
+                    nextRankPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice15"));
+                    PlayerPrefs.SetString("moonreputationPrice15", nextRankPrice.ToString());
                     moonreputationPriceOrg[15].text = Calculations(PlayerPrefs.GetString("moonreputationPrice15"));
 
                     // The benefit text for slot 15 is set here, before its bonus display is built

@@ -76,10 +76,10 @@ public partial class GameManager : MonoBehaviour
 
 
                     // The first purchase doubles the price, for example 100 becomes 200.
-                    BigInteger a = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice16")) * 2;
+                    BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice16")) * 2;
 
 
-                    PlayerPrefs.SetString("moonreputationPrice16", a.ToString());
+                    PlayerPrefs.SetString("moonreputationPrice16", newPrice.ToString());
 
                     moonreputationPriceOrg[16].text = Calculations(PlayerPrefs.GetString("moonreputationPrice16"));
 
@@ -221,10 +221,10 @@ public partial class GameManager : MonoBehaviour
                     // The second purchase multiplies by 2.5 in integer maths. It multiplies by 25
                     // first and then divides by 10, so no fraction is lost before the division.
                     // The result is truncated, for example 201 gives 5025 / 10 = 502.
-                    BigInteger a = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice16")), BigInteger.Parse(("25")));
-                    BigInteger b = BigInteger.Divide(a, BigInteger.Parse("10"));
+                    BigInteger scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice16")), BigInteger.Parse(("25")));
+                    BigInteger newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
 
-                    PlayerPrefs.SetString("moonreputationPrice16", b.ToString());
+                    PlayerPrefs.SetString("moonreputationPrice16", newPrice.ToString());
 
                     moonreputationPriceOrg[16].text = Calculations(PlayerPrefs.GetString("moonreputationPrice16"));
 

@@ -48,8 +48,8 @@ public partial class GameManager : MonoBehaviour
 
 					// The price doubles after level 1. For example, a price of 500 becomes 1000
 					// for level 2.
-					System.Numerics.BigInteger tempBigInt = (System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("moonreputationPrice" + 18))) * 2;
-					PlayerPrefs.SetString ("moonreputationPrice" + 18, tempBigInt.ToString ());
+					System.Numerics.BigInteger newPrice = (System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("moonreputationPrice" + 18))) * 2;
+					PlayerPrefs.SetString ("moonreputationPrice" + 18, newPrice.ToString ());
 					moonreputationPriceOrg [18].text = Calculations (PlayerPrefs.GetString ("moonreputationPrice" + 18));
 					// The benefit text is a fixed label per level; it is not derived from the
 					// price.
@@ -127,9 +127,9 @@ public partial class GameManager : MonoBehaviour
 
 					// The price rises to 2.5 times, using integer math: ×25 then ÷10, truncated.
 					// For example, 1000 becomes 2500, and 7 becomes 17.
-					System.Numerics.BigInteger tempBigInt = (System.Numerics.BigInteger.Multiply ((System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("moonreputationPrice" + 18))), System.Numerics.BigInteger.Parse ("25")));
-					System.Numerics.BigInteger tempBigIntOne = System.Numerics.BigInteger.Divide (tempBigInt, System.Numerics.BigInteger.Parse ("10"));
-					PlayerPrefs.SetString ("moonreputationPrice" + 18, tempBigIntOne.ToString ());
+					System.Numerics.BigInteger scaledPrice = (System.Numerics.BigInteger.Multiply ((System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("moonreputationPrice" + 18))), System.Numerics.BigInteger.Parse ("25")));
+					System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Divide (scaledPrice, System.Numerics.BigInteger.Parse ("10"));
+					PlayerPrefs.SetString ("moonreputationPrice" + 18, newPrice.ToString ());
 					moonreputationPriceOrg [18].text = Calculations (PlayerPrefs.GetString ("moonreputationPrice" + 18));
 
 					PlayerPrefs.SetString ("moonreputationBenifit" + 18, "6AB");
@@ -253,8 +253,8 @@ public partial class GameManager : MonoBehaviour
 
 					// The stored tier 19 price is parsed and written back unchanged, so the key
 					// must already hold a numeric string or this throws.
-					System.Numerics.BigInteger newScore = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("moonreputationPrice" + 19));
-					PlayerPrefs.SetString ("moonreputationPrice" + 19, newScore.ToString ());
+					System.Numerics.BigInteger nextRankPrice = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("moonreputationPrice" + 19));
+					PlayerPrefs.SetString ("moonreputationPrice" + 19, nextRankPrice.ToString ());
 					moonreputationPriceOrg [19].text = Calculations (PlayerPrefs.GetString ("moonreputationPrice" + 19));
 					PlayerPrefs.SetString ("moonreputationBenifit" + 19, "12AB");
 

@@ -172,8 +172,8 @@ public partial class GameManager : MonoBehaviour {
                     // which is ×2.5 with the remainder dropped. For example, 201 becomes 5025 / 10
                     // = 502.
                     BigInteger moonOrgprice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice19")), BigInteger.Parse("25"));
-                    BigInteger moonsub2 = BigInteger.Divide(moonOrgprice, BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("moonreputationPrice19", moonsub2.ToString());
+                    BigInteger newPrice = BigInteger.Divide(moonOrgprice, BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("moonreputationPrice19", newPrice.ToString());
                     moonreputationPriceOrg[19].text = Calculations(PlayerPrefs.GetString("moonreputationPrice19"));
 
                     #region benifit

@@ -48,8 +48,8 @@ public partial class GameManager : MonoBehaviour
 
 
 						// Level 2 costs double the level 1 price, for example 1000 becomes 2000.
-						BigInteger mynumber1 = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice20")) * 2;
-						PlayerPrefs.SetString("moonreputationPrice20", mynumber1.ToString());
+						BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice20")) * 2;
+						PlayerPrefs.SetString("moonreputationPrice20", newPrice.ToString());
 						moonreputationPriceOrg[20].text = Calculations(PlayerPrefs.GetString("moonreputationPrice20"));
 
 						// The benefit text is stored without the bonus suffix; the suffix is added
@@ -155,12 +155,12 @@ public partial class GameManager : MonoBehaviour
 						// Level 3 price is 2.5 times the level 2 price using integer math:
 						// multiply by 25 then divide by 10, truncating, for example 2001 becomes
 						// 5002.
-						BigInteger mynumber1 = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice20")) * 25;
+						BigInteger scaledPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice20")) * 25;
 						// Dividing after the multiply keeps the half step; dividing first would
 						// lose it, for example 2001 / 10 * 25 gives 5000.
-						BigInteger mynumber2 = BigInteger.Parse(mynumber1.ToString()) / 10;
+						BigInteger newPrice = BigInteger.Parse(scaledPrice.ToString()) / 10;
 
-						PlayerPrefs.SetString("moonreputationPrice20", mynumber2.ToString());
+						PlayerPrefs.SetString("moonreputationPrice20", newPrice.ToString());
 						moonreputationPriceOrg[20].text = Calculations(PlayerPrefs.GetString("moonreputationPrice20"));
 
 						PlayerPrefs.SetString("moonreputationBenifit20", "600AB");
@@ -328,8 +328,8 @@ public partial class GameManager : MonoBehaviour
 
 						// The parse and rewrite leave the slot 21 price as it was, but it must
 						// already hold a numeric string or Parse throws.
-						BigInteger mynumber1 = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice21"));
-						PlayerPrefs.SetString("moonreputationPrice21", mynumber1.ToString());
+						BigInteger nextRankPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice21"));
+						PlayerPrefs.SetString("moonreputationPrice21", nextRankPrice.ToString());
 						moonreputationPriceOrg[21].text = Calculations(PlayerPrefs.GetString("moonreputationPrice21"));
 
 						PlayerPrefs.SetString("moonreputationBenifit21", "1.2AC");
