@@ -50,8 +50,8 @@ public partial class GameManager : MonoBehaviour
 					}
 					// After level 1 the next price doubles. For example, a price of 500 becomes
 					// 1000.
-					BigInteger value = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice27")) * 2;
-					PlayerPrefs.SetString("moonreputationPrice27", value.ToString());
+					BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice27")) * 2;
+					PlayerPrefs.SetString("moonreputationPrice27", newPrice.ToString());
 					this.moonreputationPriceOrg[27].text = this.Calculations(PlayerPrefs.GetString("moonreputationPrice27"));
 					// Each level stores a fixed benefit text. It is replaced outright rather than
 					// computed from the previous value.
@@ -170,9 +170,9 @@ public partial class GameManager : MonoBehaviour
 						// The price grows by a factor of 2.5 in integer arithmetic. Multiplying
 						// before dividing keeps the precision, and the division truncates. For
 						// example, 101 * 25 = 2525, and 2525 / 10 = 252.
-						BigInteger bigInteger = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice27")), BigInteger.Parse("25"));
-						BigInteger value2 = BigInteger.Divide(bigInteger, BigInteger.Parse("10"));
-						PlayerPrefs.SetString("moonreputationPrice27", value2.ToString());
+						BigInteger scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice27")), BigInteger.Parse("25"));
+						BigInteger newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
+						PlayerPrefs.SetString("moonreputationPrice27", newPrice.ToString());
 						this.moonreputationPriceOrg[27].text = this.Calculations(PlayerPrefs.GetString("moonreputationPrice27"));
 						// The level 2 benefit text replaces the level 1 text.
 						PlayerPrefs.SetString("moonreputationBenifit27", "6AE");
@@ -360,8 +360,8 @@ public partial class GameManager : MonoBehaviour
 							// price comes from whatever is already stored. Parse throws if that
 							// value is not numeric, which would stop the rest of this tap after
 							// rank 27 has already been marked complete.
-							BigInteger value3 = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice28"));
-							PlayerPrefs.SetString("moonreputationPrice28", value3.ToString());
+							BigInteger nextRankPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice28"));
+							PlayerPrefs.SetString("moonreputationPrice28", nextRankPrice.ToString());
 							this.moonreputationPriceOrg[28].text = this.Calculations(PlayerPrefs.GetString("moonreputationPrice28"));
 							// This is rank 28's level-0 benefit, shown with the same bonus rules
 							// as rank 27.
@@ -476,8 +476,8 @@ public partial class GameManager : MonoBehaviour
 						PlayerPrefs.SetInt("R29.moon.lvl_1", 1);
 					}
 					// Doubling works the same way as for rank 27. For example, 1000 becomes 2000.
-					BigInteger value = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice28")) * 2;
-					PlayerPrefs.SetString("moonreputationPrice28", value.ToString());
+					BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice28")) * 2;
+					PlayerPrefs.SetString("moonreputationPrice28", newPrice.ToString());
 					this.moonreputationPriceOrg[28].text = this.Calculations(PlayerPrefs.GetString("moonreputationPrice28"));
 					// The level 1 benefit text for rank 28.
 					PlayerPrefs.SetString("moonreputationBenifit28", "24AE");
@@ -580,9 +580,9 @@ public partial class GameManager : MonoBehaviour
 						}
 						// The price grows by a factor of 2.5 with truncation, as for rank 27. For
 						// example, 2000 * 25 / 10 = 5000.
-						BigInteger bigInteger = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice28")), BigInteger.Parse("25"));
-						BigInteger value2 = BigInteger.Divide(bigInteger, BigInteger.Parse("10"));
-						PlayerPrefs.SetString("moonreputationPrice28", value2.ToString());
+						BigInteger scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice28")), BigInteger.Parse("25"));
+						BigInteger newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
+						PlayerPrefs.SetString("moonreputationPrice28", newPrice.ToString());
 						this.moonreputationPriceOrg[28].text = this.Calculations(PlayerPrefs.GetString("moonreputationPrice28"));
 						PlayerPrefs.SetString("moonreputationBenifit28", "60AE");
 						if (PlayerPrefs.GetInt("moonbongBarValue0") == 4)

@@ -53,8 +53,8 @@ public partial class GameManager : MonoBehaviour
 
 								// After the first purchase the price doubles. For example, a
 								// stored price of 1000 becomes 2000.
-								BigInteger n23 = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice22")) * 2;
-								PlayerPrefs.SetString("moonreputationPrice22", n23.ToString());
+								BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice22")) * 2;
+								PlayerPrefs.SetString("moonreputationPrice22", newPrice.ToString());
 								moonreputationPriceOrg[22].text = Calculations(PlayerPrefs.GetString("moonreputationPrice22"));
 
 								// The benefit text is written to prefs before it is displayed, so
@@ -164,9 +164,9 @@ public partial class GameManager : MonoBehaviour
 							// The second purchase multiplies the price by 2.5 using integer math,
 							// 25 and then divide by 10, which truncates. For example, 2000 becomes
 							// 5000, while 3 would become 7.
-							BigInteger n23 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice22")), BigInteger.Parse("25"));
-							BigInteger n24 = BigInteger.Divide(n23, BigInteger.Parse("10"));
-							PlayerPrefs.SetString("moonreputationPrice22", n24.ToString());
+							BigInteger scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice22")), BigInteger.Parse("25"));
+							BigInteger newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
+							PlayerPrefs.SetString("moonreputationPrice22", newPrice.ToString());
 							moonreputationPriceOrg[22].text = Calculations(PlayerPrefs.GetString("moonreputationPrice22"));
 
 							PlayerPrefs.SetString("moonreputationBenifit22", "60AC");
@@ -340,8 +340,8 @@ public partial class GameManager : MonoBehaviour
 
 							// This parse and re-save leaves card 23's price unchanged and only
 							// normalizes it. It throws if that price was never stored as a number.
-							BigInteger n23 = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice23"));
-							PlayerPrefs.SetString("moonreputationPrice23", n23.ToString());
+							BigInteger nextRankPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice23"));
+							PlayerPrefs.SetString("moonreputationPrice23", nextRankPrice.ToString());
 							moonreputationPriceOrg[23].text = Calculations(PlayerPrefs.GetString("moonreputationPrice23"));
 
 							PlayerPrefs.SetString("moonreputationBenifit23", "120AC");

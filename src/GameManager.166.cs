@@ -52,8 +52,8 @@ public partial class GameManager : MonoBehaviour
                         PlayerPrefs.SetInt("R24.moon.lvl_1", 1);
                     }
                     // The first level doubles the price. For example, 1000 becomes 2000.
-                    BigInteger n = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice23")) * 2;
-                    PlayerPrefs.SetString("moonreputationPrice23", n.ToString());
+                    BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice23")) * 2;
+                    PlayerPrefs.SetString("moonreputationPrice23", newPrice.ToString());
                     moonreputationPriceOrg[23].text = Calculations(PlayerPrefs.GetString("moonreputationPrice23"));
                     // The stored benefit is the base text without the boost, and the displayed
                     // label adds the boost on top. Keep the stored value free of the percentage
@@ -161,9 +161,9 @@ public partial class GameManager : MonoBehaviour
                     // The second level multiplies the price by 2.5 using integer math: times 25,
                     // then divided by 10, which truncates. For example, 2000 becomes 5000, and 3
                     // becomes 7.
-                    BigInteger a = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice23")), BigInteger.Parse("25"));
-                    BigInteger b = BigInteger.Divide(a, BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("moonreputationPrice23", b.ToString());
+                    BigInteger scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice23")), BigInteger.Parse("25"));
+                    BigInteger newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("moonreputationPrice23", newPrice.ToString());
                     moonreputationPriceOrg[23].text = Calculations(PlayerPrefs.GetString("moonreputationPrice23"));
                     PlayerPrefs.SetString("moonreputationBenifit23", "600AC");
                     if (PlayerPrefs.GetInt("moonbongBarValue0") == 4)
@@ -331,8 +331,8 @@ public partial class GameManager : MonoBehaviour
                     // The price of tier 24 is not changed. It is parsed and written back, so it
                     // must already hold a number, or Parse throws after tier 23 has been saved as
                     // complete.
-                    BigInteger a = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice24"));
-                    PlayerPrefs.SetString("moonreputationPrice24", a.ToString());
+                    BigInteger nextRankPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice24"));
+                    PlayerPrefs.SetString("moonreputationPrice24", nextRankPrice.ToString());
                     moonreputationPriceOrg[24].text = Calculations(PlayerPrefs.GetString("moonreputationPrice24"));
                     // The initial benefit for tier 24 follows the same boost formatting as tier
                     // 23.

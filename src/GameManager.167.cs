@@ -55,8 +55,8 @@ public partial class GameManager : MonoBehaviour
 
 
                     // The level 2 price is double the level 1 price, for example 500 becomes 1000.
-                    BigInteger Bitza = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice24")) * 2;
-                    PlayerPrefs.SetString("moonreputationPrice24", Bitza.ToString());
+                    BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice24")) * 2;
+                    PlayerPrefs.SetString("moonreputationPrice24", newPrice.ToString());
                     moonreputationPriceOrg[24].text = Calculations(PlayerPrefs.GetString("moonreputationPrice24"));
                     PlayerPrefs.SetString("moonreputationBenifit24", "2.4AD");
 
@@ -170,10 +170,10 @@ public partial class GameManager : MonoBehaviour
                     // Multiplying by 25 and then dividing by 10 raises the price by 2.5x and
                     // truncates. For example 1000 becomes 25000 / 10 = 2500, and 3 becomes 75 / 10
                     // = 7.
-                    BigInteger tatalReputation = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice24")), BigInteger.Parse("25"));
+                    BigInteger scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice24")), BigInteger.Parse("25"));
 
-                    BigInteger myTatal = BigInteger.Divide(tatalReputation, BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("moonreputationPrice24", myTatal.ToString());
+                    BigInteger newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("moonreputationPrice24", newPrice.ToString());
                     moonreputationPriceOrg[24].text = Calculations(PlayerPrefs.GetString("moonreputationPrice24"));
                     PlayerPrefs.SetString("moonreputationBenifit24", "6AD");
 
@@ -353,8 +353,8 @@ public partial class GameManager : MonoBehaviour
                     // from normalising the number format. This also means "moonreputationPrice25"
                     // must already hold a number, or Parse throws here after slot 24's stage has
                     // already been saved as 3.
-                    BigInteger rr = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice25"));
-                    PlayerPrefs.SetString("moonreputationPrice25", rr.ToString());
+                    BigInteger nextRankPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice25"));
+                    PlayerPrefs.SetString("moonreputationPrice25", nextRankPrice.ToString());
                     moonreputationPriceOrg[25].text = Calculations(PlayerPrefs.GetString("moonreputationPrice25"));
                     PlayerPrefs.SetString("moonreputationBenifit25", "12AD");
 

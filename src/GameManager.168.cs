@@ -337,12 +337,12 @@ public partial class GameManager : MonoBehaviour {
                     // Upgrade 27 starts at level 0 when it is unlocked.
                     PlayerPrefs.SetString("moonreputationLevel27", "0");
                     moonreputationLevelOrg[27].text = PlayerPrefs.GetString("moonreputationLevel27");
-                    BigInteger num;
+                    BigInteger nextRankPrice;
 
                     // The price for upgrade 27 must already be saved as an integer string, or
                     // Parse throws here, after level 3 of upgrade 26 has been saved.
-                    num = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice27"));
-                    PlayerPrefs.SetString("moonreputationPrice27", num.ToString());
+                    nextRankPrice = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice27"));
+                    PlayerPrefs.SetString("moonreputationPrice27", nextRankPrice.ToString());
                     moonreputationPriceOrg[27].text = Calculations(PlayerPrefs.GetString("moonreputationPrice27"));
                     // Upgrade 27's first benefit is set here so its label can be filled in before
                     // its handler first runs.
