@@ -436,43 +436,43 @@ public partial class GameManager : MonoBehaviour
 
         // UnityEngine.Random is spelled out because `using System` also brings System.Random into
         // scope, and the bare name would not compile as ambiguous. The int overload of Range
-        // excludes its upper bound. So min falls in 280–319, min1 in 120–129, min2 in 990–999,
-        // min3 in 7500–7999 and min4 in 900–999. The implicit int-to-BigInteger conversion loses
-        // nothing.
-        BigInteger min = UnityEngine.Random.Range(280, 320);
-        BigInteger min1 = UnityEngine.Random.Range(120, 130);
-        BigInteger min2 = UnityEngine.Random.Range(990, 1000);
-        BigInteger min3 = UnityEngine.Random.Range(7500, 8000);
-        BigInteger min4 = UnityEngine.Random.Range(900, 1000);
+        // excludes its upper bound. So raidRoll1 falls in 280–319, raidRoll2 in 120–129, raidRoll3
+        // in 990–999, raidRoll4 in 7500–7999 and raidRoll5 in 900–999. The implicit int-to-BigInteger
+        // conversion loses nothing.
+        BigInteger raidRoll1 = UnityEngine.Random.Range(280, 320);
+        BigInteger raidRoll2 = UnityEngine.Random.Range(120, 130);
+        BigInteger raidRoll3 = UnityEngine.Random.Range(990, 1000);
+        BigInteger raidRoll4 = UnityEngine.Random.Range(7500, 8000);
+        BigInteger raidRoll5 = UnityEngine.Random.Range(900, 1000);
         // The rolls are stored unscaled first. They are read back and overwritten with their
         // scaled form just below, so once the method returns each fbiride key holds only the
         // scaled number.
-        PlayerPrefs.SetString("fbiride1", min.ToString());
-        PlayerPrefs.SetString("fbiride2", min1.ToString());
-        PlayerPrefs.SetString("fbiride3", min2.ToString());
-        PlayerPrefs.SetString("fbiride4", min3.ToString());
-        PlayerPrefs.SetString("fbiride5", min4.ToString());
+        PlayerPrefs.SetString("fbiride1", raidRoll1.ToString());
+        PlayerPrefs.SetString("fbiride2", raidRoll2.ToString());
+        PlayerPrefs.SetString("fbiride3", raidRoll3.ToString());
+        PlayerPrefs.SetString("fbiride4", raidRoll4.ToString());
+        PlayerPrefs.SetString("fbiride5", raidRoll5.ToString());
 
         // This reads back the roll just stored and multiplies it by 10^15. Example: a roll of 300
         // becomes 300000000000000000. fbiride1 therefore ends between 2.8 × 10^17 and 3.19 ×
         // 10^17.
-        BigInteger number001 = (BigInteger.Parse(PlayerPrefs.GetString("fbiride1")) * BigInteger.Parse("1000000000000000"));
-        PlayerPrefs.SetString("fbiride1", number001.ToString());
+        BigInteger raidThreshold1 = (BigInteger.Parse(PlayerPrefs.GetString("fbiride1")) * BigInteger.Parse("1000000000000000"));
+        PlayerPrefs.SetString("fbiride1", raidThreshold1.ToString());
         // This scales by 10^18. A roll of 125 gives 1.25 × 10^20, and the full range is 1.2 ×
         // 10^20 to 1.29 × 10^20. That already exceeds long, whose maximum is 9223372036854775807.
-        BigInteger number002 = (BigInteger.Parse(PlayerPrefs.GetString("fbiride2")) * BigInteger.Parse("1000000000000000000"));
-        PlayerPrefs.SetString("fbiride2", number002.ToString());
+        BigInteger raidThreshold2 = (BigInteger.Parse(PlayerPrefs.GetString("fbiride2")) * BigInteger.Parse("1000000000000000000"));
+        PlayerPrefs.SetString("fbiride2", raidThreshold2.ToString());
         // This scales by 10^21, so fbiride3 ends between 9.9 × 10^23 and 9.99 × 10^23.
-        BigInteger number003 = (BigInteger.Parse(PlayerPrefs.GetString("fbiride3")) * BigInteger.Parse("1000000000000000000000"));
-        PlayerPrefs.SetString("fbiride3", number003.ToString());
+        BigInteger raidThreshold3 = (BigInteger.Parse(PlayerPrefs.GetString("fbiride3")) * BigInteger.Parse("1000000000000000000000"));
+        PlayerPrefs.SetString("fbiride3", raidThreshold3.ToString());
         // This scales by 10^24, so fbiride4 ends between 7.5 × 10^27 and 7.999 × 10^27.
-        BigInteger number004 = (BigInteger.Parse(PlayerPrefs.GetString("fbiride4")) * BigInteger.Parse("1000000000000000000000000"));
-        PlayerPrefs.SetString("fbiride4", number004.ToString());
+        BigInteger raidThreshold4 = (BigInteger.Parse(PlayerPrefs.GetString("fbiride4")) * BigInteger.Parse("1000000000000000000000000"));
+        PlayerPrefs.SetString("fbiride4", raidThreshold4.ToString());
         // This scales by 10^30, so fbiride5 ends between 9 × 10^32 and 9.99 × 10^32. That is
         // beyond both long and decimal (about 7.9 × 10^28), which is why the whole chain stays in
         // BigInteger and is saved as a string.
-        BigInteger number005 = (BigInteger.Parse(PlayerPrefs.GetString("fbiride5")) * BigInteger.Parse("1000000000000000000000000000000"));
-        PlayerPrefs.SetString("fbiride5", number005.ToString());
+        BigInteger raidThreshold5 = (BigInteger.Parse(PlayerPrefs.GetString("fbiride5")) * BigInteger.Parse("1000000000000000000000000000000"));
+        PlayerPrefs.SetString("fbiride5", raidThreshold5.ToString());
 
         //============ Reputation Price =======
         PlayerPrefs.SetString("reputationPrice0", "400");

@@ -478,50 +478,50 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetInt ("totalbongs", 0);
 
 			PlayerPrefs.SetString ("FBIscore", "0");
-			BigInteger beforeacity1 = (BigInteger)(Random.Range(280, 320));
-			BigInteger beforeacity2 = (BigInteger)(Random.Range(120, 130));
-			BigInteger beforeacity3 = (BigInteger)(Random.Range(990, 1000));
-			BigInteger beforeacity4 = (BigInteger)(Random.Range(7500, 8000));
-			BigInteger beforeacity5 = (BigInteger)(Random.Range(900, 1000));
+			BigInteger raidRoll1 = (BigInteger)(Random.Range(280, 320));
+			BigInteger raidRoll2 = (BigInteger)(Random.Range(120, 130));
+			BigInteger raidRoll3 = (BigInteger)(Random.Range(990, 1000));
+			BigInteger raidRoll4 = (BigInteger)(Random.Range(7500, 8000));
+			BigInteger raidRoll5 = (BigInteger)(Random.Range(900, 1000));
 			
-			PlayerPrefs.SetString ("fbiride1", beforeacity1.ToString());
-			PlayerPrefs.SetString ("fbiride2", beforeacity2.ToString());
-			PlayerPrefs.SetString ("fbiride3", beforeacity3.ToString());
-			PlayerPrefs.SetString ("fbiride4", beforeacity4.ToString());
-			PlayerPrefs.SetString ("fbiride5", beforeacity5.ToString());
+			PlayerPrefs.SetString ("fbiride1", raidRoll1.ToString());
+			PlayerPrefs.SetString ("fbiride2", raidRoll2.ToString());
+			PlayerPrefs.SetString ("fbiride3", raidRoll3.ToString());
+			PlayerPrefs.SetString ("fbiride4", raidRoll4.ToString());
+			PlayerPrefs.SetString ("fbiride5", raidRoll5.ToString());
 			
-			BigInteger aftercity1 = BigInteger.Parse(PlayerPrefs.GetString ("fbiride1")) * BigInteger.Parse("1000000000000000");
-			PlayerPrefs.SetString ("fbiride1", aftercity1.ToString());
-			BigInteger aftercity2 = BigInteger.Parse(PlayerPrefs.GetString ("fbiride2")) * BigInteger.Parse("1000000000000000000");
-			PlayerPrefs.SetString ("fbiride2", aftercity2.ToString());
-			BigInteger aftercity3 = BigInteger.Parse(PlayerPrefs.GetString ("fbiride3")) * BigInteger.Parse("1000000000000000000000");
-			PlayerPrefs.SetString ("fbiride3", aftercity3.ToString());
-			BigInteger aftercity4 = BigInteger.Parse(PlayerPrefs.GetString ("fbiride4")) * BigInteger.Parse("1000000000000000000000000");
-			PlayerPrefs.SetString ("fbiride4", aftercity4.ToString());
-			BigInteger aftercity5 = BigInteger.Parse(PlayerPrefs.GetString ("fbiride5")) * BigInteger.Parse("1000000000000000000000000000000");
-			PlayerPrefs.SetString ("fbiride5", aftercity5.ToString());
-			BigInteger moonbeforeacity1 = (BigInteger)(Random.Range(280, 320));
-			BigInteger moonbeforeacity2 = (BigInteger)(Random.Range(120, 130));
-			BigInteger moonbeforeacity3 = (BigInteger)(Random.Range(990, 1000));
-			BigInteger moonbeforeacity4 = (BigInteger)(Random.Range(7500, 8000));
-			BigInteger moonbeforeacity5 = (BigInteger)(Random.Range(900, 1000));
+			BigInteger raidThreshold1 = BigInteger.Parse(PlayerPrefs.GetString ("fbiride1")) * BigInteger.Parse("1000000000000000");
+			PlayerPrefs.SetString ("fbiride1", raidThreshold1.ToString());
+			BigInteger raidThreshold2 = BigInteger.Parse(PlayerPrefs.GetString ("fbiride2")) * BigInteger.Parse("1000000000000000000");
+			PlayerPrefs.SetString ("fbiride2", raidThreshold2.ToString());
+			BigInteger raidThreshold3 = BigInteger.Parse(PlayerPrefs.GetString ("fbiride3")) * BigInteger.Parse("1000000000000000000000");
+			PlayerPrefs.SetString ("fbiride3", raidThreshold3.ToString());
+			BigInteger raidThreshold4 = BigInteger.Parse(PlayerPrefs.GetString ("fbiride4")) * BigInteger.Parse("1000000000000000000000000");
+			PlayerPrefs.SetString ("fbiride4", raidThreshold4.ToString());
+			BigInteger raidThreshold5 = BigInteger.Parse(PlayerPrefs.GetString ("fbiride5")) * BigInteger.Parse("1000000000000000000000000000000");
+			PlayerPrefs.SetString ("fbiride5", raidThreshold5.ToString());
+			BigInteger moonRaidRoll1 = (BigInteger)(Random.Range(280, 320));
+			BigInteger moonRaidRoll2 = (BigInteger)(Random.Range(120, 130));
+			BigInteger moonRaidRoll3 = (BigInteger)(Random.Range(990, 1000));
+			BigInteger moonRaidRoll4 = (BigInteger)(Random.Range(7500, 8000));
+			BigInteger moonRaidRoll5 = (BigInteger)(Random.Range(900, 1000));
 			
-			PlayerPrefs.SetString ("moonfbiride1", moonbeforeacity1.ToString());
-			PlayerPrefs.SetString ("moonfbiride2", moonbeforeacity2.ToString());
-			PlayerPrefs.SetString ("moonfbiride3", moonbeforeacity3.ToString());
-			PlayerPrefs.SetString ("moonfbiride4", moonbeforeacity4.ToString());
-			PlayerPrefs.SetString ("moonfbiride5", moonbeforeacity5.ToString());
+			PlayerPrefs.SetString ("moonfbiride1", moonRaidRoll1.ToString());
+			PlayerPrefs.SetString ("moonfbiride2", moonRaidRoll2.ToString());
+			PlayerPrefs.SetString ("moonfbiride3", moonRaidRoll3.ToString());
+			PlayerPrefs.SetString ("moonfbiride4", moonRaidRoll4.ToString());
+			PlayerPrefs.SetString ("moonfbiride5", moonRaidRoll5.ToString());
 			
-			BigInteger moonaftercity1 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride1")) * BigInteger.Parse("1000000000000000");
-			PlayerPrefs.SetString ("moonfbiride1", moonaftercity1.ToString());
-			BigInteger moonaftercity2 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride2")) * BigInteger.Parse("1000000000000000000");
-			PlayerPrefs.SetString ("moonfbiride2", moonaftercity2.ToString());
-			BigInteger moonaftercity3 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride3")) * BigInteger.Parse("1000000000000000000000");
-			PlayerPrefs.SetString ("moonfbiride3", moonaftercity3.ToString());
-			BigInteger moonaftercity4 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride4")) * BigInteger.Parse("1000000000000000000000000");
-			PlayerPrefs.SetString ("moonfbiride4", moonaftercity4.ToString());
-			BigInteger moonaftercity5 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride5")) * BigInteger.Parse("1000000000000000000000000000000");
-			PlayerPrefs.SetString ("moonfbiride5", moonaftercity5.ToString());
+			BigInteger moonRaidThreshold1 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride1")) * BigInteger.Parse("1000000000000000");
+			PlayerPrefs.SetString ("moonfbiride1", moonRaidThreshold1.ToString());
+			BigInteger moonRaidThreshold2 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride2")) * BigInteger.Parse("1000000000000000000");
+			PlayerPrefs.SetString ("moonfbiride2", moonRaidThreshold2.ToString());
+			BigInteger moonRaidThreshold3 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride3")) * BigInteger.Parse("1000000000000000000000");
+			PlayerPrefs.SetString ("moonfbiride3", moonRaidThreshold3.ToString());
+			BigInteger moonRaidThreshold4 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride4")) * BigInteger.Parse("1000000000000000000000000");
+			PlayerPrefs.SetString ("moonfbiride4", moonRaidThreshold4.ToString());
+			BigInteger moonRaidThreshold5 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride5")) * BigInteger.Parse("1000000000000000000000000000000");
+			PlayerPrefs.SetString ("moonfbiride5", moonRaidThreshold5.ToString());
 			
 			for (int i = 0; i < 29; i++) 
 			{
@@ -1855,28 +1855,28 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetString ("moontotalcapacity", "100");
 			PlayerPrefs.SetString ("moonearnedvalue", "0");
 			PlayerPrefs.SetString ("moontatalreput", "0");
-			BigInteger beforeacity1 = (BigInteger)(Random.Range(280, 320));
-			BigInteger beforeacity2 = (BigInteger)(Random.Range(120, 130));
-			BigInteger beforeacity3 = (BigInteger)(Random.Range(990, 1000));
-			BigInteger beforeacity4 = (BigInteger)(Random.Range(7500, 8000));
-			BigInteger beforeacity5 = (BigInteger)(Random.Range(900, 1000));
+			BigInteger moonRaidRoll1 = (BigInteger)(Random.Range(280, 320));
+			BigInteger moonRaidRoll2 = (BigInteger)(Random.Range(120, 130));
+			BigInteger moonRaidRoll3 = (BigInteger)(Random.Range(990, 1000));
+			BigInteger moonRaidRoll4 = (BigInteger)(Random.Range(7500, 8000));
+			BigInteger moonRaidRoll5 = (BigInteger)(Random.Range(900, 1000));
 			
-			PlayerPrefs.SetString ("moonfbiride1", beforeacity1.ToString());
-			PlayerPrefs.SetString ("moonfbiride2", beforeacity2.ToString());
-			PlayerPrefs.SetString ("moonfbiride3", beforeacity3.ToString());
-			PlayerPrefs.SetString ("moonfbiride4", beforeacity4.ToString());
-			PlayerPrefs.SetString ("moonfbiride5", beforeacity5.ToString());
+			PlayerPrefs.SetString ("moonfbiride1", moonRaidRoll1.ToString());
+			PlayerPrefs.SetString ("moonfbiride2", moonRaidRoll2.ToString());
+			PlayerPrefs.SetString ("moonfbiride3", moonRaidRoll3.ToString());
+			PlayerPrefs.SetString ("moonfbiride4", moonRaidRoll4.ToString());
+			PlayerPrefs.SetString ("moonfbiride5", moonRaidRoll5.ToString());
 			
-			BigInteger aftercity1 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride1")) * BigInteger.Parse("1000000000000000");
-			PlayerPrefs.SetString ("moonfbiride1", aftercity1.ToString());
-			BigInteger aftercity2 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride2")) * BigInteger.Parse("1000000000000000000");
-			PlayerPrefs.SetString ("moonfbiride2", aftercity2.ToString());
-			BigInteger aftercity3 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride3")) * BigInteger.Parse("1000000000000000000000");
-			PlayerPrefs.SetString ("moonfbiride3", aftercity3.ToString());
-			BigInteger aftercity4 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride4")) * BigInteger.Parse("1000000000000000000000000");
-			PlayerPrefs.SetString ("moonfbiride4", aftercity4.ToString());
-			BigInteger aftercity5 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride5")) * BigInteger.Parse("1000000000000000000000000000000");
-			PlayerPrefs.SetString ("moonfbiride5", aftercity5.ToString());
+			BigInteger moonRaidThreshold1 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride1")) * BigInteger.Parse("1000000000000000");
+			PlayerPrefs.SetString ("moonfbiride1", moonRaidThreshold1.ToString());
+			BigInteger moonRaidThreshold2 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride2")) * BigInteger.Parse("1000000000000000000");
+			PlayerPrefs.SetString ("moonfbiride2", moonRaidThreshold2.ToString());
+			BigInteger moonRaidThreshold3 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride3")) * BigInteger.Parse("1000000000000000000000");
+			PlayerPrefs.SetString ("moonfbiride3", moonRaidThreshold3.ToString());
+			BigInteger moonRaidThreshold4 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride4")) * BigInteger.Parse("1000000000000000000000000");
+			PlayerPrefs.SetString ("moonfbiride4", moonRaidThreshold4.ToString());
+			BigInteger moonRaidThreshold5 = BigInteger.Parse(PlayerPrefs.GetString ("moonfbiride5")) * BigInteger.Parse("1000000000000000000000000000000");
+			PlayerPrefs.SetString ("moonfbiride5", moonRaidThreshold5.ToString());
 			if (PlayerPrefs.GetInt ("RentAnApartment") == 1) 
 			{
 				PlayerPrefs.SetInt ("moonExchangeEarthConvertClick", 1);
