@@ -53,7 +53,7 @@ public partial class GameManager : MonoBehaviour
                     }
 
                     // Buying level 1 doubles the price for level 2. For example, 500 becomes 1000.
-                    BigInteger price = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice21")) * (BigInteger)2;
+                    BigInteger price = BigInteger.Parse(PlayerPrefs.GetString("moonreputationPrice21")) * 2;
                    PlayerPrefs.SetString("moonreputationPrice21", price.ToString());
                     moonreputationPriceOrg[21].text = Calculations(PlayerPrefs.GetString("moonreputationPrice21"));
                    PlayerPrefs.SetString("moonreputationBenifit21", "2.4AC");

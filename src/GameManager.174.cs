@@ -478,11 +478,11 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetInt ("totalbongs", 0);
 
 			PlayerPrefs.SetString ("FBIscore", "0");
-			BigInteger raidRoll1 = (BigInteger)(Random.Range(280, 320));
-			BigInteger raidRoll2 = (BigInteger)(Random.Range(120, 130));
-			BigInteger raidRoll3 = (BigInteger)(Random.Range(990, 1000));
-			BigInteger raidRoll4 = (BigInteger)(Random.Range(7500, 8000));
-			BigInteger raidRoll5 = (BigInteger)(Random.Range(900, 1000));
+			BigInteger raidRoll1 = Random.Range(280, 320);
+			BigInteger raidRoll2 = Random.Range(120, 130);
+			BigInteger raidRoll3 = Random.Range(990, 1000);
+			BigInteger raidRoll4 = Random.Range(7500, 8000);
+			BigInteger raidRoll5 = Random.Range(900, 1000);
 			
 			PlayerPrefs.SetString ("fbiride1", raidRoll1.ToString());
 			PlayerPrefs.SetString ("fbiride2", raidRoll2.ToString());
@@ -500,11 +500,11 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetString ("fbiride4", raidThreshold4.ToString());
 			BigInteger raidThreshold5 = BigInteger.Parse(PlayerPrefs.GetString ("fbiride5")) * BigInteger.Parse("1000000000000000000000000000000");
 			PlayerPrefs.SetString ("fbiride5", raidThreshold5.ToString());
-			BigInteger moonRaidRoll1 = (BigInteger)(Random.Range(280, 320));
-			BigInteger moonRaidRoll2 = (BigInteger)(Random.Range(120, 130));
-			BigInteger moonRaidRoll3 = (BigInteger)(Random.Range(990, 1000));
-			BigInteger moonRaidRoll4 = (BigInteger)(Random.Range(7500, 8000));
-			BigInteger moonRaidRoll5 = (BigInteger)(Random.Range(900, 1000));
+			BigInteger moonRaidRoll1 = Random.Range(280, 320);
+			BigInteger moonRaidRoll2 = Random.Range(120, 130);
+			BigInteger moonRaidRoll3 = Random.Range(990, 1000);
+			BigInteger moonRaidRoll4 = Random.Range(7500, 8000);
+			BigInteger moonRaidRoll5 = Random.Range(900, 1000);
 			
 			PlayerPrefs.SetString ("moonfbiride1", moonRaidRoll1.ToString());
 			PlayerPrefs.SetString ("moonfbiride2", moonRaidRoll2.ToString());
@@ -1855,11 +1855,11 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetString ("moontotalcapacity", "100");
 			PlayerPrefs.SetString ("moonearnedvalue", "0");
 			PlayerPrefs.SetString ("moontatalreput", "0");
-			BigInteger moonRaidRoll1 = (BigInteger)(Random.Range(280, 320));
-			BigInteger moonRaidRoll2 = (BigInteger)(Random.Range(120, 130));
-			BigInteger moonRaidRoll3 = (BigInteger)(Random.Range(990, 1000));
-			BigInteger moonRaidRoll4 = (BigInteger)(Random.Range(7500, 8000));
-			BigInteger moonRaidRoll5 = (BigInteger)(Random.Range(900, 1000));
+			BigInteger moonRaidRoll1 = Random.Range(280, 320);
+			BigInteger moonRaidRoll2 = Random.Range(120, 130);
+			BigInteger moonRaidRoll3 = Random.Range(990, 1000);
+			BigInteger moonRaidRoll4 = Random.Range(7500, 8000);
+			BigInteger moonRaidRoll5 = Random.Range(900, 1000);
 			
 			PlayerPrefs.SetString ("moonfbiride1", moonRaidRoll1.ToString());
 			PlayerPrefs.SetString ("moonfbiride2", moonRaidRoll2.ToString());
