@@ -17,10 +17,10 @@ public partial class GameManager : MonoBehaviour
             // Random.Range with int arguments excludes the upper bound, so this yields 1, 2 or 3
             // only, each equally likely. The ">= 3" branch below is therefore the case of exactly
             // 3.
-            int tempsecondsa = UnityEngine.Random.Range(1, 4);
+            int payoutTier = UnityEngine.Random.Range(1, 4);
 
 
-            if (tempsecondsa == 1)
+            if (payoutTier == 1)
             {
 
                 // Tier 1 payout adds each bonus term once to the saved balance. A missing
@@ -53,7 +53,7 @@ public partial class GameManager : MonoBehaviour
 
 
 
-            if (tempsecondsa == 2)
+            if (payoutTier == 2)
             {
                 // Tier 2 is the tier 1 sum with every bonus term counted twice, and the current
                 // balance counted once.
@@ -80,7 +80,7 @@ public partial class GameManager : MonoBehaviour
 
 
 
-            if (tempsecondsa >= 3)
+            if (payoutTier >= 3)
             {
 
                 // Tier 3 counts every bonus term three times, and the current balance once. With
@@ -455,8 +455,8 @@ public partial class GameManager : MonoBehaviour
     {
         // Adds tatalreput twice to the balance and leaves "FBIscore" untouched. For example,
         // tatalreput "5" and balance "100" give 110.
-        BigInteger mynumber7 = BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + BigInteger.Parse(tatalreput);
-        PlayerPrefs.SetString("gamescore", mynumber7.ToString());
+        BigInteger newScore = BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + BigInteger.Parse(tatalreput);
+        PlayerPrefs.SetString("gamescore", newScore.ToString());
 
 
 
@@ -475,11 +475,11 @@ public partial class GameManager : MonoBehaviour
         //Levels Calucations
 
 
-        BigInteger testnum = BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) + BigInteger.Parse(tatalreput) + BigInteger.Parse(tatalreput);
+        BigInteger newLevelProgress = BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) + BigInteger.Parse(tatalreput) + BigInteger.Parse(tatalreput);
 
         // Level progress grows by the same doubled amount. The level checks below run only after
         // the new value is saved.
-        PlayerPrefs.SetString("levelindicate", testnum.ToString());
+        PlayerPrefs.SetString("levelindicate", newLevelProgress.ToString());
 
         CommonlevelCalucation();
 
