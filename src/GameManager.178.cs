@@ -31,8 +31,8 @@ public partial class GameManager : MonoBehaviour
 			}
 			// The level goes up before the mission and analytics checks below, so those checks see
 			// the new level.
-			BigInteger bigInteger = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel10")) + BigInteger.Parse("1");
-			PlayerPrefs.SetString("territoriesLevel10", bigInteger.ToString());
+			BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel10")) + BigInteger.Parse("1");
+			PlayerPrefs.SetString("territoriesLevel10", newLevel.ToString());
 			territoriesLevel[10].text = PlayerPrefs.GetString("territoriesLevel10");
 			// This mission task fires only after mission 8 is complete and the new level reaches
 			// the stored target. The buffer must be zero or less, and completed24 guards it so it
@@ -77,8 +77,8 @@ public partial class GameManager : MonoBehaviour
 			// The total adds this territory's benefit before the benefit is raised below, so each
 			// purchase credits the income of the level being left. Moving this after the raise
 			// would over-credit.
-			BigInteger bigInteger2 = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit10"));
-			PlayerPrefs.SetString("territorytotal", bigInteger2.ToString());
+			BigInteger newTotal = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit10"));
+			PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 			// The field is reloaded from the stored string so the in-memory copy and PlayerPrefs
 			// stay equal.
 			territorytotal = PlayerPrefs.GetString("territorytotal");
@@ -88,21 +88,21 @@ public partial class GameManager : MonoBehaviour
 			// Views, likes and dislikes grow by 5, 3 and 2 times the pre-raise benefit. With a
 			// benefit of 100, that is +500 views, +300 likes and +200 dislikes. These lines must
 			// stay ahead of the benefit raise.
-			BigInteger bigInteger3 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitViews10")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit10")) * BigInteger.Parse("5");
-			PlayerPrefs.SetString("territoriesBenifitViews10", bigInteger3.ToString());
-			BigInteger bigInteger4 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitLikes10")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit10")) * BigInteger.Parse("3");
-			PlayerPrefs.SetString("territoriesBenifitLikes10", bigInteger4.ToString());
-			BigInteger bigInteger5 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitDisLikes10")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit10")) * BigInteger.Parse("2");
-			PlayerPrefs.SetString("territoriesBenifitDisLikes10", bigInteger5.ToString());
+			BigInteger newViews = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitViews10")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit10")) * BigInteger.Parse("5");
+			PlayerPrefs.SetString("territoriesBenifitViews10", newViews.ToString());
+			BigInteger newLikes = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitLikes10")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit10")) * BigInteger.Parse("3");
+			PlayerPrefs.SetString("territoriesBenifitLikes10", newLikes.ToString());
+			BigInteger newDislikes = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitDisLikes10")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit10")) * BigInteger.Parse("2");
+			PlayerPrefs.SetString("territoriesBenifitDisLikes10", newDislikes.ToString());
 			// Benefit grows linearly, by a fixed step per level. Starting from B, level n gives B
 			// + 72220·n.
-			BigInteger bigInteger6 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit10")) + BigInteger.Parse("72220");
-			PlayerPrefs.SetString("territoriesBenifit10", bigInteger6.ToString());
+			BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit10")) + BigInteger.Parse("72220");
+			PlayerPrefs.SetString("territoriesBenifit10", newBenefit.ToString());
 			territoriesBenifit[10].text = Calculations(PlayerPrefs.GetString("territoriesBenifit10"));
 			// Price doubles on each purchase, so after n purchases it is the starting price times
 			// 2^n. BigInteger keeps this from overflowing.
-			BigInteger bigInteger7 = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice10")) * BigInteger.Parse("2");
-			PlayerPrefs.SetString("territoriesPrice10", bigInteger7.ToString());
+			BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice10")) * BigInteger.Parse("2");
+			PlayerPrefs.SetString("territoriesPrice10", newPrice.ToString());
 			territoriesPrice[10].text = Calculations(PlayerPrefs.GetString("territoriesPrice10"));
 			// On the first purchase of this territory only, the territory tab is opened once, and
 			// the flag stops it from repeating.
@@ -192,8 +192,8 @@ public partial class GameManager : MonoBehaviour
 			{
 				commonCashMission();
 			}
-			BigInteger bigInteger = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel11")) + BigInteger.Parse("1");
-			PlayerPrefs.SetString("territoriesLevel11", bigInteger.ToString());
+			BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel11")) + BigInteger.Parse("1");
+			PlayerPrefs.SetString("territoriesLevel11", newLevel.ToString());
 			territoriesLevel[11].text = PlayerPrefs.GetString("territoriesLevel11");
 			// This is mission 9, task 3, gated by mission 8 and guarded once by completed26. This
 			// territory has only this one mission hook.
@@ -216,24 +216,24 @@ public partial class GameManager : MonoBehaviour
 				PlayerPrefs.SetInt("T12.earth.lvl_" + PlayerPrefs.GetString("territoriesLevel11"), 1);
 			}
 			// The pre-raise benefit is credited to the total before it grows.
-			BigInteger bigInteger2 = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit11"));
-			PlayerPrefs.SetString("territorytotal", bigInteger2.ToString());
+			BigInteger newTotal = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit11"));
+			PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 			territorytotal = PlayerPrefs.GetString("territorytotal");
 			FuntimerExtra();
 			commonlabelterritoryvalues();
 			PlayerPrefs.SetString("territoriesBenifitOldUser11", "1");
-			BigInteger bigInteger3 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitViews11")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit11")) * BigInteger.Parse("5");
-			PlayerPrefs.SetString("territoriesBenifitViews11", bigInteger3.ToString());
-			BigInteger bigInteger4 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitLikes11")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit11")) * BigInteger.Parse("3");
-			PlayerPrefs.SetString("territoriesBenifitLikes11", bigInteger4.ToString());
-			BigInteger bigInteger5 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitDisLikes11")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit11")) * BigInteger.Parse("2");
-			PlayerPrefs.SetString("territoriesBenifitDisLikes11", bigInteger5.ToString());
+			BigInteger newViews = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitViews11")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit11")) * BigInteger.Parse("5");
+			PlayerPrefs.SetString("territoriesBenifitViews11", newViews.ToString());
+			BigInteger newLikes = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitLikes11")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit11")) * BigInteger.Parse("3");
+			PlayerPrefs.SetString("territoriesBenifitLikes11", newLikes.ToString());
+			BigInteger newDislikes = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitDisLikes11")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit11")) * BigInteger.Parse("2");
+			PlayerPrefs.SetString("territoriesBenifitDisLikes11", newDislikes.ToString());
 			// The benefit step here is 2250000 per level. The price below still doubles each time.
-			BigInteger bigInteger6 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit11")) + BigInteger.Parse("2250000");
-			PlayerPrefs.SetString("territoriesBenifit11", bigInteger6.ToString());
+			BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit11")) + BigInteger.Parse("2250000");
+			PlayerPrefs.SetString("territoriesBenifit11", newBenefit.ToString());
 			territoriesBenifit[11].text = Calculations(PlayerPrefs.GetString("territoriesBenifit11"));
-			BigInteger bigInteger7 = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice11")) * BigInteger.Parse("2");
-			PlayerPrefs.SetString("territoriesPrice11", bigInteger7.ToString());
+			BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice11")) * BigInteger.Parse("2");
+			PlayerPrefs.SetString("territoriesPrice11", newPrice.ToString());
 			territoriesPrice[11].text = Calculations(PlayerPrefs.GetString("territoriesPrice11"));
 			if (PlayerPrefs.GetInt("TeritoryTabFirstLaunch11") == 0)
 			{
@@ -308,8 +308,8 @@ public partial class GameManager : MonoBehaviour
 			{
 				commonCashMission();
 			}
-			BigInteger bigInteger = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel12")) + BigInteger.Parse("1");
-			PlayerPrefs.SetString("territoriesLevel12", bigInteger.ToString());
+			BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel12")) + BigInteger.Parse("1");
+			PlayerPrefs.SetString("territoriesLevel12", newLevel.ToString());
 			territoriesLevel[12].text = PlayerPrefs.GetString("territoriesLevel12");
 			// This is mission 10, task 3, gated by mission 9 and guarded once by completed29.
 			if (PlayerPrefs.GetInt("completedmission9") == 1 && BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel12")) >= PlayerPrefs.GetInt("missiontocomplete103") && PlayerPrefs.GetInt("completed29") == 0 && PlayerPrefs.GetInt("missionNexttimerbuffer") <= 0)
@@ -329,25 +329,25 @@ public partial class GameManager : MonoBehaviour
 				Analytics.CustomEvent("T13.earth.lvl_" + PlayerPrefs.GetString("territoriesLevel12"));
 				PlayerPrefs.SetInt("T13.earth.lvl_" + PlayerPrefs.GetString("territoriesLevel12"), 1);
 			}
-			BigInteger bigInteger2 = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit12"));
-			PlayerPrefs.SetString("territorytotal", bigInteger2.ToString());
+			BigInteger newTotal = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit12"));
+			PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 			territorytotal = PlayerPrefs.GetString("territorytotal");
 			FuntimerExtra();
 			commonlabelterritoryvalues();
 			PlayerPrefs.SetString("territoriesBenifitOldUser12", "1");
-			BigInteger bigInteger3 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitViews12")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit12")) * BigInteger.Parse("5");
-			PlayerPrefs.SetString("territoriesBenifitViews12", bigInteger3.ToString());
-			BigInteger bigInteger4 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitLikes12")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit12")) * BigInteger.Parse("3");
-			PlayerPrefs.SetString("territoriesBenifitLikes12", bigInteger4.ToString());
-			BigInteger bigInteger5 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitDisLikes12")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit12")) * BigInteger.Parse("2");
-			PlayerPrefs.SetString("territoriesBenifitDisLikes12", bigInteger5.ToString());
+			BigInteger newViews = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitViews12")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit12")) * BigInteger.Parse("5");
+			PlayerPrefs.SetString("territoriesBenifitViews12", newViews.ToString());
+			BigInteger newLikes = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitLikes12")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit12")) * BigInteger.Parse("3");
+			PlayerPrefs.SetString("territoriesBenifitLikes12", newLikes.ToString());
+			BigInteger newDislikes = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitDisLikes12")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit12")) * BigInteger.Parse("2");
+			PlayerPrefs.SetString("territoriesBenifitDisLikes12", newDislikes.ToString());
 			// The benefit step here is 9720000 per level. As with the other territories, it is
 			// applied after the views, likes and dislikes use the old value.
-			BigInteger bigInteger6 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit12")) + BigInteger.Parse("9720000");
-			PlayerPrefs.SetString("territoriesBenifit12", bigInteger6.ToString());
+			BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit12")) + BigInteger.Parse("9720000");
+			PlayerPrefs.SetString("territoriesBenifit12", newBenefit.ToString());
 			territoriesBenifit[12].text = Calculations(PlayerPrefs.GetString("territoriesBenifit12"));
-			BigInteger bigInteger7 = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice12")) * BigInteger.Parse("2");
-			PlayerPrefs.SetString("territoriesPrice12", bigInteger7.ToString());
+			BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice12")) * BigInteger.Parse("2");
+			PlayerPrefs.SetString("territoriesPrice12", newPrice.ToString());
 			territoriesPrice[12].text = Calculations(PlayerPrefs.GetString("territoriesPrice12"));
 			if (PlayerPrefs.GetInt("TeritoryTabFirstLaunch12") == 0)
 			{

@@ -64,12 +64,12 @@ public partial class GameManager : MonoBehaviour
 
             // Views, likes and dislikes grow by 5, 3 and 2 times the same pre-raise benefit. With
             // a benefit of 833 that is +4165 views, +2499 likes and +1666 dislikes.
-            System.Numerics.BigInteger viewsBigInti16 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews6")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit6")) * System.Numerics.BigInteger.Parse("5");
-            PlayerPrefs.SetString("moonterritoriesBenifitViews6", "" + viewsBigInti16);
-            System.Numerics.BigInteger likesBigInti16 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes6")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit6")) * System.Numerics.BigInteger.Parse("3");
-            PlayerPrefs.SetString("moonterritoriesBenifitLikes6", "" + likesBigInti16);
-            System.Numerics.BigInteger dlikesBigInti16 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes6")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit6")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes6", "" + dlikesBigInti16);
+            System.Numerics.BigInteger newViews = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews6")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit6")) * System.Numerics.BigInteger.Parse("5");
+            PlayerPrefs.SetString("moonterritoriesBenifitViews6", "" + newViews);
+            System.Numerics.BigInteger newLikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes6")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit6")) * System.Numerics.BigInteger.Parse("3");
+            PlayerPrefs.SetString("moonterritoriesBenifitLikes6", "" + newLikes);
+            System.Numerics.BigInteger newDislikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes6")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit6")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes6", "" + newDislikes);
 
 
 
@@ -219,12 +219,12 @@ public partial class GameManager : MonoBehaviour
 
             PlayerPrefs.SetString("moonterritoriesBenifitOldUser7", "1");
 
-            System.Numerics.BigInteger viewsBigInti17 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews7")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit7")) * System.Numerics.BigInteger.Parse("5");
-            PlayerPrefs.SetString("moonterritoriesBenifitViews7", "" + viewsBigInti17);
-            System.Numerics.BigInteger likesBigInti17 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes7")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit7")) * System.Numerics.BigInteger.Parse("3");
-            PlayerPrefs.SetString("moonterritoriesBenifitLikes7", "" + likesBigInti17);
-            System.Numerics.BigInteger dlikesBigInti17 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes7")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit7")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes7", "" + dlikesBigInti17);
+            System.Numerics.BigInteger newViews = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews7")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit7")) * System.Numerics.BigInteger.Parse("5");
+            PlayerPrefs.SetString("moonterritoriesBenifitViews7", "" + newViews);
+            System.Numerics.BigInteger newLikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes7")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit7")) * System.Numerics.BigInteger.Parse("3");
+            PlayerPrefs.SetString("moonterritoriesBenifitLikes7", "" + newLikes);
+            System.Numerics.BigInteger newDislikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes7")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit7")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes7", "" + newDislikes);
 
 
 
@@ -348,12 +348,12 @@ public partial class GameManager : MonoBehaviour
 
             PlayerPrefs.SetString("moonterritoriesBenifitOldUser8", "1");
 
-            System.Numerics.BigInteger viewsBigInti18 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews8")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit8")) * System.Numerics.BigInteger.Parse("5");
-            PlayerPrefs.SetString("moonterritoriesBenifitViews8", "" + viewsBigInti18);
-            System.Numerics.BigInteger likesBigInti18 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes8")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit8")) * System.Numerics.BigInteger.Parse("3");
-            PlayerPrefs.SetString("moonterritoriesBenifitLikes8", "" + likesBigInti18);
-            System.Numerics.BigInteger dlikesBigInti18 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes8")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit8")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes8", "" + dlikesBigInti18);
+            System.Numerics.BigInteger newViews = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews8")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit8")) * System.Numerics.BigInteger.Parse("5");
+            PlayerPrefs.SetString("moonterritoriesBenifitViews8", "" + newViews);
+            System.Numerics.BigInteger newLikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes8")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit8")) * System.Numerics.BigInteger.Parse("3");
+            PlayerPrefs.SetString("moonterritoriesBenifitLikes8", "" + newLikes);
+            System.Numerics.BigInteger newDislikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes8")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit8")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes8", "" + newDislikes);
 
 
 
@@ -475,12 +475,12 @@ public partial class GameManager : MonoBehaviour
 
             PlayerPrefs.SetString("moonterritoriesBenifitOldUser9", "1");
 
-            System.Numerics.BigInteger viewsBigInti19 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews9")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit9")) * System.Numerics.BigInteger.Parse("5");
-            PlayerPrefs.SetString("moonterritoriesBenifitViews9", "" + viewsBigInti19);
-            System.Numerics.BigInteger likesBigInti19 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes9")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit9")) * System.Numerics.BigInteger.Parse("3");
-            PlayerPrefs.SetString("moonterritoriesBenifitLikes9", "" + likesBigInti19);
-            System.Numerics.BigInteger dlikesBigInti19 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes9")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit9")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes9", "" + dlikesBigInti19);
+            System.Numerics.BigInteger newViews = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews9")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit9")) * System.Numerics.BigInteger.Parse("5");
+            PlayerPrefs.SetString("moonterritoriesBenifitViews9", "" + newViews);
+            System.Numerics.BigInteger newLikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes9")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit9")) * System.Numerics.BigInteger.Parse("3");
+            PlayerPrefs.SetString("moonterritoriesBenifitLikes9", "" + newLikes);
+            System.Numerics.BigInteger newDislikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes9")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit9")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes9", "" + newDislikes);
 
 
 

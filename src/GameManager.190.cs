@@ -34,8 +34,8 @@ public partial class GameManager : MonoBehaviour
             // The level is stored as a string. The new level is written before the analytics key
             // is built, so the event below is named after the level just reached. For example,
             // going from 4 to 5 gives "T19.moon.lvl_5".
-            BigInteger a = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel18")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("moonterritoriesLevel18", a.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel18")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("moonterritoriesLevel18", newLevel.ToString());
                         moonterritoriesLevel[18].text = PlayerPrefs.GetString("moonterritoriesLevel18");
 
             // The event key uses "T19" while the slot index is 18, so this prefix is one higher
@@ -75,13 +75,13 @@ public partial class GameManager : MonoBehaviour
 
             // Each level adds a fixed step to this slot's benefit, so income grows linearly. The
             // price, by contrast, doubles.
-            BigInteger b = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit18")) + BigInteger.Parse("94400000000000");
-            PlayerPrefs.SetString("moonterritoriesBenifit18", b.ToString());			moonterritoriesBenifit[18].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit18"));
+            BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit18")) + BigInteger.Parse("94400000000000");
+            PlayerPrefs.SetString("moonterritoriesBenifit18", newBenefit.ToString());			moonterritoriesBenifit[18].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit18"));
 
             // The price doubles on each purchase. After n upgrades it is the starting price × 2^n,
             // which is why it is kept as a BigInteger.
-            BigInteger p = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice18")) * BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesPrice18", p.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice18")) * BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesPrice18", newPrice.ToString());
             moonterritoriesPrice[18].text = Calculations(PlayerPrefs.GetString("moonterritoriesPrice18"));
 
             // The first purchase of this slot opens the territories tab once. After that the flag
@@ -187,8 +187,8 @@ public partial class GameManager : MonoBehaviour
                 moonScoreLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonscore"));
             }
 
-            BigInteger a = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel19")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("moonterritoriesLevel19", a.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel19")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("moonterritoriesLevel19", newLevel.ToString());
                         moonterritoriesLevel[19].text = PlayerPrefs.GetString("moonterritoriesLevel19");
 
             // The key includes the new level string, so each level sends its event only once.
@@ -217,12 +217,12 @@ public partial class GameManager : MonoBehaviour
 
             // The fixed benefit step for slot 19 is larger than slot 18's, so income per upgrade
             // rises from slot to slot.
-            BigInteger b = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit19")) + BigInteger.Parse("237000000000000");
-            PlayerPrefs.SetString("moonterritoriesBenifit19", b.ToString());			moonterritoriesBenifit[19].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit19"));
+            BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit19")) + BigInteger.Parse("237000000000000");
+            PlayerPrefs.SetString("moonterritoriesBenifit19", newBenefit.ToString());			moonterritoriesBenifit[19].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit19"));
 
             // The price doubles on each purchase.
-            BigInteger p = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice19")) * BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesPrice19", p.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice19")) * BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesPrice19", newPrice.ToString());
             moonterritoriesPrice[19].text = Calculations(PlayerPrefs.GetString("moonterritoriesPrice19"));
 
             if (PlayerPrefs.GetInt("moonTeritoryTabFirstLaunch19") == 0)
@@ -307,8 +307,8 @@ public partial class GameManager : MonoBehaviour
                 moonScoreLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonscore"));
             }
 
-            BigInteger a = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel20")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("moonterritoriesLevel20", a.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel20")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("moonterritoriesLevel20", newLevel.ToString());
                         moonterritoriesLevel[20].text = PlayerPrefs.GetString("moonterritoriesLevel20");
 
             // The event is sent once per level reached.
@@ -336,12 +336,12 @@ public partial class GameManager : MonoBehaviour
 
 
             // The benefit step for slot 20 is added linearly on every level.
-            BigInteger b = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit20")) + BigInteger.Parse("12800000000000000");
-            PlayerPrefs.SetString("moonterritoriesBenifit20", b.ToString());			moonterritoriesBenifit[20].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit20"));
+            BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit20")) + BigInteger.Parse("12800000000000000");
+            PlayerPrefs.SetString("moonterritoriesBenifit20", newBenefit.ToString());			moonterritoriesBenifit[20].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit20"));
 
             // The price doubles on each purchase.
-            BigInteger p = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice20")) * BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesPrice20", p.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice20")) * BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesPrice20", newPrice.ToString());
             moonterritoriesPrice[20].text = Calculations(PlayerPrefs.GetString("moonterritoriesPrice20"));
 
             if (PlayerPrefs.GetInt("moonTeritoryTabFirstLaunch20") == 0)
@@ -426,8 +426,8 @@ public partial class GameManager : MonoBehaviour
                 moonScoreLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonscore"));
             }
 
-            BigInteger a = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel21")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("moonterritoriesLevel21", a.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel21")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("moonterritoriesLevel21", newLevel.ToString());
                         moonterritoriesLevel[21].text = PlayerPrefs.GetString("moonterritoriesLevel21");
 
             // The event is sent once per level reached.
@@ -455,12 +455,12 @@ public partial class GameManager : MonoBehaviour
 
 
             // The benefit step for slot 21 is added on every level.
-            BigInteger b = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit21")) + BigInteger.Parse("21600000000000000");
-            PlayerPrefs.SetString("moonterritoriesBenifit21", b.ToString());			moonterritoriesBenifit[21].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit21"));
+            BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit21")) + BigInteger.Parse("21600000000000000");
+            PlayerPrefs.SetString("moonterritoriesBenifit21", newBenefit.ToString());			moonterritoriesBenifit[21].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit21"));
 
             // The price doubles on each purchase.
-            BigInteger p = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice21")) * BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesPrice21", p.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice21")) * BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesPrice21", newPrice.ToString());
             moonterritoriesPrice[21].text = Calculations(PlayerPrefs.GetString("moonterritoriesPrice21"));
 
             if (PlayerPrefs.GetInt("moonTeritoryTabFirstLaunch21") == 0)

@@ -38,8 +38,8 @@ public partial class GameManager : MonoBehaviour
             }
             // The level is stored as a string and rises by exactly one per purchase. The analytics
             // key below is built from this new level.
-            System.Numerics.BigInteger mynumber1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel22")) + System.Numerics.BigInteger.Parse("1");
-            PlayerPrefs.SetString("moonterritoriesLevel22", mynumber1.ToString());
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel22")) + System.Numerics.BigInteger.Parse("1");
+            PlayerPrefs.SetString("moonterritoriesLevel22", newLevel.ToString());
             moonterritoriesLevel[22].text = (PlayerPrefs.GetString("moonterritoriesLevel22"));
             // Each level event is sent at most once per device. A PlayerPrefs flag under the same
             // name as the event records that it was sent. For example, going from level 4 to 5
@@ -52,28 +52,28 @@ public partial class GameManager : MonoBehaviour
             // The running income total grows by the benefit of the level just bought. This happens
             // before the benefit step is added further down. If those two steps were swapped, the
             // total would include the next level's income.
-            System.Numerics.BigInteger mynumber2 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit22"));
-            PlayerPrefs.SetString("moonterritorytotal", mynumber2.ToString());
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit22"));
+            PlayerPrefs.SetString("moonterritorytotal", newTotal.ToString());
             moonterritoryLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonterritorytotal")) + "/Sec";
             PlayerPrefs.SetString("moonterritoriesBenifitOldUser22", "1");
             // Views, likes and dislikes also use the benefit from before the step. With a benefit
             // of 10, views rise by 50, likes by 30 and dislikes by 20.
-            System.Numerics.BigInteger mynumberViews_ = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews22")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit22")) * System.Numerics.BigInteger.Parse("5");
-            PlayerPrefs.SetString("moonterritoriesBenifitViews22", mynumberViews_.ToString());
-            System.Numerics.BigInteger mynumberLikes_ = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes22")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit22")) * System.Numerics.BigInteger.Parse("3");
-            PlayerPrefs.SetString("moonterritoriesBenifitLikes22", mynumberLikes_.ToString());
-            System.Numerics.BigInteger mynumberDisLikes_ = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes22")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit22")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes22", mynumberDisLikes_.ToString());
+            System.Numerics.BigInteger newViews = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews22")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit22")) * System.Numerics.BigInteger.Parse("5");
+            PlayerPrefs.SetString("moonterritoriesBenifitViews22", newViews.ToString());
+            System.Numerics.BigInteger newLikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes22")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit22")) * System.Numerics.BigInteger.Parse("3");
+            PlayerPrefs.SetString("moonterritoriesBenifitLikes22", newLikes.ToString());
+            System.Numerics.BigInteger newDislikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes22")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit22")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes22", newDislikes.ToString());
 
             // The per-level benefit grows by a fixed step of 29200000000000000 for this territory.
             // Starting from B, the next purchase adds B + 29200000000000000 to the total.
-            var mynumber4 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit22")) + System.Numerics.BigInteger.Parse("29200000000000000");
-            PlayerPrefs.SetString("moonterritoriesBenifit22", mynumber4.ToString());
+            var newBenefit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit22")) + System.Numerics.BigInteger.Parse("29200000000000000");
+            PlayerPrefs.SetString("moonterritoriesBenifit22", newBenefit.ToString());
             moonterritoriesBenifit[22].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit22"));
             // The price doubles with every purchase. A price of 100 becomes 200, then 400, so the
             // cost of level n is the starting price times 2^(n-1).
-            var mynumber5 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice22")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesPrice22", mynumber5.ToString());
+            var newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice22")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesPrice22", newPrice.ToString());
             moonterritoriesPrice[22].text = Calculations(PlayerPrefs.GetString("moonterritoriesPrice22"));
             // The territories tab refresh runs only on the first purchase of this territory. The
             // flag is set afterwards so that later purchases skip it.
@@ -168,8 +168,8 @@ public partial class GameManager : MonoBehaviour
             {
                 moonScoreLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonscore"));
             }
-            System.Numerics.BigInteger mynumber1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel23")) + System.Numerics.BigInteger.Parse("1");
-            PlayerPrefs.SetString("moonterritoriesLevel23", mynumber1.ToString());
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel23")) + System.Numerics.BigInteger.Parse("1");
+            PlayerPrefs.SetString("moonterritoriesLevel23", newLevel.ToString());
             moonterritoriesLevel[23].text = (PlayerPrefs.GetString("moonterritoriesLevel23"));
             // The event is sent once per reached level. For example, going from level 2 to 3 sends
             // "T24.moon.lvl_3" only the first time.
@@ -180,25 +180,25 @@ public partial class GameManager : MonoBehaviour
             }
             // The old benefit is added to the total before it is stepped up below, the same order
             // as in the other territories.
-            System.Numerics.BigInteger mynumber2 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit23"));
-            PlayerPrefs.SetString("moonterritorytotal", mynumber2.ToString());
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit23"));
+            PlayerPrefs.SetString("moonterritorytotal", newTotal.ToString());
             moonterritoryLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonterritorytotal")) + "/Sec";
             PlayerPrefs.SetString("moonterritoriesBenifitOldUser23", "1");
-            System.Numerics.BigInteger mynumberViews_ = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews23")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit23")) * System.Numerics.BigInteger.Parse("5");
-            PlayerPrefs.SetString("moonterritoriesBenifitViews23", mynumberViews_.ToString());
-            System.Numerics.BigInteger mynumberLikes_ = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes23")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit23")) * System.Numerics.BigInteger.Parse("3");
-            PlayerPrefs.SetString("moonterritoriesBenifitLikes23", mynumberLikes_.ToString());
-            System.Numerics.BigInteger mynumberDisLikes_ = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes23")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit23")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes23", mynumberDisLikes_.ToString());
+            System.Numerics.BigInteger newViews = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews23")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit23")) * System.Numerics.BigInteger.Parse("5");
+            PlayerPrefs.SetString("moonterritoriesBenifitViews23", newViews.ToString());
+            System.Numerics.BigInteger newLikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes23")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit23")) * System.Numerics.BigInteger.Parse("3");
+            PlayerPrefs.SetString("moonterritoriesBenifitLikes23", newLikes.ToString());
+            System.Numerics.BigInteger newDislikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes23")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit23")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes23", newDislikes.ToString());
 
             // The benefit step here is 70700000000000000, so a benefit of B becomes B +
             // 70700000000000000.
-            var mynumber4 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit23")) + System.Numerics.BigInteger.Parse("70700000000000000"); ;
-            PlayerPrefs.SetString("moonterritoriesBenifit23", mynumber4.ToString());
+            var newBenefit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit23")) + System.Numerics.BigInteger.Parse("70700000000000000"); ;
+            PlayerPrefs.SetString("moonterritoriesBenifit23", newBenefit.ToString());
             moonterritoriesBenifit[23].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit23"));
             // The price doubles, so a price of 5000 becomes 10000.
-            var mynumber5 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice23")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesPrice23", mynumber5.ToString());
+            var newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice23")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesPrice23", newPrice.ToString());
             moonterritoriesPrice[23].text = Calculations(PlayerPrefs.GetString("moonterritoriesPrice23"));
             if (PlayerPrefs.GetInt("moonTeritoryTabFirstLaunch23") == 0)
             {
@@ -278,8 +278,8 @@ public partial class GameManager : MonoBehaviour
             {
                 moonScoreLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonscore"));
             }
-            System.Numerics.BigInteger mynumber1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel24")) + System.Numerics.BigInteger.Parse("1");
-            PlayerPrefs.SetString("moonterritoriesLevel24", mynumber1.ToString());
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel24")) + System.Numerics.BigInteger.Parse("1");
+            PlayerPrefs.SetString("moonterritoriesLevel24", newLevel.ToString());
             moonterritoriesLevel[24].text = (PlayerPrefs.GetString("moonterritoriesLevel24"));
             if (PlayerPrefs.GetInt("T25.moon.lvl_" + PlayerPrefs.GetString("moonterritoriesLevel24")) == 0)
             {
@@ -287,25 +287,25 @@ public partial class GameManager : MonoBehaviour
                 PlayerPrefs.SetInt("T25.moon.lvl_" + PlayerPrefs.GetString("moonterritoriesLevel24"), 1);
             }
             // The total grows by the benefit from before this purchase's step.
-            System.Numerics.BigInteger mynumber2 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit24"));
-            PlayerPrefs.SetString("moonterritorytotal", mynumber2.ToString());
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit24"));
+            PlayerPrefs.SetString("moonterritorytotal", newTotal.ToString());
             moonterritoryLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonterritorytotal")) + "/Sec";
             PlayerPrefs.SetString("moonterritoriesBenifitOldUser24", "1");
-            System.Numerics.BigInteger mynumberViews_ = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews24")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit24")) * System.Numerics.BigInteger.Parse("5");
-            PlayerPrefs.SetString("moonterritoriesBenifitViews24", mynumberViews_.ToString());
-            System.Numerics.BigInteger mynumberLikes_ = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes24")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit24")) * System.Numerics.BigInteger.Parse("3");
-            PlayerPrefs.SetString("moonterritoriesBenifitLikes24", mynumberLikes_.ToString());
-            System.Numerics.BigInteger mynumberDisLikes_ = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes24")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit24")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes24", mynumberDisLikes_.ToString());
+            System.Numerics.BigInteger newViews = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews24")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit24")) * System.Numerics.BigInteger.Parse("5");
+            PlayerPrefs.SetString("moonterritoriesBenifitViews24", newViews.ToString());
+            System.Numerics.BigInteger newLikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes24")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit24")) * System.Numerics.BigInteger.Parse("3");
+            PlayerPrefs.SetString("moonterritoriesBenifitLikes24", newLikes.ToString());
+            System.Numerics.BigInteger newDislikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes24")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit24")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes24", newDislikes.ToString());
 
             // The benefit step is 184000000000000000 per level.
-            var mynumber4 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit24")) + System.Numerics.BigInteger.Parse("184000000000000000");
-            PlayerPrefs.SetString("moonterritoriesBenifit24", mynumber4.ToString());
+            var newBenefit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit24")) + System.Numerics.BigInteger.Parse("184000000000000000");
+            PlayerPrefs.SetString("moonterritoriesBenifit24", newBenefit.ToString());
             moonterritoriesBenifit[24].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit24"));
             // The price doubles each purchase, so after three purchases it is eight times the
             // starting price.
-            var mynumber5 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice24")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesPrice24", mynumber5.ToString());
+            var newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice24")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesPrice24", newPrice.ToString());
             moonterritoriesPrice[24].text = Calculations(PlayerPrefs.GetString("moonterritoriesPrice24"));
             if (PlayerPrefs.GetInt("moonTeritoryTabFirstLaunch24") == 0)
             {
@@ -386,8 +386,8 @@ public partial class GameManager : MonoBehaviour
             {
                 moonScoreLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonscore"));
             }
-            System.Numerics.BigInteger mynumber1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel25")) + System.Numerics.BigInteger.Parse("1");
-            PlayerPrefs.SetString("moonterritoriesLevel25", mynumber1.ToString());
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel25")) + System.Numerics.BigInteger.Parse("1");
+            PlayerPrefs.SetString("moonterritoriesLevel25", newLevel.ToString());
             moonterritoriesLevel[25].text = (PlayerPrefs.GetString("moonterritoriesLevel25"));
             if (PlayerPrefs.GetInt("T26.moon.lvl_" + PlayerPrefs.GetString("moonterritoriesLevel25")) == 0)
             {
@@ -396,26 +396,26 @@ public partial class GameManager : MonoBehaviour
             }
             // The total grows by the benefit from before the step, so the first purchase adds the
             // stored starting benefit.
-            System.Numerics.BigInteger mynumber2 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit25"));
-            PlayerPrefs.SetString("moonterritorytotal", mynumber2.ToString());
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit25"));
+            PlayerPrefs.SetString("moonterritorytotal", newTotal.ToString());
             moonterritoryLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonterritorytotal")) + "/Sec";
             PlayerPrefs.SetString("moonterritoriesBenifitOldUser25", "1");
             // Views, likes and dislikes take 5, 3 and 2 times the old benefit. A benefit of 100
             // gives +500, +300 and +200.
-            System.Numerics.BigInteger mynumberViews_ = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews25")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit25")) * System.Numerics.BigInteger.Parse("5");
-            PlayerPrefs.SetString("moonterritoriesBenifitViews25", mynumberViews_.ToString());
-            System.Numerics.BigInteger mynumberLikes_ = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes25")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit25")) * System.Numerics.BigInteger.Parse("3");
-            PlayerPrefs.SetString("moonterritoriesBenifitLikes25", mynumberLikes_.ToString());
-            System.Numerics.BigInteger mynumberDisLikes_ = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes25")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit25")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes25", mynumberDisLikes_.ToString());
+            System.Numerics.BigInteger newViews = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitViews25")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit25")) * System.Numerics.BigInteger.Parse("5");
+            PlayerPrefs.SetString("moonterritoriesBenifitViews25", newViews.ToString());
+            System.Numerics.BigInteger newLikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitLikes25")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit25")) * System.Numerics.BigInteger.Parse("3");
+            PlayerPrefs.SetString("moonterritoriesBenifitLikes25", newLikes.ToString());
+            System.Numerics.BigInteger newDislikes = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifitDisLikes25")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit25")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesBenifitDisLikes25", newDislikes.ToString());
 
             // The benefit step is 861000000000000000 per level.
-            var mynumber4 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit25")) + System.Numerics.BigInteger.Parse("861000000000000000");
-            PlayerPrefs.SetString("moonterritoriesBenifit25", mynumber4.ToString());
+            var newBenefit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit25")) + System.Numerics.BigInteger.Parse("861000000000000000");
+            PlayerPrefs.SetString("moonterritoriesBenifit25", newBenefit.ToString());
             moonterritoriesBenifit[25].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit25"));
             // The price doubles, so 1000 becomes 2000.
-            var mynumber5 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice25")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("moonterritoriesPrice25", mynumber5.ToString());
+            var newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice25")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("moonterritoriesPrice25", newPrice.ToString());
             moonterritoriesPrice[25].text = Calculations(PlayerPrefs.GetString("moonterritoriesPrice25"));
             if (PlayerPrefs.GetInt("moonTeritoryTabFirstLaunch25") == 0)
             {
