@@ -42,8 +42,8 @@ public partial class GameManager : MonoBehaviour
 
             // Level is raised by exactly one per purchase; the new level is what the mission and
             // analytics checks below compare against.
-            BigInteger territoriesCalculation = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel16")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel16", territoriesCalculation.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel16")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel16", newLevel.ToString());
             territoriesLevel[16].text = PlayerPrefs.GetString("territoriesLevel16");
             // Task 3 of mission 15 completes once mission 14 is done, the new level reaches the
             // stored target and no mission cooldown is pending. The "completed44" flag makes this
@@ -76,8 +76,8 @@ public partial class GameManager : MonoBehaviour
             // Running income total is added from the in-memory territorytotal, not from
             // PlayerPrefs, and the field is then reloaded from the saved string so both agree
             // before FuntimerExtra and the label refresh read it.
-            BigInteger tertitoriesBenifitCalculation = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit16"));
-            PlayerPrefs.SetString("territorytotal", tertitoriesBenifitCalculation.ToString());
+            BigInteger newTotal = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit16"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
             territorytotal = PlayerPrefs.GetString("territorytotal");
             FuntimerExtra();
             commonlabelterritoryvalues();
@@ -94,8 +94,8 @@ public partial class GameManager : MonoBehaviour
             PlayerPrefs.SetString("territoriesBenifitDisLikes16", tertitoriesBenifitDisLikesCalculation.ToString());
             // Next level's benefit grows by a fixed step; with a benefit of 100 the views gain is
             // 500, likes 300 and dislikes 200 before the step is added.
-            BigInteger tertitoriesBenifitCalculation16 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit16")) + BigInteger.Parse("122220000000");
-            PlayerPrefs.SetString("territoriesBenifit16", tertitoriesBenifitCalculation16.ToString());
+            BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit16")) + BigInteger.Parse("122220000000");
+            PlayerPrefs.SetString("territoriesBenifit16", newBenefit.ToString());
             territoriesBenifit[16].text = Calculations(PlayerPrefs.GetString("territoriesBenifit16"));
             // Price doubles per level, e.g. 1,000 becomes 2,000 then 4,000, so the cost grows
             // geometrically while the benefit grows linearly.
@@ -197,8 +197,8 @@ public partial class GameManager : MonoBehaviour
                 commonCashMission();
             }
 
-            BigInteger territoriesCalculation = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel17")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel17", territoriesCalculation.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel17")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel17", newLevel.ToString());
             territoriesLevel[17].text = PlayerPrefs.GetString("territoriesLevel17");
             // This task needs mission 16 done and the level at or above the "missiontocomplete171"
             // target; the popup also needs missions 1 to 16 done and mission 17 still open.
@@ -222,8 +222,8 @@ public partial class GameManager : MonoBehaviour
                 PlayerPrefs.SetInt("T18.earth.lvl_" + PlayerPrefs.GetString("territoriesLevel17"), 1);
 
             }
-            BigInteger tertitoriesBenifitCalculation = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit17"));
-            PlayerPrefs.SetString("territorytotal", tertitoriesBenifitCalculation.ToString());
+            BigInteger newTotal = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit17"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
             territorytotal = PlayerPrefs.GetString("territorytotal");
             FuntimerExtra();
             commonlabelterritoryvalues();
@@ -238,8 +238,8 @@ public partial class GameManager : MonoBehaviour
             PlayerPrefs.SetString("territoriesBenifitDisLikes17", tertitoriesBenifitDisLikesCalculation.ToString());
             // This step must run after the views, likes and dislikes updates above, which use the
             // benefit before it is raised.
-            BigInteger tertitoriesBenifitCalculation17 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit17")) + BigInteger.Parse("13050000000000");
-            PlayerPrefs.SetString("territoriesBenifit17", tertitoriesBenifitCalculation17.ToString());
+            BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit17")) + BigInteger.Parse("13050000000000");
+            PlayerPrefs.SetString("territoriesBenifit17", newBenefit.ToString());
             territoriesBenifit[17].text = Calculations(PlayerPrefs.GetString("territoriesBenifit17"));
             BigInteger tertitoriesPriceCalculation = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice17")) * BigInteger.Parse("2");
             PlayerPrefs.SetString("territoriesPrice17", tertitoriesPriceCalculation.ToString());
@@ -330,8 +330,8 @@ public partial class GameManager : MonoBehaviour
                 commonCashMission();
             }
 
-            BigInteger territoriesCalculation = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel18")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel18", territoriesCalculation.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel18")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel18", newLevel.ToString());
             territoriesLevel[18].text = PlayerPrefs.GetString("territoriesLevel18");
 
 
@@ -341,8 +341,8 @@ public partial class GameManager : MonoBehaviour
                 PlayerPrefs.SetInt("T19.earth.lvl_" + PlayerPrefs.GetString("territoriesLevel18"), 1);
 
             }
-            BigInteger tertitoriesBenifitCalculation = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit18"));
-            PlayerPrefs.SetString("territorytotal", tertitoriesBenifitCalculation.ToString());
+            BigInteger newTotal = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit18"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
             territorytotal = PlayerPrefs.GetString("territorytotal");
             FuntimerExtra();
             commonlabelterritoryvalues();
@@ -357,8 +357,8 @@ public partial class GameManager : MonoBehaviour
             PlayerPrefs.SetString("territoriesBenifitDisLikes18", tertitoriesBenifitDisLikesCalculation.ToString());
             // Raise the benefit only after the views, likes and dislikes have been added from the
             // old value.
-            BigInteger tertitoriesBenifitCalculation18 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit18")) + BigInteger.Parse("94400000000000");
-            PlayerPrefs.SetString("territoriesBenifit18", tertitoriesBenifitCalculation18.ToString());
+            BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit18")) + BigInteger.Parse("94400000000000");
+            PlayerPrefs.SetString("territoriesBenifit18", newBenefit.ToString());
             territoriesBenifit[18].text = Calculations(PlayerPrefs.GetString("territoriesBenifit18"));
             BigInteger tertitoriesPriceCalculation = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice18")) * BigInteger.Parse("2");
             PlayerPrefs.SetString("territoriesPrice18", tertitoriesPriceCalculation.ToString());

@@ -34,8 +34,8 @@ public partial class GameManager : MonoBehaviour
 			{
 				commonCashMission ();
 			}
-			BigInteger myIncreament = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel19")) + BigInteger.Parse("1");
-			PlayerPrefs.SetString("territoriesLevel19", myIncreament.ToString());
+			BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel19")) + BigInteger.Parse("1");
+			PlayerPrefs.SetString("territoriesLevel19", newLevel.ToString());
 			territoriesLevel[19].text = PlayerPrefs.GetString("territoriesLevel19");
 			// This task can complete only once mission 18 is done, the level has reached its
 			// target, and no mission timer buffer is running. The completed55 flag, set below,
@@ -65,8 +65,8 @@ public partial class GameManager : MonoBehaviour
 			}
 			// The running total gains the city's current benefit before that benefit is raised
 			// below. The city's income therefore counts at the level it held before this purchase.
-			BigInteger territorytotalString = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit19"));
-			PlayerPrefs.SetString("territorytotal", territorytotalString.ToString());
+			BigInteger newTotal = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit19"));
+			PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 			territorytotal = PlayerPrefs.GetString("territorytotal");
 			FuntimerExtra();
 			commonlabelterritoryvalues();
@@ -83,13 +83,13 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetString("territoriesBenifitDisLikes19", benifitDisLikes.ToString());
 			// The benefit grows by a fixed step of 237000000000000 per purchase. This step is
 			// added, not multiplied.
-			BigInteger marketresult = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit19")) + BigInteger.Parse("237000000000000");
-			PlayerPrefs.SetString("territoriesBenifit19", marketresult.ToString());
+			BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit19")) + BigInteger.Parse("237000000000000");
+			PlayerPrefs.SetString("territoriesBenifit19", newBenefit.ToString());
 			territoriesBenifit[19].text = Calculations(PlayerPrefs.GetString("territoriesBenifit19"));
 			// The price doubles on every purchase. A price of 1000 becomes 2000, then 4000, so the
 			// cost grows as 2 to the power of the level.
-			BigInteger myIncreament111 = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice19")) * BigInteger.Parse("2");
-			PlayerPrefs.SetString("territoriesPrice19", myIncreament111.ToString());
+			BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice19")) * BigInteger.Parse("2");
+			PlayerPrefs.SetString("territoriesPrice19", newPrice.ToString());
 			territoriesPrice[19].text = Calculations(PlayerPrefs.GetString("territoriesPrice19"));
 			// Opens the territory tab only the first time this city is bought.
 			if (PlayerPrefs.GetInt("TeritoryTabFirstLaunch19") == 0)
@@ -174,8 +174,8 @@ public partial class GameManager : MonoBehaviour
 			{
 				commonCashMission ();
 			}
-			BigInteger myIncreament = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel20")) + BigInteger.Parse("1");
-			PlayerPrefs.SetString("territoriesLevel20", myIncreament.ToString());
+			BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel20")) + BigInteger.Parse("1");
+			PlayerPrefs.SetString("territoriesLevel20", newLevel.ToString());
 			territoriesLevel[20].text = PlayerPrefs.GetString("territoriesLevel20");
 			// Mission 20 task 2 requires mission 19 to be done first. The completed58 flag keeps
 			// it to a single completion.
@@ -201,8 +201,8 @@ public partial class GameManager : MonoBehaviour
 			}
 			// The old benefit is added to the total before the raise below, matching the other
 			// cities.
-			BigInteger territorytotalString = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit20"));
-			PlayerPrefs.SetString("territorytotal", territorytotalString.ToString());
+			BigInteger newTotal = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit20"));
+			PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 			territorytotal = PlayerPrefs.GetString("territorytotal");
 			FuntimerExtra();
 			commonlabelterritoryvalues();
@@ -214,11 +214,11 @@ public partial class GameManager : MonoBehaviour
 			BigInteger benifitDisLikes = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitDisLikes20")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit20")) * BigInteger.Parse("2");
 			PlayerPrefs.SetString("territoriesBenifitDisLikes20", benifitDisLikes.ToString());
 			// Fixed additive step for this city. The price below still doubles.
-			BigInteger marketresult = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit20")) + BigInteger.Parse("12800000000000000");
-			PlayerPrefs.SetString("territoriesBenifit20", marketresult.ToString());
+			BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit20")) + BigInteger.Parse("12800000000000000");
+			PlayerPrefs.SetString("territoriesBenifit20", newBenefit.ToString());
 			territoriesBenifit[20].text = Calculations(PlayerPrefs.GetString("territoriesBenifit20"));
-			BigInteger myIncreament111 = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice20")) * BigInteger.Parse("2");
-			PlayerPrefs.SetString("territoriesPrice20", myIncreament111.ToString());
+			BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice20")) * BigInteger.Parse("2");
+			PlayerPrefs.SetString("territoriesPrice20", newPrice.ToString());
 			territoriesPrice[20].text = Calculations(PlayerPrefs.GetString("territoriesPrice20"));
 			if (PlayerPrefs.GetInt("TeritoryTabFirstLaunch20") == 0)
 			{
@@ -297,8 +297,8 @@ public partial class GameManager : MonoBehaviour
 			{
 				commonCashMission ();
 			}
-			BigInteger myIncreament = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel21")) + BigInteger.Parse("1");
-			PlayerPrefs.SetString("territoriesLevel21", myIncreament.ToString());
+			BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel21")) + BigInteger.Parse("1");
+			PlayerPrefs.SetString("territoriesLevel21", newLevel.ToString());
 			territoriesLevel[21].text = PlayerPrefs.GetString("territoriesLevel21");
 			// Mission 21 task 2 requires mission 20 to be done first. The completed61 flag keeps
 			// it to a single completion.
@@ -323,8 +323,8 @@ public partial class GameManager : MonoBehaviour
 				PlayerPrefs.SetInt("T22.earth.lvl_" + PlayerPrefs.GetString("territoriesLevel21"), 1);
 			}
 			// The old benefit is added to the total before the raise below.
-			BigInteger territorytotalString = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit21"));
-			PlayerPrefs.SetString("territorytotal", territorytotalString.ToString());
+			BigInteger newTotal = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit21"));
+			PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 			territorytotal = PlayerPrefs.GetString("territorytotal");
 			FuntimerExtra();
 			commonlabelterritoryvalues();
@@ -336,11 +336,11 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetString("territoriesBenifitLikes21", benifitLikes.ToString());
 			BigInteger benifitDisLikes = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitDisLikes21")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit21")) * BigInteger.Parse("2");
 			PlayerPrefs.SetString("territoriesBenifitDisLikes21", benifitDisLikes.ToString());
-			BigInteger marketresult = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit21")) + BigInteger.Parse("21600000000000000");
-			PlayerPrefs.SetString("territoriesBenifit21", marketresult.ToString());
+			BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit21")) + BigInteger.Parse("21600000000000000");
+			PlayerPrefs.SetString("territoriesBenifit21", newBenefit.ToString());
 			territoriesBenifit[21].text = Calculations(PlayerPrefs.GetString("territoriesBenifit21"));
-			BigInteger myIncreament111 = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice21")) * BigInteger.Parse("2");
-			PlayerPrefs.SetString("territoriesPrice21", myIncreament111.ToString());
+			BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice21")) * BigInteger.Parse("2");
+			PlayerPrefs.SetString("territoriesPrice21", newPrice.ToString());
 			territoriesPrice[21].text = Calculations(PlayerPrefs.GetString("territoriesPrice21"));
 			if (PlayerPrefs.GetInt("TeritoryTabFirstLaunch21") == 0)
 			{

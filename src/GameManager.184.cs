@@ -49,8 +49,8 @@ public partial class GameManager : MonoBehaviour
 
             // The level must be raised before the mission check and the analytics key below,
             // because both read the new level.
-            BigInteger levelchange1 = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel26")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel26", levelchange1.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel26")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel26", newLevel.ToString());
             territoriesLevel[26].text = PlayerPrefs.GetString("territoriesLevel26");
 
 
@@ -93,8 +93,8 @@ public partial class GameManager : MonoBehaviour
             // This adds the territory's income from before this upgrade to the running total. It
             // has to run before the increase below. Otherwise the total would already include the
             // new level's extra income.
-            BigInteger countUpBigIn = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit26"));
-            PlayerPrefs.SetString("territorytotal", countUpBigIn.ToString());
+            BigInteger newTotal = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit26"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
             // The field is reloaded from PlayerPrefs so that FuntimerExtra and the label refresh
             // use the stored total.
             territorytotal = PlayerPrefs.GetString("territorytotal");
@@ -115,29 +115,29 @@ public partial class GameManager : MonoBehaviour
             // increase. For example, with income 1100000000000000000, views rise by
             // 5500000000000000000, likes by 3300000000000000000 and dislikes by
             // 2200000000000000000.
-            BigInteger viewchange1 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitViews26")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit26")) * BigInteger.Parse("5");
-            PlayerPrefs.SetString("territoriesBenifitViews26", viewchange1.ToString());
+            BigInteger newViews = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitViews26")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit26")) * BigInteger.Parse("5");
+            PlayerPrefs.SetString("territoriesBenifitViews26", newViews.ToString());
 
-            BigInteger viewchange2 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitLikes26")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit26")) * BigInteger.Parse("3");
-            PlayerPrefs.SetString("territoriesBenifitLikes26", viewchange2.ToString());
+            BigInteger newLikes = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitLikes26")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit26")) * BigInteger.Parse("3");
+            PlayerPrefs.SetString("territoriesBenifitLikes26", newLikes.ToString());
 
-            BigInteger viewchange3 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitDisLikes26")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit26")) * BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesBenifitDisLikes26", viewchange3.ToString());
+            BigInteger newDislikes = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitDisLikes26")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit26")) * BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesBenifitDisLikes26", newDislikes.ToString());
 
 
 
             // Income rises by a fixed step per level, so it grows linearly. After n purchases it
             // equals the starting value plus n × 1100000000000000000.
-            BigInteger viewchange = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit26")) + BigInteger.Parse("1100000000000000000"); ;
-            PlayerPrefs.SetString("territoriesBenifit26", viewchange.ToString());
+            BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit26")) + BigInteger.Parse("1100000000000000000"); ;
+            PlayerPrefs.SetString("territoriesBenifit26", newBenefit.ToString());
 
             territoriesBenifit[26].text = Calculations(PlayerPrefs.GetString("territoriesBenifit26"));
 
 
             // The price doubles on each purchase, so after n purchases it is the starting price ×
             // 2^n. The old price was already deducted above, so the order of these steps matters.
-            BigInteger priceInceaseBigInt = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice26")) * BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice26", priceInceaseBigInt.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice26")) * BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice26", newPrice.ToString());
             territoriesPrice[26].text = Calculations(PlayerPrefs.GetString("territoriesPrice26"));
 
             // This switches to the territory tab only on the first purchase of this territory.
@@ -253,8 +253,8 @@ public partial class GameManager : MonoBehaviour
             }
 
 
-            BigInteger levelchange1 = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel27")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel27", levelchange1.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel27")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel27", newLevel.ToString());
             territoriesLevel[27].text = PlayerPrefs.GetString("territoriesLevel27");
 
 
@@ -295,8 +295,8 @@ public partial class GameManager : MonoBehaviour
 
             // This adds the income from before the upgrade, and must come before the increase at
             // the income step below.
-            BigInteger countUpBigIn = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit27"));
-            PlayerPrefs.SetString("territorytotal", countUpBigIn.ToString());
+            BigInteger newTotal = BigInteger.Parse(territorytotal) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit27"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
             territorytotal = PlayerPrefs.GetString("territorytotal");
 
 
@@ -312,28 +312,28 @@ public partial class GameManager : MonoBehaviour
 
 
             // These multipliers use the income from before it is raised.
-            BigInteger viewchange1 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitViews27")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit27")) * BigInteger.Parse("5");
-            PlayerPrefs.SetString("territoriesBenifitViews27", viewchange1.ToString());
+            BigInteger newViews = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitViews27")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit27")) * BigInteger.Parse("5");
+            PlayerPrefs.SetString("territoriesBenifitViews27", newViews.ToString());
 
-            BigInteger viewchange2 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitLikes27")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit27")) * BigInteger.Parse("3");
-            PlayerPrefs.SetString("territoriesBenifitLikes27", viewchange2.ToString());
+            BigInteger newLikes = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitLikes27")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit27")) * BigInteger.Parse("3");
+            PlayerPrefs.SetString("territoriesBenifitLikes27", newLikes.ToString());
 
-            BigInteger viewchange3 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitDisLikes27")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit27")) * BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesBenifitDisLikes27", viewchange3.ToString());
+            BigInteger newDislikes = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifitDisLikes27")) + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit27")) * BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesBenifitDisLikes27", newDislikes.ToString());
 
 
 
             // Income rises by 3100000000000000000 per level. For example, after 2 purchases it is
             // the starting value plus 6200000000000000000.
-            BigInteger viewchange = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit27")) + BigInteger.Parse("3100000000000000000"); ;
-            PlayerPrefs.SetString("territoriesBenifit27", viewchange.ToString());
+            BigInteger newBenefit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit27")) + BigInteger.Parse("3100000000000000000"); ;
+            PlayerPrefs.SetString("territoriesBenifit27", newBenefit.ToString());
 
             territoriesBenifit[27].text = Calculations(PlayerPrefs.GetString("territoriesBenifit27"));
 
 
             // The price doubles: a price of 10 becomes 20, then 40.
-            BigInteger priceInceaseBigInt = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice27")) * BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice27", priceInceaseBigInt.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice27")) * BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice27", newPrice.ToString());
             territoriesPrice[27].text = Calculations(PlayerPrefs.GetString("territoriesPrice27"));
 
             if (PlayerPrefs.GetInt("TeritoryTabFirstLaunch27") == 0)
