@@ -35,9 +35,9 @@ public partial class GameManager : MonoBehaviour
 
             // Levels are stored as decimal strings and parsed as BigInteger, so they never
             // overflow. Each purchase raises the level by exactly one.
-            System.Numerics.BigInteger sum = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel28")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel28")) + System.Numerics.BigInteger.Parse("1");
 
-            PlayerPrefs.SetString("territoriesLevel28", sum.ToString());
+            PlayerPrefs.SetString("territoriesLevel28", newLevel.ToString());
 
             territoriesLevel[28].text = PlayerPrefs.GetString("territoriesLevel28");
 
@@ -73,9 +73,9 @@ public partial class GameManager : MonoBehaviour
 
             // This counter rises alongside territoriesLevel28 and feeds the Moon unlock check just
             // below.
-            System.Numerics.BigInteger Sum_UnT_912 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("UnlockterritoriesLevel28")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newUnlockLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("UnlockterritoriesLevel28")) + System.Numerics.BigInteger.Parse("1");
 
-            PlayerPrefs.SetString("UnlockterritoriesLevel28", Sum_UnT_912.ToString());
+            PlayerPrefs.SetString("UnlockterritoriesLevel28", newUnlockLevel.ToString());
 
             // The alien ship appears only when all three unlock counters are at 3 or more and the
             // Moon is still locked. onetimeshowalienship stops it from being shown again.
@@ -108,9 +108,9 @@ public partial class GameManager : MonoBehaviour
             // This adds to the in-memory territorytotal field, not the stored value, and then
             // writes the result back. It uses the benefit before it is raised further down, so
             // income grows by the amount the label showed before the click.
-            System.Numerics.BigInteger Sum = System.Numerics.BigInteger.Parse(territorytotal) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit28"));
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(territorytotal) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit28"));
 
-            PlayerPrefs.SetString("territorytotal", Sum.ToString());
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
             // Syncs the field with what was just saved. The helpers called next read it.
             territorytotal = PlayerPrefs.GetString("territorytotal");
@@ -141,17 +141,17 @@ public partial class GameManager : MonoBehaviour
             // The benefit for this territory grows by a fixed step on every purchase, not by a
             // multiplier. The step is larger than a long can hold, which is why it is parsed as a
             // BigInteger.
-            System.Numerics.BigInteger sum1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit28")) + System.Numerics.BigInteger.Parse("9160000000000000000");
+            System.Numerics.BigInteger newBenefit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit28")) + System.Numerics.BigInteger.Parse("9160000000000000000");
 
-            PlayerPrefs.SetString("territoriesBenifit28", sum1.ToString());
+            PlayerPrefs.SetString("territoriesBenifit28", newBenefit.ToString());
 
             territoriesBenifit[28].text = Calculations(PlayerPrefs.GetString("territoriesBenifit28"));
 
             // The price doubles on each purchase, so a price of 100 becomes 200, then 400. The
             // balance check at the top always compares against the price before this doubling.
-            System.Numerics.BigInteger t = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice28")) * System.Numerics.BigInteger.Parse("2");
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice28")) * System.Numerics.BigInteger.Parse("2");
 
-            PlayerPrefs.SetString("territoriesPrice28", t.ToString());
+            PlayerPrefs.SetString("territoriesPrice28", newPrice.ToString());
 
             territoriesPrice[28].text = Calculations(PlayerPrefs.GetString("territoriesPrice28"));
 
@@ -252,9 +252,9 @@ public partial class GameManager : MonoBehaviour
                 moonScoreLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonscore"));
             }
 
-            System.Numerics.BigInteger sum = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel0")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel0")) + System.Numerics.BigInteger.Parse("1");
 
-            PlayerPrefs.SetString("moonterritoriesLevel0", sum.ToString());
+            PlayerPrefs.SetString("moonterritoriesLevel0", newLevel.ToString());
 
             moonterritoriesLevel[0].text = PlayerPrefs.GetString("moonterritoriesLevel0");
 
@@ -270,9 +270,9 @@ public partial class GameManager : MonoBehaviour
 
             // Unlike the Earth handler, the Moon total is read straight from PlayerPrefs and its
             // label is updated here with a "/Sec" suffix.
-            System.Numerics.BigInteger Sum = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit0"));
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit0"));
 
-            PlayerPrefs.SetString("moonterritorytotal", Sum.ToString());
+            PlayerPrefs.SetString("moonterritorytotal", newTotal.ToString());
 
             moonterritoryLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonterritorytotal")) + "/Sec";
 
@@ -294,15 +294,15 @@ public partial class GameManager : MonoBehaviour
 
             // This slot's benefit grows by 1 on each purchase. Views, likes and dislikes were
             // already computed from the old value above.
-            System.Numerics.BigInteger sum1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit0")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newBenefit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit0")) + System.Numerics.BigInteger.Parse("1");
 
-            PlayerPrefs.SetString("moonterritoriesBenifit0", sum1.ToString());
+            PlayerPrefs.SetString("moonterritoriesBenifit0", newBenefit.ToString());
 
             moonterritoriesBenifit[0].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit0"));
 
-            System.Numerics.BigInteger t = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice0")) * System.Numerics.BigInteger.Parse("2");
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice0")) * System.Numerics.BigInteger.Parse("2");
 
-            PlayerPrefs.SetString("moonterritoriesPrice0", t.ToString());
+            PlayerPrefs.SetString("moonterritoriesPrice0", newPrice.ToString());
 
             moonterritoriesPrice[0].text = Calculations(PlayerPrefs.GetString("moonterritoriesPrice0"));
 
@@ -397,9 +397,9 @@ public partial class GameManager : MonoBehaviour
                 moonScoreLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonscore"));
             }
 
-            System.Numerics.BigInteger sum = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel1")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesLevel1")) + System.Numerics.BigInteger.Parse("1");
 
-            PlayerPrefs.SetString("moonterritoriesLevel1", sum.ToString());
+            PlayerPrefs.SetString("moonterritoriesLevel1", newLevel.ToString());
 
             moonterritoriesLevel[1].text = PlayerPrefs.GetString("moonterritoriesLevel1");
 
@@ -411,9 +411,9 @@ public partial class GameManager : MonoBehaviour
                 PlayerPrefs.SetInt("T2.moon.lvl_" + PlayerPrefs.GetString("moonterritoriesLevel1"), 1);
             }
 
-            System.Numerics.BigInteger Sum = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit1"));
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit1"));
 
-            PlayerPrefs.SetString("moonterritorytotal", Sum.ToString());
+            PlayerPrefs.SetString("moonterritorytotal", newTotal.ToString());
 
             moonterritoryLabel.text = "M " + Calculations(PlayerPrefs.GetString("moonterritorytotal")) + "/Sec";
 
@@ -435,15 +435,15 @@ public partial class GameManager : MonoBehaviour
 
             // Adds 2 per purchase, so the income added by this slot rises 2, 4, 6 across purchases
             // after the starting benefit.
-            System.Numerics.BigInteger sum1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit1")) + System.Numerics.BigInteger.Parse("2");
+            System.Numerics.BigInteger newBenefit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesBenifit1")) + System.Numerics.BigInteger.Parse("2");
 
-            PlayerPrefs.SetString("moonterritoriesBenifit1", sum1.ToString());
+            PlayerPrefs.SetString("moonterritoriesBenifit1", newBenefit.ToString());
 
             moonterritoriesBenifit[1].text = Calculations(PlayerPrefs.GetString("moonterritoriesBenifit1"));
 
-            System.Numerics.BigInteger t = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice1")) * System.Numerics.BigInteger.Parse("2");
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("moonterritoriesPrice1")) * System.Numerics.BigInteger.Parse("2");
 
-            PlayerPrefs.SetString("moonterritoriesPrice1", t.ToString());
+            PlayerPrefs.SetString("moonterritoriesPrice1", newPrice.ToString());
 
             moonterritoriesPrice[1].text = Calculations(PlayerPrefs.GetString("moonterritoriesPrice1"));
 

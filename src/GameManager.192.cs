@@ -24,8 +24,8 @@ public partial class GameManager : MonoBehaviour {
 			} else {
 				moonScoreLabel.text = "M " + Calculations(PlayerPrefs.GetString ("moonscore"));
 			}
-			BigInteger temploop = BigInteger.Parse (PlayerPrefs.GetString ("moonterritoriesLevel26")) + BigInteger.Parse("1");
-			PlayerPrefs.SetString("moonterritoriesLevel26", temploop.ToString());
+			BigInteger newLevel = BigInteger.Parse (PlayerPrefs.GetString ("moonterritoriesLevel26")) + BigInteger.Parse("1");
+			PlayerPrefs.SetString("moonterritoriesLevel26", newLevel.ToString());
 			moonterritoriesLevel[26].text = PlayerPrefs.GetString ("moonterritoriesLevel26");
 
 			// The event key uses the level after the increment. The PlayerPrefs flag makes sure
@@ -159,8 +159,8 @@ public partial class GameManager : MonoBehaviour {
 			} else {
 				moonScoreLabel.text = "M " + Calculations(PlayerPrefs.GetString ("moonscore"));
 			}
-			BigInteger temploop = BigInteger.Parse (PlayerPrefs.GetString ("moonterritoriesLevel27")) + BigInteger.Parse("1");
-			PlayerPrefs.SetString("moonterritoriesLevel27", temploop.ToString());
+			BigInteger newLevel = BigInteger.Parse (PlayerPrefs.GetString ("moonterritoriesLevel27")) + BigInteger.Parse("1");
+			PlayerPrefs.SetString("moonterritoriesLevel27", newLevel.ToString());
 			moonterritoriesLevel[27].text = PlayerPrefs.GetString ("moonterritoriesLevel27");
 
 			if (PlayerPrefs.GetInt ("T28.moon.lvl_" + PlayerPrefs.GetString ("moonterritoriesLevel27")) == 0) {
@@ -270,8 +270,8 @@ public partial class GameManager : MonoBehaviour {
 			} else {
 				moonScoreLabel.text = "M " + Calculations(PlayerPrefs.GetString ("moonscore"));
 			}
-			BigInteger temploop = BigInteger.Parse (PlayerPrefs.GetString ("moonterritoriesLevel28")) + BigInteger.Parse("1");
-			PlayerPrefs.SetString("moonterritoriesLevel28", temploop.ToString());
+			BigInteger newLevel = BigInteger.Parse (PlayerPrefs.GetString ("moonterritoriesLevel28")) + BigInteger.Parse("1");
+			PlayerPrefs.SetString("moonterritoriesLevel28", newLevel.ToString());
 			moonterritoriesLevel[28].text = PlayerPrefs.GetString ("moonterritoriesLevel28");
 
 			if (PlayerPrefs.GetInt ("T29.moon.lvl_" + PlayerPrefs.GetString ("moonterritoriesLevel28")) == 0) {
@@ -304,8 +304,8 @@ public partial class GameManager : MonoBehaviour {
 			// Counts the purchases of this territory for the planet-unlock check. It must be
 			// updated before the check below so that the purchase which reaches three counts
 			// toward it.
-			BigInteger temploopUnlock = BigInteger.Parse (PlayerPrefs.GetString ("UnlockmoonterritoriesLevel28")) + BigInteger.Parse("1");
-			PlayerPrefs.SetString("UnlockmoonterritoriesLevel28", temploopUnlock.ToString());
+			BigInteger newUnlockLevel = BigInteger.Parse (PlayerPrefs.GetString ("UnlockmoonterritoriesLevel28")) + BigInteger.Parse("1");
+			PlayerPrefs.SetString("UnlockmoonterritoriesLevel28", newUnlockLevel.ToString());
 			//unlock Next Planet
 			if (BigInteger.Parse (PlayerPrefs.GetString ("UnlockmoonreputationLevel28")) >= 3 && BigInteger.Parse (PlayerPrefs.GetString ("UnlockmoonterritoriesLevel28")) >= 3 && BigInteger.Parse (PlayerPrefs.GetString ("UnlockmoonoperationsLevel28")) >= 3 && PlayerPrefs.GetInt ("unlockNextPlanetOnce") == 0) {
 				unlockNextPlanet.SetActive (true);
