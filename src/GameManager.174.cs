@@ -2126,14 +2126,14 @@ public partial class GameManager : MonoBehaviour
 				PlayerPrefs.SetInt ("DrugBaronClick", 0);
 				if (PlayerPrefs.GetInt ("DrugLordClick") == 3) 
 				{
-					BigInteger factorymanagercalc = BigInteger.Parse("18000000000000000000000000000000000");
-					PlayerPrefs.SetString ("reputationPrice28", factorymanagercalc.ToString());
+					BigInteger rank28StartPrice = BigInteger.Parse("18000000000000000000000000000000000");
+					PlayerPrefs.SetString ("reputationPrice28", rank28StartPrice.ToString());
 				}
 				
 				PlayerPrefs.SetString ("reputationLevel28", "0");
 				reputationLevel [28].text = PlayerPrefs.GetString ("reputationLevel28");
-				BigInteger reputationlevel28 = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice28"));
-				PlayerPrefs.SetString ("reputationPrice28", reputationlevel28.ToString());
+				BigInteger rank28Price = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice28"));
+				PlayerPrefs.SetString ("reputationPrice28", rank28Price.ToString());
 				reputationPrice [28].text = Calculations (PlayerPrefs.GetString ("reputationPrice28"));
 				PlayerPrefs.SetString ("reputationBenifit28", "10AE");
 				if(PlayerPrefs.GetInt ("bongBarValue0") == 4)
