@@ -26,14 +26,14 @@ public partial class GameManager : MonoBehaviour
                 // Tier 1 payout adds each bonus term once to the saved balance. A missing
                 // "gamescore" key reads back as an empty string, and BigInteger.Parse throws on
                 // it, so the key must already hold a number.
-                tempmynumberAutoClick1 = BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumberAuto2 + mytatalreputmumberone + tempmynumber60 + tempmynumberauto4 + tempmynumbertemptemp6Auto;
-                PlayerPrefs.SetString("gamescore", tempmynumberAutoClick1.ToString());
+                autoTapScore1 = BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + magicBonusPerAutoTap + bongBonusPerTap + moneyPerClickAutoBonus + tempmynumberauto4 + donutBonusPerAutoTap;
+                PlayerPrefs.SetString("gamescore", autoTapScore1.ToString());
 
 
                 // "FBIscore" receives exactly the same increment as "gamescore", so the two keys
                 // move in step for each tick.
-                tempmynumberAutoClick1FBI = BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumberAuto2 + mytatalreputmumberone + tempmynumber60 + tempmynumberauto4 + tempmynumbertemptemp6Auto;
-                PlayerPrefs.SetString("FBIscore", tempmynumberAutoClick1FBI.ToString());
+                autoTapFbiScore1 = BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + magicBonusPerAutoTap + bongBonusPerTap + moneyPerClickAutoBonus + tempmynumberauto4 + donutBonusPerAutoTap;
+                PlayerPrefs.SetString("FBIscore", autoTapFbiScore1.ToString());
 
                 // Length counts digit characters. "999999" (6 characters) goes through
                 // CalculationBelow, and "1000000" (7 characters) goes through Calculations.
@@ -57,12 +57,12 @@ public partial class GameManager : MonoBehaviour
             {
                 // Tier 2 is the tier 1 sum with every bonus term counted twice, and the current
                 // balance counted once.
-                tempmynumberAutoClick2 = BigInteger.Parse(tatalreput) + BigInteger.Parse(tatalreput) + tempmynumberAuto2 + tempmynumberAuto2 + tempmynumber60 + tempmynumberauto4 + tempmynumberauto4 + tempmynumbertemptemp6Auto + tempmynumbertemptemp6Auto + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + mytatalreputmumberone + mytatalreputmumberone + tempmynumber60;
-                PlayerPrefs.SetString("gamescore", tempmynumberAutoClick2.ToString());
+                autoTapScore2 = BigInteger.Parse(tatalreput) + BigInteger.Parse(tatalreput) + magicBonusPerAutoTap + magicBonusPerAutoTap + moneyPerClickAutoBonus + tempmynumberauto4 + tempmynumberauto4 + donutBonusPerAutoTap + donutBonusPerAutoTap + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + bongBonusPerTap + bongBonusPerTap + moneyPerClickAutoBonus;
+                PlayerPrefs.SetString("gamescore", autoTapScore2.ToString());
 
 
-                tempmynumberAutoClick2FBI = BigInteger.Parse(tatalreput) + BigInteger.Parse(tatalreput) + tempmynumberAuto2 + tempmynumberAuto2 + tempmynumber60 + tempmynumberauto4 + tempmynumberauto4 + tempmynumbertemptemp6Auto + tempmynumbertemptemp6Auto + BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + mytatalreputmumberone + mytatalreputmumberone + tempmynumber60;
-                PlayerPrefs.SetString("FBIscore", tempmynumberAutoClick2FBI.ToString());
+                autoTapFbiScore2 = BigInteger.Parse(tatalreput) + BigInteger.Parse(tatalreput) + magicBonusPerAutoTap + magicBonusPerAutoTap + moneyPerClickAutoBonus + tempmynumberauto4 + tempmynumberauto4 + donutBonusPerAutoTap + donutBonusPerAutoTap + BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + bongBonusPerTap + bongBonusPerTap + moneyPerClickAutoBonus;
+                PlayerPrefs.SetString("FBIscore", autoTapFbiScore2.ToString());
 
                 if (PlayerPrefs.GetString("gamescore").Length <= 6)
                 {
@@ -85,12 +85,12 @@ public partial class GameManager : MonoBehaviour
 
                 // Tier 3 counts every bonus term three times, and the current balance once. With
                 // tatalreput "10" and all other terms 0, a balance of 100 becomes 130.
-                tempmynumberAutoClick3 = BigInteger.Parse(tatalreput) + BigInteger.Parse(tatalreput) + tempmynumberAuto2 + tempmynumberAuto2 + tempmynumberAuto2 + tempmynumberauto4 + tempmynumberauto4 + tempmynumberauto4 + tempmynumbertemptemp6Auto + tempmynumbertemptemp6Auto + tempmynumbertemptemp6Auto + BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + mytatalreputmumberone + mytatalreputmumberone + mytatalreputmumberone + tempmynumber60 + tempmynumber60 + tempmynumber60;
-                PlayerPrefs.SetString("gamescore", tempmynumberAutoClick3.ToString());
+                autoTapScore3 = BigInteger.Parse(tatalreput) + BigInteger.Parse(tatalreput) + magicBonusPerAutoTap + magicBonusPerAutoTap + magicBonusPerAutoTap + tempmynumberauto4 + tempmynumberauto4 + tempmynumberauto4 + donutBonusPerAutoTap + donutBonusPerAutoTap + donutBonusPerAutoTap + BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + bongBonusPerTap + bongBonusPerTap + bongBonusPerTap + moneyPerClickAutoBonus + moneyPerClickAutoBonus + moneyPerClickAutoBonus;
+                PlayerPrefs.SetString("gamescore", autoTapScore3.ToString());
 
 
-                tempmynumberAutoClick3FBI = BigInteger.Parse(tatalreput) + BigInteger.Parse(tatalreput) + tempmynumberAuto2 + tempmynumberAuto2 + tempmynumberAuto2 + tempmynumberauto4 + tempmynumberauto4 + tempmynumberauto4 + tempmynumbertemptemp6Auto + tempmynumbertemptemp6Auto + tempmynumbertemptemp6Auto + BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + mytatalreputmumberone + mytatalreputmumberone + mytatalreputmumberone + tempmynumber60 + tempmynumber60 + tempmynumber60;
-                PlayerPrefs.SetString("FBIscore", tempmynumberAutoClick3FBI.ToString());
+                autoTapFbiScore3 = BigInteger.Parse(tatalreput) + BigInteger.Parse(tatalreput) + magicBonusPerAutoTap + magicBonusPerAutoTap + magicBonusPerAutoTap + tempmynumberauto4 + tempmynumberauto4 + tempmynumberauto4 + donutBonusPerAutoTap + donutBonusPerAutoTap + donutBonusPerAutoTap + BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + bongBonusPerTap + bongBonusPerTap + bongBonusPerTap + moneyPerClickAutoBonus + moneyPerClickAutoBonus + moneyPerClickAutoBonus;
+                PlayerPrefs.SetString("FBIscore", autoTapFbiScore3.ToString());
 
 
 

@@ -103,14 +103,14 @@ public partial class GameManager : MonoBehaviour
 										// bonus share that updateExtra computed, all as BigInteger
 										// strings, so values are not capped by int or long ranges.
 										// Example: 1000 stored, 40 base, 10 bonus gives 1050.
-										temptimeclick = BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tempmynumberclick4 + mytatalreputmumberone + tempmynumber58+ tempmynumbertemptemp6;
-										PlayerPrefs.SetString("gamescore", temptimeclick.ToString());
+										tapScore = BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + magicBonusPerTap + bongBonusPerTap + moneyPerClickBonus+ donutBonusPerTap;
+										PlayerPrefs.SetString("gamescore", tapScore.ToString());
 
 
 										// FBIscore and levelindicate get the same per-tap amount,
 										// so the three totals rise together.
-										temptimeclickFBI = BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + tempmynumberclick4 + mytatalreputmumberone + tempmynumber58+ tempmynumbertemptemp6;
-										PlayerPrefs.SetString("FBIscore", temptimeclickFBI.ToString());
+										tapFbiScore = BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + magicBonusPerTap + bongBonusPerTap + moneyPerClickBonus+ donutBonusPerTap;
+										PlayerPrefs.SetString("FBIscore", tapFbiScore.ToString());
 										// Scores of up to six digits go through CalculationBelow,
 										// longer ones through Calculations.
 										if (PlayerPrefs.GetString("gamescore").Length <= 6) {
@@ -118,7 +118,7 @@ public partial class GameManager : MonoBehaviour
 										} else {
 											gameScoreLabel.text = "$ " + Calculations (PlayerPrefs.GetString ("gamescore"));
 										}
-										tempindicateearth = BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) + tempmynumberclick4 + mytatalreputmumberone + tempmynumbertemptemp6 + tempmynumber58;
+										tempindicateearth = BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) + magicBonusPerTap + bongBonusPerTap + donutBonusPerTap + moneyPerClickBonus;
 										PlayerPrefs.SetString("levelindicate", tempindicateearth.ToString());
 
 										// The floating money label is parented under myobjectpos1;
@@ -479,64 +479,64 @@ public partial class GameManager : MonoBehaviour
 			if (PlayerPrefs.GetInt ("bongBarValue0") > 0) {
 				// The percentage is stored as an int and parsed into a BigInteger, so the product
 				// cannot overflow.
-				tempmynumber = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue0").ToString ()));
-				mytatalreputmumberone = BigInteger.Divide (tempmynumber, BigInteger.Parse ("100"));
+				bongBonusScaled = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue0").ToString ()));
+				bongBonusPerTap = BigInteger.Divide (bongBonusScaled, BigInteger.Parse ("100"));
 			} else {
-				mytatalreputmumberone = 0;
+				bongBonusPerTap = 0;
 			}
 			if (PlayerPrefs.GetInt ("magicmoneyperclicktwohours") == 1) {
-				tempmynumberclick3 = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse ("25"));
-				tempmynumberclick4 = BigInteger.Divide (tempmynumberclick3, BigInteger.Parse ("100"));
+				magicBonusScaled = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse ("25"));
+				magicBonusPerTap = BigInteger.Divide (magicBonusScaled, BigInteger.Parse ("100"));
 			} else {
-				tempmynumberclick4 = 0;
+				magicBonusPerTap = 0;
 			}
 			// The donut bonus is 50% when its ad reward is set and 25% otherwise.
 			if (PlayerPrefs.GetInt ("donutMatchmoneyperclicktwohours") == 1) {
 				if (PlayerPrefs.GetInt ("donutmatchwatchadreward") == 1) {
-					tempmynumbertemptemp5= BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse ("50"));
-					tempmynumbertemptemp6 = BigInteger.Divide (tempmynumbertemptemp5, BigInteger.Parse ("100"));
+					donutBonusScaled= BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse ("50"));
+					donutBonusPerTap = BigInteger.Divide (donutBonusScaled, BigInteger.Parse ("100"));
 				} else {
-					tempmynumbertemptemp5 = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse ("25"));
-					tempmynumbertemptemp6 = BigInteger.Divide (tempmynumbertemptemp5, BigInteger.Parse ("100"));
+					donutBonusScaled = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse ("25"));
+					donutBonusPerTap = BigInteger.Divide (donutBonusScaled, BigInteger.Parse ("100"));
 				}
 			} else {
-				tempmynumbertemptemp6 = 0;
+				donutBonusPerTap = 0;
 			}
 			if (PlayerPrefs.GetInt ("moneyperclickplusseventeen") == 1 || PlayerPrefs.GetInt ("moneyperclickplusseven") == 1 || PlayerPrefs.GetInt ("moneyperclickplustwo") == 1) {
-				tempmynumber57 = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse (PlayerPrefs.GetInt ("moneyperclickvalue").ToString ()));
-				tempmynumber58 = BigInteger.Divide (tempmynumber57, BigInteger.Parse ("100"));
+				moneyPerClickBonusScaled = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse (PlayerPrefs.GetInt ("moneyperclickvalue").ToString ()));
+				moneyPerClickBonus = BigInteger.Divide (moneyPerClickBonusScaled, BigInteger.Parse ("100"));
 			} else {
-				tempmynumber58 = 0;
+				moneyPerClickBonus = 0;
 			}
 			/*auto clicker*/
 			if (PlayerPrefs.GetInt ("magicmoneyperclicktwohours") == 1) {
-				tempmynumberAuto1 = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse ("25"));
-				tempmynumberAuto2 = BigInteger.Divide (tempmynumberAuto1, BigInteger.Parse ("100"));
+				magicBonusAutoScaled = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse ("25"));
+				magicBonusPerAutoTap = BigInteger.Divide (magicBonusAutoScaled, BigInteger.Parse ("100"));
 			} else {
-				tempmynumberAuto2 = 0;
+				magicBonusPerAutoTap = 0;
 			}
 			if (PlayerPrefs.GetInt ("donutMatchmoneyperclicktwohours") == 1) {
 				if (PlayerPrefs.GetInt ("donutmatchwatchadreward") == 1) {
-					tempmynumbertemptemp5Auto = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse ("50"));
-					tempmynumbertemptemp6Auto = BigInteger.Divide (tempmynumbertemptemp5Auto, BigInteger.Parse ("100"));
+					donutBonusAutoScaled = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse ("50"));
+					donutBonusPerAutoTap = BigInteger.Divide (donutBonusAutoScaled, BigInteger.Parse ("100"));
 				} else {
-					tempmynumbertemptemp5Auto = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse ("25"));
-					tempmynumbertemptemp6Auto = BigInteger.Divide (tempmynumbertemptemp5Auto, BigInteger.Parse ("100"));
+					donutBonusAutoScaled = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse ("25"));
+					donutBonusPerAutoTap = BigInteger.Divide (donutBonusAutoScaled, BigInteger.Parse ("100"));
 				}
 			} else {
-				tempmynumbertemptemp6Auto = 0;
+				donutBonusPerAutoTap = 0;
 			}
 			if (PlayerPrefs.GetInt ("bongBarValue0") > 0 ) {
-				tempmynumber = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue0").ToString ()));
-				mytatalreputmumberone = BigInteger.Divide (tempmynumber, BigInteger.Parse ("100"));
+				bongBonusScaled = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue0").ToString ()));
+				bongBonusPerTap = BigInteger.Divide (bongBonusScaled, BigInteger.Parse ("100"));
 			} else {
-				mytatalreputmumberone = 0;
+				bongBonusPerTap = 0;
 			}
 			if (PlayerPrefs.GetInt ("moneyperclickplusseventeen") == 1 || PlayerPrefs.GetInt ("moneyperclickplusseven") == 1 || PlayerPrefs.GetInt ("moneyperclickplustwo") == 1) {
-				tempmynumber59 = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse (PlayerPrefs.GetInt ("moneyperclickvalue").ToString ()));
-				tempmynumber60 = BigInteger.Divide (tempmynumber59, BigInteger.Parse ("100"));
+				moneyPerClickAutoBonusScaled = BigInteger.Multiply (BigInteger.Parse (tatalreput), BigInteger.Parse (PlayerPrefs.GetInt ("moneyperclickvalue").ToString ()));
+				moneyPerClickAutoBonus = BigInteger.Divide (moneyPerClickAutoBonusScaled, BigInteger.Parse ("100"));
 			} else {
-				tempmynumber60 = 0;
+				moneyPerClickAutoBonus = 0;
 			}
 		}
 		/// <summary>

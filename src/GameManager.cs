@@ -300,13 +300,13 @@ public partial class GameManager : MonoBehaviour
     /// The working BigInteger fields below default to zero. BigInteger is a struct, so they are
     /// never null.
     /// </summary>
-    BigInteger temptimeclick, tempmynumberclick3, tempmynumberclick4, mytatalreputmumberone, tempmynumber57, tempmynumber58, temptimeclickFBI, tempmynumber, tempmynumbertemptemp5, tempmynumbertemptemp6;
+    BigInteger tapScore, magicBonusScaled, magicBonusPerTap, bongBonusPerTap, moneyPerClickBonusScaled, moneyPerClickBonus, tapFbiScore, bongBonusScaled, donutBonusScaled, donutBonusPerTap;
     bool ontime, ontimeonce, ontimemoon;
-    BigInteger tempmynumberAuto1, tempmynumberAuto2, tempmynumberAutoClick1, tempmynumberAutoClick2, tempmynumberAutoClick3, tempmynumber59, tempmynumber60;
+    BigInteger magicBonusAutoScaled, magicBonusPerAutoTap, autoTapScore1, autoTapScore2, autoTapScore3, moneyPerClickAutoBonusScaled, moneyPerClickAutoBonus;
 
-    BigInteger tempmynumberAutoClick1FBI, tempmynumberAutoClick2FBI, tempmynumberAutoClick3FBI;
+    BigInteger autoTapFbiScore1, autoTapFbiScore2, autoTapFbiScore3;
 
-    BigInteger mynumber1, mynumber2, tempmynumberauto3, tempmynumberauto4, tempmynumbertemptemp5Auto, tempmynumbertemptemp6Auto, tempmynumber46, tempmynumber47, tempmynumber48, tempmynumber49, tempmynumber50, tempmynumber51, tempmynumber52, tempmynumber53;
+    BigInteger mynumber1, mynumber2, tempmynumberauto3, tempmynumberauto4, donutBonusAutoScaled, donutBonusPerAutoTap, tempmynumber46, tempmynumber47, tempmynumber48, tempmynumber49, tempmynumber50, tempmynumber51, tempmynumber52, tempmynumber53;
 
     /// <summary>
     /// The interstitial ad starts as null. Calls on it are only valid after an instance has been
