@@ -12,14 +12,7 @@ public partial class GameManager : MonoBehaviour
     //=======Moon
 
 
-   /// <summary>
-   /// This holds the score after a purchase. It is assigned and saved on each successful click.
-   /// </summary>
 
-    /// <summary>
-    /// This is an int field. The moon score used by this handler is the BigInteger string kept
-    /// under the "moonscore" key.
-    /// </summary>
 
   
     /// <summary>
