@@ -16,9 +16,9 @@ public class CountDownTimer : MonoBehaviour
 	private DateTime oldDate;
 	private int totaltimeDivide;
     System.Numerics.BigInteger tempcapacityperhrs;
-    System.Numerics.BigInteger tempcapacityperhrs1;
-    System.Numerics.BigInteger tempmynumber2;
-    System.Numerics.BigInteger tempmynumber3;
+    System.Numerics.BigInteger newEarnedValue;
+    System.Numerics.BigInteger earnedTimesBonusPercent;
+    System.Numerics.BigInteger hourlyBonus;
     System.Numerics.BigInteger tempindicatevalue;
     System.Numerics.BigInteger tempindicatevalue1;
 
@@ -74,20 +74,20 @@ public class CountDownTimer : MonoBehaviour
 		{
 		if(counterValue>=3600)
 		{
-           // tempmynumber3 is cleared first, so no bonus is added when the bonus bar is empty.
-           tempmynumber3 = System.Numerics.BigInteger.Zero;
+           // hourlyBonus is cleared first, so no bonus is added when the bonus bar is empty.
+           hourlyBonus = System.Numerics.BigInteger.Zero;
            if (PlayerPrefs.GetInt("bongBarValue2") > 0)
             {
                 // Bonus is the percentage of the current earnings, e.g. 2000 earned at 15 percent
                 // gives 300.
-                tempmynumber2 = System.Numerics.BigInteger.Multiply(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), System.Numerics.BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue2").ToString()));
-                tempmynumber3 = System.Numerics.BigInteger.Divide(tempmynumber2, System.Numerics.BigInteger.Parse("100"));
+                earnedTimesBonusPercent = System.Numerics.BigInteger.Multiply(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), System.Numerics.BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue2").ToString()));
+                hourlyBonus = System.Numerics.BigInteger.Divide(earnedTimesBonusPercent, System.Numerics.BigInteger.Parse("100"));
             } 
             // Hourly gain is totalhrs divided by 60, e.g. 600 gives 10.
             tempcapacityperhrs = System.Numerics.BigInteger.Divide(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("totalhrs")), System.Numerics.BigInteger.Parse("60"));
-            tempcapacityperhrs1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + tempcapacityperhrs + tempmynumber3;
+            newEarnedValue = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + tempcapacityperhrs + hourlyBonus;
 
-            PlayerPrefs.SetString("earnedvalue", tempcapacityperhrs1.ToString());
+            PlayerPrefs.SetString("earnedvalue", newEarnedValue.ToString());
 
             // Scales the indicator to a width of 0 to 125, e.g. 500 earned of 1000 capacity gives
             // 62; int.Parse throws if the quotient exceeds int range.
@@ -132,9 +132,9 @@ public class CountDownTimer : MonoBehaviour
 				// a backward clock adds nothing.
 				if (totaltimeDivide > 0 && wasAway) {
 
-                    tempcapacityperhrs1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + tempcapacityperhrs * totaltimeDivide / 3600;
+                    newEarnedValue = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + tempcapacityperhrs * totaltimeDivide / 3600;
 
-                    PlayerPrefs.SetString("earnedvalue", tempcapacityperhrs1.ToString());
+                    PlayerPrefs.SetString("earnedvalue", newEarnedValue.ToString());
 
                 }
                 totaltimeDivide = 0;
