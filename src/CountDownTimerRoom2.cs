@@ -3,8 +3,8 @@ using System.Collections;
 using System;
 
 /// <summary>
-/// Countdown for the regular special deal, shown in submarinePopUpLabel; runs only while the
-/// christmas deal is not being shown.
+/// Countdown for the regular special deal; it is shown in submarinePopUpLabel, and expires, only
+/// while the christmas deal is not being shown.
 /// </summary>
 public class CountDownTimerRoom2 : MonoBehaviour
 {
@@ -112,8 +112,8 @@ public class CountDownTimerRoom2 : MonoBehaviour
 	public void GoToMaximize()
 	{
 		currentDate = DateTime.Now;
-		// Throws if the saved timestamp is missing or not a number, e.g. on first focus before any
-		// pause.
+		// Throws if the saved timestamp is missing or not a number; GameManager's Awake seeds it in
+		// its timeronlyonce chain, so it is there by the first focus.
 		long tempOldDate = Convert.ToInt64(PlayerPrefs.GetString("sysStringSpecialfood"));
 		oldDate = DateTime.FromBinary(tempOldDate);
 		// Example: saved 600 seconds, away 250 seconds, remaining 350; this can go negative, which

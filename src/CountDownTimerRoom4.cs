@@ -3,7 +3,8 @@ using System.Collections;
 using System;
 
 /// <summary>
-/// Christmas variant of the deal countdown; it only runs while showchristmasdeal is 1.
+/// Christmas variant of the deal countdown; it is shown, and expires, only while showchristmasdeal
+/// is 1.
 /// </summary>
 public class CountDownTimerRoom4 : MonoBehaviour
 {
